@@ -1,0 +1,602 @@
+using ILRuntime.Runtime.Enviorment;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+
+namespace ILRuntime.Runtime.Generated
+{
+    unsafe partial class UITools_Binding
+    {
+        static CLRCreateDefaultInstanceDelegate s_UITools_0;
+        static CLRCreateArrayInstanceDelegate s_UITools_1;
+        public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        {
+            // DeclaredOnly limits each lookup to members written on UITools itself. A helper that
+            // scripts expect here but that UITools only inherits from a base class is not found,
+            // so it cannot be redirected.
+            BindingFlags flag = BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+            System.Reflection.MethodBase method;
+            Type[] args;
+            // All lookups below run against this one type. Every registered handler therefore
+            // stands for a member of UITools, not of the NGUI or Unity types passed in as
+            // arguments.
+            Type type = typeof(global::UITools);
+            // Each lookup needs an exact parameter-type list and a null binder, so only an
+            // overload with precisely these types in this order matches. If a parameter type on
+            // UITools changes, say float to double here, this lookup no longer finds the method
+            // even though the name still exists.
+            args = new Type[]{typeof(UnityEngine.GameObject), typeof(System.Boolean), typeof(System.Single), typeof(System.Boolean)};
+            // The method name is matched as written, including unusual spellings such as
+            // PlayAnimtionWithCallBack, UpdataObjs and setTextureAdcancedValue. Renaming the
+            // member on UITools without changing the string here breaks the lookup.
+            method = type.GetMethod("SetButtonRotate", flag, null, args, null);
+            // The handler suffix numbers (_0, _1, ...) only keep the handler names unique. Each
+            // number must still pair with the signature looked up just above it, because a
+            // redirection receives its arguments from the interpreter stack in that signature's
+            // order.
+            app.RegisterCLRMethodRedirection(method, SetButtonRotate_0);
+            args = new Type[]{typeof(UnityEngine.Material), typeof(System.Single)};
+            method = type.GetMethod("SetMatAlpha", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetMatAlpha_1);
+            // SecurityElement is the small XML node type from System.Security. The overload is
+            // picked by that type plus a string, so a different XML node type would not match.
+            args = new Type[]{typeof(System.Security.SecurityElement), typeof(System.String)};
+            method = type.GetMethod("GetXmlNodeStr", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetXmlNodeStr_2);
+
+            // Parameter order counts: Transform, then UIScrollView, then two ints. The same four
+            // types in another order would be a different signature and would not be found.
+            args = new Type[]{typeof(UnityEngine.Transform), typeof(UIScrollView), typeof(System.Int32), typeof(System.Int32)};
+            method = type.GetMethod("CenterOn", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, CenterOn_3);
+            // An empty type array selects only the parameterless overload of the name. Any
+            // overload of GetUICamera that takes arguments stays unregistered.
+            args = new Type[]{};
+            method = type.GetMethod("GetUICamera", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetUICamera_4);
+            args = new Type[]{};
+            method = type.GetMethod("Close3DCamera", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, Close3DCamera_5);
+            args = new Type[]{};
+            method = type.GetMethod("Open3DCamera", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, Open3DCamera_6);
+            // The callback parameter is the game's CommonDelegate.VoidDelegate, not NGUI's
+            // UIEventListener.VoidDelegate. The two are distinct types even though they share a
+            // simple name.
+            args = new Type[]{typeof(UnityEngine.Animator), typeof(System.String), typeof(CommonDelegate.VoidDelegate)};
+            method = type.GetMethod("PlayAnimtionWithCallBack", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, PlayAnimtionWithCallBack_7);
+            args = new Type[]{typeof(UnityEngine.Animator), typeof(System.String)};
+            method = type.GetMethod("AnimationHasAni", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, AnimationHasAni_8);
+            args = new Type[]{typeof(UnityEngine.Animator)};
+            method = type.GetMethod("GetAnimatorTime", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetAnimatorTime_9);
+            // SetLabText is registered five times, keyed by GameObject, UILabelNumberAnima,
+            // TextMesh, UILabel with string, and UILabel with long. Each overload needs its own
+            // handler because the interpreter resolves the call to one exact overload before it
+            // redirects.
+            args = new Type[]{typeof(UnityEngine.GameObject), typeof(System.String), typeof(System.Boolean)};
+            method = type.GetMethod("SetLabText", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetLabText_10);
+            // This overload takes a float rather than a string. It stays separate from the other
+            // SetLabText entries only because its first parameter type differs.
+            args = new Type[]{typeof(UILabelNumberAnima), typeof(System.Single)};
+            method = type.GetMethod("SetLabText", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetLabText_11);
+            args = new Type[]{typeof(UnityEngine.TextMesh), typeof(System.String)};
+            method = type.GetMethod("SetLabText", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetLabText_12);
+            // Seven of these parameters are value types or strings in a fixed order (int, long,
+            // bool, string, string). Swapping the two strings on UITools would still match this
+            // lookup, but it would silently change what each argument means.
+            args = new Type[]{typeof(System.Int32), typeof(System.Int64), typeof(System.Boolean), typeof(System.String), typeof(System.String)};
+            method = type.GetMethod("GetConstLabText", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetConstLabText_13);
+            // This is the same list as GetConstLabText with a UILabel in front and a bool at the
+            // end. The two methods are kept apart by name, not by parameter types.
+            args = new Type[]{typeof(UILabel), typeof(System.Int32), typeof(System.Int64), typeof(System.Boolean), typeof(System.String), typeof(System.String), typeof(System.Boolean)};
+            method = type.GetMethod("SetConstLabText", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetConstLabText_14);
+            // SetLabLevelText, SetLabVipLevelText and SetLabPlusText share one parameter list.
+            // Only the name string tells them apart, so a copy-paste slip in the name would
+            // register the wrong method under a handler.
+            args = new Type[]{typeof(UILabel), typeof(System.Int32), typeof(System.Boolean)};
+            method = type.GetMethod("SetLabLevelText", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetLabLevelText_15);
+            args = new Type[]{typeof(UILabel), typeof(System.Int32), typeof(System.Boolean)};
+            method = type.GetMethod("SetLabVipLevelText", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetLabVipLevelText_16);
+            args = new Type[]{typeof(UILabel), typeof(System.Int32), typeof(System.Boolean)};
+            method = type.GetMethod("SetLabPlusText", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetLabPlusText_17);
+            args = new Type[]{typeof(UILabel), typeof(System.String), typeof(System.Boolean)};
+            method = type.GetMethod("SetLabLangText", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetLabLangText_18);
+            args = new Type[]{typeof(UILabel), typeof(System.Int32)};
+            method = type.GetMethod("SetLabFontSize", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetLabFontSize_19);
+            args = new Type[]{typeof(UILabel), typeof(System.String), typeof(System.Boolean)};
+            method = type.GetMethod("SetLabText", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetLabText_20);
+            // Long and string overloads of SetLabText on UILabel both exist. A script passing an
+            // int literal resolves to the long overload only if the interpreter widens it before
+            // lookup, so both entries are kept.
+            args = new Type[]{typeof(UILabel), typeof(System.Int64), typeof(System.Boolean)};
+            method = type.GetMethod("SetLabText", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetLabText_21);
+            args = new Type[]{typeof(UILabel)};
+            method = type.GetMethod("GetLabText", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetLabText_22);
+            args = new Type[]{typeof(UIWidget), typeof(System.Int32)};
+            method = type.GetMethod("SetHeight", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetHeight_23);
+            args = new Type[]{typeof(UISprite), typeof(System.Int32)};
+            method = type.GetMethod("SetSpriteWidth", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetSpriteWidth_24);
+            args = new Type[]{typeof(UISprite), typeof(System.Int32)};
+            method = type.GetMethod("SetSpriteHeight", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetSpriteHeight_25);
+            // ItemSize is a game type. The SetSpriteSize overloads taking ItemSize and taking two
+            // ints are looked up separately and have separate handlers.
+            args = new Type[]{typeof(UISprite), typeof(ItemSize)};
+            method = type.GetMethod("SetSpriteSize", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetSpriteSize_26);
+            args = new Type[]{typeof(UISprite), typeof(System.Int32), typeof(System.Int32)};
+            method = type.GetMethod("SetSpriteSize", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetSpriteSize_27);
+            args = new Type[]{typeof(UITexture)};
+            method = type.GetMethod("ClearTexture", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, ClearTexture_28);
+            args = new Type[]{typeof(UISprite)};
+            method = type.GetMethod("ClearSprite", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, ClearSprite_29);
+            args = new Type[]{typeof(UIInput)};
+            method = type.GetMethod("ClearInput", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, ClearInput_30);
+            args = new Type[]{typeof(UIRichLabel)};
+            method = type.GetMethod("ClearRichLabel", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, ClearRichLabel_31);
+            args = new Type[]{typeof(UIRichLabel), typeof(System.String)};
+            method = type.GetMethod("SetRichLab", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetRichLab_32);
+            args = new Type[]{typeof(UILabel), typeof(System.String)};
+            method = type.GetMethod("SetLabPoint", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetLabPoint_33);
+            args = new Type[]{typeof(UILabel)};
+            method = type.GetMethod("ClearLabel", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, ClearLabel_34);
+            // AddOnclick and AddTabExOnClick both take (UITabEx, CommonDelegate.VoidDelegate).
+            // They are distinct registrations that differ only by name.
+            args = new Type[]{typeof(UITabEx), typeof(CommonDelegate.VoidDelegate)};
+            method = type.GetMethod("AddOnclick", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, AddOnclick_35);
+            // Six AddOnclick overloads follow, differing by target type (UITabEx, GameObject,
+            // UIEventListener, UIButton, UIToggle) and by delegate type.
+            // UIEventListener.VoidDelegate and EventDelegate.Callback are separate types, so the
+            // UIEventListener target appears twice.
+            args = new Type[]{typeof(UnityEngine.GameObject), typeof(UIEventListener.VoidDelegate)};
+            method = type.GetMethod("AddOnclick", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, AddOnclick_36);
+            args = new Type[]{typeof(UIEventListener), typeof(UIEventListener.VoidDelegate)};
+            method = type.GetMethod("AddOnclick", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, AddOnclick_37);
+            args = new Type[]{typeof(UIEventListener), typeof(EventDelegate.Callback)};
+            method = type.GetMethod("AddOnclick", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, AddOnclick_38);
+            args = new Type[]{typeof(UIButton), typeof(EventDelegate.Callback)};
+            method = type.GetMethod("AddOnclick", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, AddOnclick_39);
+            args = new Type[]{typeof(UIToggle), typeof(EventDelegate.Callback)};
+            method = type.GetMethod("AddOnclick", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, AddOnclick_40);
+            args = new Type[]{typeof(UITabEx), typeof(CommonDelegate.VoidDelegate)};
+            method = type.GetMethod("AddTabExOnClick", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, AddTabExOnClick_41);
+            args = new Type[]{typeof(UIGrid), typeof(System.Int32)};
+            method = type.GetMethod("SetUIGridHeight", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetUIGridHeight_42);
+            // GridReposition and UITableReposition each accept either the NGUI component or a bare
+            // GameObject. Both forms are registered so scripts can call whichever they hold.
+            args = new Type[]{typeof(UIGrid)};
+            method = type.GetMethod("GridReposition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GridReposition_43);
+            args = new Type[]{typeof(UnityEngine.GameObject)};
+            method = type.GetMethod("GridReposition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GridReposition_44);
+            args = new Type[]{typeof(UITable)};
+            method = type.GetMethod("UITableReposition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, UITableReposition_45);
+            args = new Type[]{typeof(UnityEngine.GameObject)};
+            method = type.GetMethod("UITableReposition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, UITableReposition_46);
+            // ScrollResetPosition takes three different list or scroll types. The lookup has to
+            // match the declared parameter type exactly; a subclass instance passed at run time
+            // does not create a new entry here.
+            args = new Type[]{typeof(UIListViewSingle)};
+            method = type.GetMethod("ScrollResetPosition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, ScrollResetPosition_47);
+            args = new Type[]{typeof(UIScrollView)};
+            method = type.GetMethod("ScrollResetPosition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, ScrollResetPosition_48);
+            args = new Type[]{typeof(UIListView)};
+            method = type.GetMethod("ScrollResetPosition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, ScrollResetPosition_49);
+            args = new Type[]{typeof(UIScrollView), typeof(UnityEngine.Vector3)};
+            method = type.GetMethod("SetScrollPosition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetScrollPosition_50);
+            args = new Type[]{typeof(UIListView)};
+            method = type.GetMethod("ClearListView", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, ClearListView_51);
+            args = new Type[]{typeof(UIListView)};
+            method = type.GetMethod("ListViewResetPosition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, ListViewResetPosition_52);
+            // Generic argument types must match exactly. List<GameObject> here is a different type
+            // from List<UIItemIcon> or List<GameObjectData> in the later cache helpers.
+            args = new Type[]{typeof(UnityEngine.MonoBehaviour), typeof(System.Collections.Generic.List<UnityEngine.GameObject>)};
+            method = type.GetMethod("AddMonoGameObjectToList", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, AddMonoGameObjectToList_53);
+            args = new Type[]{typeof(UnityEngine.Transform), typeof(UnityEngine.Vector3)};
+            method = type.GetMethod("SetPosition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetPosition_54);
+            args = new Type[]{typeof(UnityEngine.MonoBehaviour), typeof(UnityEngine.Vector3)};
+            method = type.GetMethod("SetPosition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetPosition_55);
+            args = new Type[]{typeof(UnityEngine.GameObject), typeof(UnityEngine.Vector3)};
+            method = type.GetMethod("SetPosition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetPosition_56);
+            // setAlpha exists for UIWidget, UIPanel, UISprite and UITexture. UISprite and
+            // UITexture get their own entries further down, so calls typed as those classes
+            // resolve to their own overloads rather than the UIWidget one.
+            args = new Type[]{typeof(UIWidget), typeof(System.Single)};
+            method = type.GetMethod("setAlpha", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setAlpha_57);
+            args = new Type[]{typeof(UIPanel), typeof(System.Single)};
+            method = type.GetMethod("setAlpha", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setAlpha_58);
+            args = new Type[]{typeof(UIButton), typeof(System.Boolean)};
+            method = type.GetMethod("SetButtonEnable", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetButtonEnable_59);
+            args = new Type[]{typeof(UnityEngine.GameObject)};
+            method = type.GetMethod("UpdataObjs", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, UpdataObjs_60);
+            args = new Type[]{typeof(UIWidget)};
+            method = type.GetMethod("UpdataObjs", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, UpdataObjs_61);
+            // setActive and SetChildrenActive share (GameObject, bool). setActive is also
+            // registered for UIWidget, Transform, MonoBehaviour and ParticleSystem, each as its
+            // own overload.
+            args = new Type[]{typeof(UnityEngine.GameObject), typeof(System.Boolean)};
+            method = type.GetMethod("setActive", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setActive_62);
+            args = new Type[]{typeof(UIWidget), typeof(System.Boolean)};
+            method = type.GetMethod("SetTransParentActive", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetTransParentActive_63);
+            args = new Type[]{typeof(UnityEngine.GameObject), typeof(System.Boolean)};
+            method = type.GetMethod("SetChildrenActive", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetChildrenActive_64);
+            args = new Type[]{typeof(UIWidget), typeof(System.Boolean)};
+            method = type.GetMethod("setActive", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setActive_65);
+            args = new Type[]{typeof(UnityEngine.Transform), typeof(System.Boolean)};
+            method = type.GetMethod("setActive", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setActive_66);
+            args = new Type[]{typeof(UnityEngine.MonoBehaviour), typeof(System.Boolean)};
+            method = type.GetMethod("setActive", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setActive_67);
+            args = new Type[]{typeof(UnityEngine.MonoBehaviour)};
+            method = type.GetMethod("UpdateWidgetCollider", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, UpdateWidgetCollider_68);
+            args = new Type[]{typeof(UnityEngine.ParticleSystem), typeof(System.Boolean)};
+            method = type.GetMethod("setActive", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setActive_69);
+            args = new Type[]{typeof(UISprite), typeof(System.Single)};
+            method = type.GetMethod("setAlpha", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setAlpha_70);
+            args = new Type[]{typeof(UITexture), typeof(System.Single)};
+            method = type.GetMethod("setAlpha", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setAlpha_71);
+            args = new Type[]{typeof(UIInput)};
+            method = type.GetMethod("getInputText", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, getInputText_72);
+            args = new Type[]{typeof(UIInput), typeof(System.String)};
+            method = type.GetMethod("SetInputText", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetInputText_73);
+            args = new Type[]{typeof(UIInput), typeof(System.String)};
+            method = type.GetMethod("SetInputDefaultText", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetInputDefaultText_74);
+            // UIButtonColor.State and UIBasicSprite.Type are nested NGUI enums. They have to be
+            // written with their containing type for the lookup to find the right parameter.
+            args = new Type[]{typeof(UIButton), typeof(UIButtonColor.State), typeof(System.Boolean)};
+            method = type.GetMethod("setButtonState", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setButtonState_75);
+            args = new Type[]{typeof(UITexture), typeof(UnityEngine.Color)};
+            method = type.GetMethod("setTextureColor", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setTextureColor_76);
+            args = new Type[]{typeof(UITexture), typeof(UIBasicSprite.Type)};
+            method = type.GetMethod("setTextureType", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setTextureType_77);
+            // The int-pair overload and the ItemSize overload of setTextureWidthAngHeight are both
+            // needed for the same reason as SetSpriteSize above.
+            args = new Type[]{typeof(UITexture), typeof(System.Int32), typeof(System.Int32)};
+            method = type.GetMethod("setTextureWidthAngHeight", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setTextureWidthAngHeight_78);
+            args = new Type[]{typeof(UITexture), typeof(ItemSize)};
+            method = type.GetMethod("setTextureWidthAngHeight", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setTextureWidthAngHeight_79);
+            args = new Type[]{typeof(UIWidget), typeof(System.Int32)};
+            method = type.GetMethod("setWidth", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setWidth_80);
+            args = new Type[]{typeof(UITexture), typeof(System.Int32)};
+            method = type.GetMethod("setTextureWidth", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setTextureWidth_81);
+            args = new Type[]{typeof(UITexture), typeof(System.Int32)};
+            method = type.GetMethod("setTextureHeight", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setTextureHeight_82);
+            args = new Type[]{typeof(UITexture), typeof(UnityEngine.Vector4)};
+            method = type.GetMethod("setTextureAdcancedValue", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setTextureAdcancedValue_83);
+            args = new Type[]{typeof(UISprite), typeof(UnityEngine.Color)};
+            method = type.GetMethod("setSpriteColor", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setSpriteColor_84);
+            args = new Type[]{typeof(UISprite), typeof(System.String)};
+            method = type.GetMethod("setSpriteName", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setSpriteName_85);
+            args = new Type[]{typeof(UILabel), typeof(UnityEngine.Color)};
+            method = type.GetMethod("setLabColor", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setLabColor_86);
+            args = new Type[]{typeof(UILabel), typeof(UnityEngine.Color), typeof(UnityEngine.Color)};
+            method = type.GetMethod("setLabGradientColor", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setLabGradientColor_87);
+            args = new Type[]{typeof(UnityEngine.GameObject), typeof(UnityEngine.Color)};
+            method = type.GetMethod("SetColor", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetColor_88);
+            args = new Type[]{typeof(UILabel), typeof(UnityEngine.Color)};
+            method = type.GetMethod("SetColor", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetColor_89);
+            args = new Type[]{typeof(UISprite), typeof(System.Boolean)};
+            method = type.GetMethod("setSpriteEnable", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setSpriteEnable_90);
+            args = new Type[]{typeof(UIToggle), typeof(System.Boolean)};
+            method = type.GetMethod("SetToggle", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetToggle_91);
+            args = new Type[]{typeof(UnityEngine.ParticleSystem), typeof(System.Boolean)};
+            method = type.GetMethod("PlayPartical", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, PlayPartical_92);
+            // SetProgressBar takes either a single float or two ints. The two forms are separate
+            // overloads with separate handlers.
+            args = new Type[]{typeof(UIProgressBar), typeof(System.Single)};
+            method = type.GetMethod("SetProgressBar", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetProgressBar_93);
+            args = new Type[]{typeof(UIProgressBar), typeof(System.Int32), typeof(System.Int32)};
+            method = type.GetMethod("SetProgressBar", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetProgressBar_94);
+            args = new Type[]{typeof(UnityEngine.GameObject)};
+            method = type.GetMethod("IsActive", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, IsActive_95);
+            args = new Type[]{typeof(UnityEngine.MonoBehaviour)};
+            method = type.GetMethod("IsActiveSelf", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, IsActiveSelf_96);
+            args = new Type[]{typeof(UIButton)};
+            method = type.GetMethod("DisableButton", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, DisableButton_97);
+            args = new Type[]{typeof(UIButton)};
+            method = type.GetMethod("EnableButton", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, EnableButton_98);
+            // GetOneCached comes in three shapes: GameObject list with two GameObjects, UIItemIcon
+            // list with one GameObject, and UILabel list with two GameObjects. The parameter count
+            // differs as well as the list element type.
+            args = new Type[]{typeof(System.Collections.Generic.List<UnityEngine.GameObject>), typeof(UnityEngine.GameObject), typeof(UnityEngine.GameObject)};
+            method = type.GetMethod("GetOneCached", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetOneCached_99);
+            // SetCachedItemHide is registered for an array and for three list types. A
+            // GameObject[] does not match the List<GameObject> overload, so each needs its own
+            // entry.
+            args = new Type[]{typeof(UnityEngine.GameObject[])};
+            method = type.GetMethod("SetCachedItemHide", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetCachedItemHide_100);
+            args = new Type[]{typeof(System.Collections.Generic.List<UnityEngine.GameObject>)};
+            method = type.GetMethod("SetCachedItemHide", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetCachedItemHide_101);
+            args = new Type[]{typeof(System.Collections.Generic.List<UIItemIcon>), typeof(UnityEngine.GameObject)};
+            method = type.GetMethod("GetOneCached", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetOneCached_102);
+            args = new Type[]{typeof(System.Collections.Generic.List<UIItemIcon>)};
+            method = type.GetMethod("SetCachedItemHide", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetCachedItemHide_103);
+            args = new Type[]{typeof(System.Collections.Generic.List<UILabel>)};
+            method = type.GetMethod("SetCachedItemHide", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetCachedItemHide_104);
+            args = new Type[]{typeof(System.Collections.Generic.List<UILabel>), typeof(UnityEngine.GameObject), typeof(UnityEngine.GameObject)};
+            method = type.GetMethod("GetOneCached", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetOneCached_105);
+            // The AddItemToList overloads differ only in the element type of the first list,
+            // GameObject versus GameObjectData.
+            args = new Type[]{typeof(System.Collections.Generic.List<UnityEngine.GameObject>), typeof(UnityEngine.GameObject), typeof(UnityEngine.GameObject), typeof(System.Int32)};
+            method = type.GetMethod("AddItemToList", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, AddItemToList_106);
+            args = new Type[]{typeof(System.Collections.Generic.List<GameObjectData>), typeof(UnityEngine.GameObject), typeof(UnityEngine.GameObject), typeof(System.Int32)};
+            method = type.GetMethod("AddItemToList", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, AddItemToList_107);
+            args = new Type[]{typeof(System.Collections.Generic.List<UIItemIcon>), typeof(UnityEngine.GameObject), typeof(System.Int32)};
+            method = type.GetMethod("AddItemIconToList", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, AddItemIconToList_108);
+            args = new Type[]{typeof(System.Collections.Generic.List<UnityEngine.GameObject>), typeof(System.Int32)};
+            method = type.GetMethod("HideLeftItems", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, HideLeftItems_109);
+            args = new Type[]{typeof(System.Collections.Generic.List<GameObjectData>), typeof(System.Int32)};
+            method = type.GetMethod("HideLeftItems", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, HideLeftItems_110);
+            args = new Type[]{typeof(System.Collections.Generic.List<UIItemIcon>), typeof(System.Int32)};
+            method = type.GetMethod("HideLeftItems", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, HideLeftItems_111);
+            // SortItems and OnSortItems are different methods with different arity, not overloads.
+            // OnSortItems takes six parameters ending in a bool and an int.
+            args = new Type[]{typeof(System.Collections.Generic.List<UnityEngine.GameObject>), typeof(System.Int32), typeof(System.Single)};
+            method = type.GetMethod("SortItems", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SortItems_112);
+            args = new Type[]{typeof(UnityEngine.GameObject), typeof(System.Single)};
+            method = type.GetMethod("SetEffectScale", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetEffectScale_113);
+            args = new Type[]{typeof(UnityEngine.Transform), typeof(System.Single)};
+            method = type.GetMethod("SetEffectScale", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetEffectScale_114);
+            args = new Type[]{typeof(System.Collections.Generic.List<UnityEngine.GameObject>), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean), typeof(System.Int32)};
+            method = type.GetMethod("OnSortItems", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, OnSortItems_115);
+            // Vector3 parameters are value types. Their position in the list (the fifth and sixth
+            // here) is part of what the lookup matches.
+            args = new Type[]{typeof(System.Collections.Generic.List<UnityEngine.GameObject>), typeof(System.Int32), typeof(UIGrid), typeof(UIScrollView), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3)};
+            method = type.GetMethod("OnSetScrollView", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, OnSetScrollView_116);
+            args = new Type[]{typeof(UISprite)};
+            method = type.GetMethod("MakePixelPerfect", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, MakePixelPerfect_117);
+            args = new Type[]{typeof(UITexture)};
+            method = type.GetMethod("MakePixelPerfect", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, MakePixelPerfect_118);
+            args = new Type[]{typeof(UnityEngine.MonoBehaviour), typeof(UnityEngine.Vector3)};
+            method = type.GetMethod("SetTransformRotation", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetTransformRotation_119);
+            args = new Type[]{typeof(UISprite), typeof(UnityEngine.Vector3)};
+            method = type.GetMethod("SetTransformScale", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetTransformScale_120);
+            args = new Type[]{typeof(UnityEngine.GameObject), typeof(UnityEngine.Vector3)};
+            method = type.GetMethod("SetTransformScale", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetTransformScale_121);
+            args = new Type[]{typeof(UITexture), typeof(UnityEngine.Vector3)};
+            method = type.GetMethod("SetTransformScale", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetTransformScale_122);
+            args = new Type[]{typeof(UnityEngine.Transform), typeof(UnityEngine.Vector3)};
+            method = type.GetMethod("SetTransformScale", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetTransformScale_123);
+            args = new Type[]{typeof(UnityEngine.MonoBehaviour), typeof(UnityEngine.Vector3)};
+            method = type.GetMethod("SetTransformScale", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetTransformScale_124);
+            args = new Type[]{typeof(UnityEngine.GameObject), typeof(UnityEngine.Vector3)};
+            method = type.GetMethod("SetTransformPosition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetTransformPosition_125);
+            args = new Type[]{typeof(UnityEngine.MonoBehaviour), typeof(UnityEngine.Vector3)};
+            method = type.GetMethod("SetTransformPosition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetTransformPosition_126);
+            // SetTransformPosition has one float (x, y, z) overload on MonoBehaviour and one int
+            // (x, y, z) overload on Transform. They differ in both the target and the number
+            // types, so each is looked up on its own.
+            args = new Type[]{typeof(UnityEngine.MonoBehaviour), typeof(System.Single), typeof(System.Single), typeof(System.Single)};
+            method = type.GetMethod("SetTransformPosition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetTransformPosition_127);
+            args = new Type[]{typeof(UnityEngine.Transform), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32)};
+            method = type.GetMethod("SetTransformPosition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetTransformPosition_128);
+            args = new Type[]{typeof(UnityEngine.Transform), typeof(UnityEngine.Vector3)};
+            method = type.GetMethod("SetTransformPosition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetTransformPosition_129);
+            args = new Type[]{typeof(UnityEngine.MonoBehaviour)};
+            method = type.GetMethod("GetTransformPosition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetTransformPosition_130);
+            args = new Type[]{typeof(UnityEngine.Transform)};
+            method = type.GetMethod("GetTransformPosition", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetTransformPosition_131);
+            args = new Type[]{typeof(UITexture)};
+            method = type.GetMethod("GetHeight", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetHeight_132);
+            args = new Type[]{typeof(UISprite)};
+            method = type.GetMethod("GetHeight", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetHeight_133);
+            args = new Type[]{typeof(UILabel)};
+            method = type.GetMethod("GetHeight", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetHeight_134);
+            args = new Type[]{typeof(UILabel)};
+            method = type.GetMethod("GetHeightByLab", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetHeightByLab_135);
+            args = new Type[]{typeof(UILabel)};
+            method = type.GetMethod("GetWidthByLab", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetWidthByLab_136);
+            args = new Type[]{typeof(UnityEngine.GameObject)};
+            method = type.GetMethod("OnDestroyObj", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, OnDestroyObj_137);
+            args = new Type[]{typeof(UISlider), typeof(System.Single)};
+            method = type.GetMethod("SetSlider", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetSlider_138);
+            args = new Type[]{typeof(UISlider)};
+            method = type.GetMethod("GetSlider", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetSlider_139);
+            args = new Type[]{typeof(UILabel)};
+            method = type.GetMethod("GetUILabelText", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetUILabelText_140);
+            // setColorToSprite and setColorToLable each take a target followed by four floats.
+            // Each is registered once for the component type and once for Transform.
+            args = new Type[]{typeof(UISprite), typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single)};
+            method = type.GetMethod("setColorToSprite", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setColorToSprite_141);
+            args = new Type[]{typeof(UnityEngine.Transform), typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single)};
+            method = type.GetMethod("setColorToSprite", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setColorToSprite_142);
+            args = new Type[]{typeof(UILabel), typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single)};
+            method = type.GetMethod("setColorToLable", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setColorToLable_143);
+            args = new Type[]{typeof(UnityEngine.Transform), typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single)};
+            method = type.GetMethod("setColorToLable", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setColorToLable_144);
+            // The order is GameObject, Transform, Vector3. Changing that order on UITools needs
+            // the same change here.
+            args = new Type[]{typeof(UnityEngine.GameObject), typeof(UnityEngine.Transform), typeof(UnityEngine.Vector3)};
+            method = type.GetMethod("ScenePosToUIPos", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, ScenePosToUIPos_145);
+            args = new Type[]{typeof(UnityEngine.Vector3)};
+            method = type.GetMethod("GetAnchorOffset", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetAnchorOffset_146);
+            // After the UIPanel come four ints, all the same type. The lookup cannot catch a
+            // reordering of their meaning on UITools.
+            args = new Type[]{typeof(UIPanel), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32)};
+            method = type.GetMethod("setPanelSize", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setPanelSize_147);
+            args = new Type[]{typeof(UnityEngine.Transform), typeof(UnityEngine.Transform)};
+            method = type.GetMethod("setTransParent", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setTransParent_148);
+            args = new Type[]{typeof(UnityEngine.MonoBehaviour), typeof(System.Boolean)};
+            method = type.GetMethod("setComponentEnable", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, setComponentEnable_149);
+            args = new Type[]{typeof(UnityEngine.Transform), typeof(System.Boolean), typeof(System.Single)};
+            method = type.GetMethod("SetButtonRotated", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetButtonRotated_150);
+            args = new Type[]{typeof(UnityEngine.GameObject), typeof(System.Boolean), typeof(System.Single)};
+            method = type.GetMethod("SetButtonRotated", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetButtonRotated_151);
+            // PLayAnimByTweenerMoveY keeps its mixed-case name and is registered for Transform,
+            // GameObject and MonoBehaviour targets.
+            args = new Type[]{typeof(UnityEngine.Transform), typeof(System.Single), typeof(System.Single)};
+            method = type.GetMethod("PLayAnimByTweenerMoveY", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, PLayAnimByTweenerMoveY_152);
+            args = new Type[]{typeof(UnityEngine.GameObject), typeof(System.Single), typeof(System.Single)};
+            method = type.GetMethod("PLayAnimByTweenerMoveY", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, PLayAnimByTweenerMoveY_153);
+            args = new Type[]{typeof(UnityEngine.MonoBehaviour), typeof(System.Single), typeof(System.Single)};
+            method = type.GetMethod("PLayAnimByTweenerMoveY", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, PLayAnimByTweenerMoveY_154);
+            args = new Type[]{typeof(UIWidget), typeof(System.Int32)};
+            method = type.GetMethod("SetDepth", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, SetDepth_155);
+
+
+            // This lets the interpreter build a UITools through a delegate rather than through
+            // reflection when a script creates one with no arguments.
+            app.RegisterCLRCreateDefaultInstance(type, () => new global::UITools());
+            // s is the requested length, so a script asking for an array of 3 gets new UITools[3],
+            // with every element at its default value.
+            app.RegisterCLRCreateArrayInstance(type, s => new global::UITools[s]);
+
+
+            // With the same flags and no types, this selects only the public parameterless
+            // constructor. It is redirected separately from the default-instance delegate
+            // registered above, so both `new UITools()` in scripts and default construction are
+            // covered.
+            args = new Type[]{};
+            method = type.GetConstructor(flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, Ctor_0);
+
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+
+public class QualityCtrObj : MonoBehaviour
+{
+	void Start ()
+	{
+		// Any quality other than high removes the whole GameObject, not just this component.
+		if (PelneZo.Singleton<GameQualityManager>.Instance.GetQuality() != EGameQuality.high)
+            Destroy(this.gameObject);
+	}
+}

@@ -1,0 +1,4 @@
+/// <summary>
+/// Declares no members; all behaviour comes from UIPanelBase.
+/// </summary>
+public class UIActivityNewPlayer : UIPanelBase { }

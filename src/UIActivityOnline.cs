@@ -1,0 +1,4 @@
+/// <summary>
+/// Adds nothing of its own; UIPanelBase defines its behaviour.
+/// </summary>
+public class UIActivityOnline : UIPanelBase { }

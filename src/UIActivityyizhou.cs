@@ -1,0 +1,4 @@
+/// <summary>
+/// An empty subclass; behaviour comes only from UIPanelBase.
+/// </summary>
+public class UIActivityyizhou : UIPanelBase { }

@@ -1,0 +1,6 @@
+using UnityEngine;
+using PelneZo;
+//军队列表
+public class UIArmyList : UIPanelBase 
+{
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Panel screen that adds no members to UIPanelBase.
+/// </summary>
+public class UIBag : UIPanelBase
+{
+}

@@ -1,0 +1,4 @@
+/// <summary>
+/// Adds nothing of its own; it relies entirely on UIPanelBase.
+/// </summary>
+public class UIBlacksmithFenJieEd : UIPanelBase { }

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+
+/// <summary>
+/// Panel screen that adds no members to UIPanelBase.
+/// </summary>
+public class UIBuildMenu : UIPanelBase
+{
+}

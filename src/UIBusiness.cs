@@ -1,0 +1,4 @@
+/// <summary>
+/// Adds no members; behaviour comes only from UIPanelBase.
+/// </summary>
+public class UIBusiness : UIPanelBase { }

@@ -1,0 +1,7 @@
+/// <summary>
+/// Declares no members; its behaviour comes only from UIPanelBase.
+/// </summary>
+public class UIConvertHero : UIPanelBase
+{
+
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// Adds no fields or methods to UIPanelBase; behaviour is inherited.
+/// </summary>
+public class UIEDQuestMessage : UIPanelBase
+{
+
+    
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Has no members of its own; behaviour comes from UIPanelBase.
+/// </summary>
+public class UIEquipListByOtherPlayer : UIPanelBase
+{
+
+}

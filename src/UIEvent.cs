@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty subclass, so this panel behaves exactly as UIPanelBase.
+/// </summary>
+public class UIEvent : UIPanelBase
+{
+}

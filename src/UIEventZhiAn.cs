@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// No members of its own; everything comes from UIPanelBase.
+/// </summary>
+public class UIEventZhiAn : UIPanelBase
+{
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Declares nothing beyond UIPanelBase, so inherited behaviour applies unchanged.
+/// </summary>
+public class UIExchangeAdvance : UIPanelBase
+{
+
+}

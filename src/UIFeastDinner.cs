@@ -1,0 +1,9 @@
+using UnityEngine;
+
+
+    /// <summary>
+    /// Feast screen panel with no members; all behaviour comes from UIPanelBase.
+    /// </summary>
+    public class UIFeastDinner : UIPanelBase
+    {
+    }

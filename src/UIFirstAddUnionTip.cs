@@ -1,0 +1,7 @@
+using UnityEngine;
+
+/// <summary>
+/// Has no body; all panel behaviour comes from UIPanelBase.
+/// </summary>
+public class UIFirstAddUnionTip : UIPanelBase
+{ }

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Declares no members; everything is inherited from UIPanelBase.
+/// </summary>
+public class UIGMChat : UIPanelBase
+{
+
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+using Data;
+
+/// <summary>
+/// 游戏信息界面
+/// </summary>
+public class UIGameHelp : UIPanelBase
+{
+
+}

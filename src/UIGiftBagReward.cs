@@ -1,0 +1,4 @@
+/// <summary>
+/// An empty UIPanelBase subclass, with no fields or overrides of its own.
+/// </summary>
+public class UIGiftBagReward : UIPanelBase { }

@@ -1,0 +1,10 @@
+using UnityEngine;
+using Data;
+
+/// <summary>
+/// Declares no members; its behaviour comes only from UIPanelBase.
+/// </summary>
+public class UIGuide : UIPanelBase
+{
+
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+using GameProtocol;
+using PelneZo;
+
+/// <summary>
+/// 引导士兵出击界面
+/// </summary>
+public class UIGuideArmyList : UIPanelBase
+{
+
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+/// <summary>
+/// 引导军令ui
+/// </summary>
+public class UIGuideMilitary :  UIPanelBase{
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+using UnityEngine.UI;
+using GameProtocol;
+using PelneZo;
+
+/// <summary>
+/// MainScene
+/// </summary>
+public class UIGuideWorldMainHud : UIPanelBase
+{
+
+}

@@ -1,0 +1,613 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds references to every element of the screen for a hero the player has not recruited, looked
+/// up by hierarchy path in Awake. The field names are built from the node's parent, its own name
+/// and the component type, so two fields can share a node when it carries several components.
+/// </summary>
+public class UIHeroDtailByNoHaveView : MonoBehaviour
+{
+	/// <summary>
+	/// These fields are public, but Awake assigns every one of them from a path lookup. Any value
+	/// set on them beforehand is replaced when Awake runs.
+	/// </summary>
+	public Transform UIHeroDtailByNoHave_Anchor_Transform;
+	public Transform Anchor_panelBg_Transform;
+	public UISprite panelBg_bg_UISprite;
+	public BoxCollider panelBg_bg_BoxCollider;
+	public UISprite bg_left_UISprite;
+	public UISprite bg_right_UISprite;
+	public UITexture bg_titlebg_UITexture;
+	public Transform titlebg_title_Transform;
+	public UILabel title_titleName_UILabel;
+	public UISprite title_bg_UISprite;
+	public UILabel title_buildlevel_UILabel;
+	public Transform Anchor_btns_Transform;
+	public BoxCollider btns_close_btn_BoxCollider;
+	public UIPlaySound btns_close_btn_UIPlaySound;
+	public UIButtonScale btns_close_btn_UIButtonScale;
+	public UIButtonEx btns_close_btn_UIButtonEx;
+	public UISprite close_btn_Background_UISprite;
+	public BoxCollider btns_return_btn_BoxCollider;
+	public UIPlaySound btns_return_btn_UIPlaySound;
+	public UIButtonScale btns_return_btn_UIButtonScale;
+	public UIButtonEx btns_return_btn_UIButtonEx;
+	public UISprite return_btn_Background_UISprite;
+	public Transform Anchor_left_Transform;
+	public UISprite left_bg_left_UISprite;
+	public BoxCollider left_bg_left_BoxCollider;
+	public UIDragScrollView left_bg_left_UIDragScrollView;
+	public Transform left_pro_Transform;
+	public Transform pro_pro_Transform;
+	public Transform pro_pro_list_Transform;
+	public UIGrid pro_list_proGrid_UIGrid;
+	public Transform proGrid_proItem_Transform;
+	public UILabel proItem_lab01_UILabel;
+	public UILabel proItem_lab02_UILabel;
+	public UILabelNumberAnima proItem_lab02_UILabelNumberAnima;
+	public UILabel proItem_changednum_UILabel;
+	public UISprite changednum_arrow_UISprite;
+	public UIWidget proItem_box_UIWidget;
+	public BoxCollider proItem_box_BoxCollider;
+	public UIEventListener proItem_box_UIEventListener;
+	public Transform pro_pro_title_Transform;
+	public UISprite pro_title_titlebg_UISprite;
+	public UILabel pro_title_Label_UILabel;
+	public Transform pro_army_Transform;
+	public Transform army_item_army_super_Transform;
+	public UISprite item_army_super_armybg_UISprite;
+	public UILabel item_army_super_pingjidesc_UILabel;
+	public UISprite item_army_super_armyname_UISprite;
+	public UISprite item_army_super_armybg01_UISprite;
+	public UISprite item_army_super_armyicon_UISprite;
+	public UIWidget item_army_super_click_UIWidget;
+	public BoxCollider item_army_super_click_BoxCollider;
+	public UIEventListener item_army_super_click_UIEventListener;
+	public UILabel army_null_UILabel;
+	public UIPanel army_ScrollView_army_UIPanel;
+	public UIScrollView army_ScrollView_army_UIScrollView;
+	public UIGrid ScrollView_army_Grid_army_UIGrid;
+	public Transform Grid_army_item_army_Transform;
+	public UISprite item_army_armybg_UISprite;
+	public UISprite item_army_armybg01_UISprite;
+	public UISprite item_army_pingjidesc_UISprite;
+	public Transform item_army_armyicon_Transform;
+	public UISprite armyicon_armyicon_UISprite;
+	public UILabel item_army_armyname_UILabel;
+	public UIWidget army_Drag_ScrollViewarmy_UIWidget;
+	public BoxCollider army_Drag_ScrollViewarmy_BoxCollider;
+	public UIDragScrollView army_Drag_ScrollViewarmy_UIDragScrollView;
+	public Transform army_army_title_Transform;
+	public UISprite army_title_titlebg_UISprite;
+	public UILabel army_title_Label_UILabel;
+	public Transform pro_huoqu_Transform;
+	public Transform huoqu_yuanfen_huoqu_Transform;
+	public UISprite yuanfen_huoqu_titlebg_UISprite;
+	public UILabel yuanfen_huoqu_Label_UILabel;
+	public UILabel huoqu_null_UILabel;
+	public UIPanel huoqu_ScrollView_huoqu_UIPanel;
+	public UIScrollView huoqu_ScrollView_huoqu_UIScrollView;
+	public Transform ScrollView_huoqu_Grid_huoqu_Transform;
+	public Transform Grid_huoqu_item_title_Transform;
+	public UISprite item_title_bg_UISprite;
+	public UILabel item_title_desc_UILabel;
+	public Transform Grid_huoqu_item_huoqu_Transform;
+	public UIWidget item_huoqu_onclick_UIWidget;
+	public BoxCollider item_huoqu_onclick_BoxCollider;
+	public UIButtonEx item_huoqu_onclick_UIButtonEx;
+	public UIButtonScale item_huoqu_onclick_UIButtonScale;
+	public UIDragScrollView item_huoqu_onclick_UIDragScrollView;
+	public UISprite onclick_jiantou_UISprite;
+	public UILabel onclick_lab02_UILabel;
+	public Transform item_huoqu_task_Transform;
+	public UILabel task_name_UILabel;
+	public UISprite task_icon_UISprite;
+	public UILabel task_desc_UILabel;
+	public Transform item_huoqu_zhuanji_Transform;
+	public UILabel zhuanji_desc_UILabel;
+	public UIWidget huoqu_Drag_ScrollViewhuoqu_UIWidget;
+	public BoxCollider huoqu_Drag_ScrollViewhuoqu_BoxCollider;
+	public UIDragScrollView huoqu_Drag_ScrollViewhuoqu_UIDragScrollView;
+	public UIPanel pro_nohave_UIPanel;
+	public Transform nohave_zhaomu_Transform;
+	public BoxCollider zhaomu_zhaomubtn_BoxCollider;
+	public UIPlaySound zhaomu_zhaomubtn_UIPlaySound;
+	public UIButton zhaomu_zhaomubtn_UIButton;
+	public UIButtonScale zhaomu_zhaomubtn_UIButtonScale;
+	public UISprite zhaomubtn_Background_UISprite;
+	public UILabel zhaomubtn_Label_UILabel;
+	public UILabel zhaomu_shengwangdesc_UILabel;
+	public Transform zhaomu_ditu_Transform;
+	public TweenAlpha ditu_effect_TweenAlpha;
+	public UISprite ditu_effect_UISprite;
+	public UILabel zhaomu_haogandesc_UILabel;
+	public Transform nohave_guanxi_Transform;
+	public BoxCollider guanxi_guanxibtn_BoxCollider;
+	public UIPlaySound guanxi_guanxibtn_UIPlaySound;
+	public UIButton guanxi_guanxibtn_UIButton;
+	public UIButtonScale guanxi_guanxibtn_UIButtonScale;
+	public UISprite guanxibtn_Background0_UISprite;
+	public UILabel guanxibtn_Label0_UILabel;
+	public UISprite nohave_bg_UISprite;
+	public BoxCollider nohave_bg_BoxCollider;
+	public Transform left_guanxi_Transform;
+	public Transform guanxi_yuanfen_Transform;
+	public UIPanel yuanfen_scrollview_yuanfen_UIPanel;
+	public UIScrollView yuanfen_scrollview_yuanfen_UIScrollView;
+	public Transform scrollview_yuanfen_UIGrid_yuanfen_Transform;
+	public Transform UIGrid_yuanfen_item_yuanfen_Transform;
+	public UILabel item_yuanfen_label_UILabel;
+	public UISprite item_yuanfen_icon_UISprite;
+	public UILabel item_yuanfen_name_UILabel;
+	public UISprite item_yuanfen_bg_UISprite;
+	public UIWidget yuanfen_Container_UIWidget;
+	public BoxCollider yuanfen_Container_BoxCollider;
+	public UIDragScrollView yuanfen_Container_UIDragScrollView;
+	public Transform yuanfen_yuanfen_title_Transform;
+	public UISprite yuanfen_title_titlebg_UISprite;
+	public UILabel yuanfen_title_Label_UILabel;
+	public Transform guanxi_zhuanji_Transform;
+	public Transform zhuanji_pro_zhuanji_Transform;
+	public UISprite pro_zhuanji_titlebg_UISprite;
+	public UILabel pro_zhuanji_Label_UILabel;
+	public UIPanel zhuanji_ScrollView_Desc_UIPanel;
+	public UIScrollView zhuanji_ScrollView_Desc_UIScrollView;
+	public UILabel ScrollView_Desc_Label_UILabel;
+	public UIWidget zhuanji_Drag_ScrollView_Desc_UIWidget;
+	public BoxCollider zhuanji_Drag_ScrollView_Desc_BoxCollider;
+	public UIDragScrollView zhuanji_Drag_ScrollView_Desc_UIDragScrollView;
+	public Transform left_skill_Transform;
+	public UIPanel skill_scrollview_skill_UIPanel;
+	public UIScrollView skill_scrollview_skill_UIScrollView;
+	public UIGrid scrollview_skill_grid_skill_UIGrid;
+	public Transform grid_skill_item_skill_Transform;
+	public UISprite item_skill_bg_UISprite;
+	public UILabel item_skill_name_UILabel;
+	public UILabel item_skill_desc_UILabel;
+	public Transform item_skill_skillicon_Transform;
+	public UISprite skillicon_skillicon_bg_UISprite;
+	public UISprite skillicon_skillicon_tex_UISprite;
+	public UISprite item_skill_jieguo_UISprite;
+	public UILabel jieguo_jiesuo_desc_UILabel;
+	public UISprite jieguo_mask_UISprite;
+	public UISprite mask_loack_UISprite;
+	public UISprite skill_descbg_UISprite;
+	public UILabel skill_desc_UILabel;
+	public UISprite skill_bg_UISprite;
+	public BoxCollider skill_bg_BoxCollider;
+	public UIButtonEx skill_bg_UIButtonEx;
+	public UIWidget skill_drag_scrollview_skill_UIWidget;
+	public BoxCollider skill_drag_scrollview_skill_BoxCollider;
+	public UIDragScrollView skill_drag_scrollview_skill_UIDragScrollView;
+	public Transform skill_jinjiebtn_Transform;
+	public UISprite jinjiebtn_Background_UISprite;
+	public UILabel jinjiebtn_Label_UILabel;
+	public Transform left_topbtns_Transform;
+	public UIGrid topbtns_Grid_topbtns_UIGrid;
+	public BoxCollider Grid_topbtns_probtn_BoxCollider;
+	public UIPlaySound Grid_topbtns_probtn_UIPlaySound;
+	public UIWidget Grid_topbtns_probtn_UIWidget;
+	public UITabEx Grid_topbtns_probtn_UITabEx;
+	public UISprite probtn_red_UISprite;
+	public Transform probtn_common_probtn_Transform;
+	public UISprite common_probtn_wenzi_UISprite;
+	public Transform probtn_press_probtn_Transform;
+	public UISprite press_probtn_bg_UISprite;
+	public UISprite press_probtn_wenzi_UISprite;
+	public UISprite probtn_line_UISprite;
+	public BoxCollider Grid_topbtns_skillbtn_BoxCollider;
+	public UIPlaySound Grid_topbtns_skillbtn_UIPlaySound;
+	public UIWidget Grid_topbtns_skillbtn_UIWidget;
+	public UITabEx Grid_topbtns_skillbtn_UITabEx;
+	public Transform skillbtn_common_skillbtn_Transform;
+	public UISprite common_skillbtn_wenzi_UISprite;
+	public Transform skillbtn_press_skillbtn_Transform;
+	public UISprite press_skillbtn_bg_UISprite;
+	public UISprite press_skillbtn_wenzi_UISprite;
+	public UISprite skillbtn_line_UISprite;
+	public BoxCollider Grid_topbtns_guanxibtn_BoxCollider;
+	public UIPlaySound Grid_topbtns_guanxibtn_UIPlaySound;
+	public UIWidget Grid_topbtns_guanxibtn_UIWidget;
+	public UITabEx Grid_topbtns_guanxibtn_UITabEx;
+	public Transform guanxibtn_common_guanxibtn_Transform;
+	public UISprite common_guanxibtn_wenzi_UISprite;
+	public Transform guanxibtn_press_guanxibtn_Transform;
+	public UISprite press_guanxibtn_bg_UISprite;
+	public UISprite press_guanxibtn_wenzi_UISprite;
+	public UISprite topbtns_bg_tre_UISprite;
+	public Transform Anchor_right_Transform;
+	public Transform right_zhandouli_bg_Transform;
+	public UISprite zhandouli_bg_bg_UISprite;
+	public UILabel zhandouli_bg_num_UILabel;
+	public UILabelNumberAnima zhandouli_bg_num_UILabelNumberAnima;
+	public UILabel zhandouli_bg_zhandouli_UILabel;
+	public UITexture right_bg1_UITexture;
+	public UITexture bg1_camp_UITexture;
+	public BoxCollider right_left_BoxCollider;
+	public UIButtonEx right_left_UIButtonEx;
+	public UIPlaySound right_left_UIPlaySound;
+	public UIButtonScale right_left_UIButtonScale;
+	public UISprite left_Background_UISprite;
+	public BoxCollider right_right_BoxCollider;
+	public UIButtonEx right_right_UIButtonEx;
+	public UIPlaySound right_right_UIPlaySound;
+	public UIButtonScale right_right_UIButtonScale;
+	public UISprite right_Background_UISprite;
+	public Transform right_equip_Transform;
+	public Transform equip_item_Transform;
+	public Transform item_zuo_Transform;
+	public BoxCollider zuo_tou_BoxCollider;
+	public UIButton zuo_tou_UIButton;
+	public UIPlaySound zuo_tou_UIPlaySound;
+	public UIButtonScale zuo_tou_UIButtonScale;
+	public UISprite tou_Background_UISprite;
+	public BoxCollider zuo_wuqi_BoxCollider;
+	public UIButton zuo_wuqi_UIButton;
+	public UIPlaySound zuo_wuqi_UIPlaySound;
+	public UIButtonScale zuo_wuqi_UIButtonScale;
+	public UISprite wuqi_Background_UISprite;
+	public BoxCollider zuo_shoushi_BoxCollider;
+	public UIButton zuo_shoushi_UIButton;
+	public UIPlaySound zuo_shoushi_UIPlaySound;
+	public UIButtonScale zuo_shoushi_UIButtonScale;
+	public UISprite shoushi_Background_UISprite;
+	public BoxCollider zuo_bingfu_BoxCollider;
+	public UIButton zuo_bingfu_UIButton;
+	public UIPlaySound zuo_bingfu_UIPlaySound;
+	public UIButtonScale zuo_bingfu_UIButtonScale;
+	public UISprite bingfu_Background_UISprite;
+	public Transform item_you_Transform;
+	public BoxCollider you_yifu_BoxCollider;
+	public UIButton you_yifu_UIButton;
+	public UIPlaySound you_yifu_UIPlaySound;
+	public UIButtonScale you_yifu_UIButtonScale;
+	public UISprite yifu_Background_UISprite;
+	public BoxCollider you_yaodai_BoxCollider;
+	public UIButton you_yaodai_UIButton;
+	public UIPlaySound you_yaodai_UIPlaySound;
+	public UIButtonScale you_yaodai_UIButtonScale;
+	public UISprite yaodai_Background_UISprite;
+	public BoxCollider you_xie_BoxCollider;
+	public UIButton you_xie_UIButton;
+	public UIPlaySound you_xie_UIPlaySound;
+	public UIButtonScale you_xie_UIButtonScale;
+	public UISprite xie_Background_UISprite;
+	public BoxCollider you_ma_BoxCollider;
+	public UIButton you_ma_UIButton;
+	public UIPlaySound you_ma_UIPlaySound;
+	public UIButtonScale you_ma_UIButtonScale;
+	public UISprite ma_Background_UISprite;
+	public Transform right_model_Transform;
+	public UITexture model_hero_UITexture;
+	public BoxCollider model_hero_BoxCollider;
+	public UIEventListener model_hero_UIEventListener;
+	public UILabel model_level_UILabel;
+	public UILabel model_name_UILabel;
+	public BoxCollider UIHeroDtailByNoHave_mask_BoxCollider;
+	public UIWidget UIHeroDtailByNoHave_mask_UIWidget;
+	public UIEventListener UIHeroDtailByNoHave_mask_UIEventListener;
+	public UIBlankClose UIHeroDtailByNoHave_mask_UIBlankClose;
+
+	/// <summary>
+	/// Virtual so that a derived view can extend the lookup. An override that does not call this
+	/// base method leaves every field below unassigned.
+	/// </summary>
+	public virtual void Awake()
+	{
+		// The anchor is a direct child. Every path below except "mask" starts under it.
+		UIHeroDtailByNoHave_Anchor_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor", false);
+		Anchor_panelBg_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/panelBg", false);
+		panelBg_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/panelBg/bg", false);
+		panelBg_bg_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/panelBg/bg", false);
+		bg_left_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/panelBg/bg/left", false);
+		bg_right_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/panelBg/bg/right", false);
+		bg_titlebg_UITexture = ObjectCommon.GetChildComponent<UITexture>(gameObject, "Anchor/panelBg/bg/titlebg", false);
+		titlebg_title_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/panelBg/bg/titlebg/title", false);
+		title_titleName_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/panelBg/bg/titlebg/title/titleName", false);
+		title_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/panelBg/bg/titlebg/title/bg", false);
+		title_buildlevel_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/panelBg/bg/titlebg/title/buildlevel", false);
+		Anchor_btns_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/btns", false);
+		// The close button node carries four components, and each is fetched separately from the
+		// same path. Removing a component from the prefab affects only its own field.
+		btns_close_btn_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/btns/close_btn", false);
+		btns_close_btn_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject, "Anchor/btns/close_btn", false);
+		btns_close_btn_UIButtonScale = ObjectCommon.GetChildComponent<UIButtonScale>(gameObject, "Anchor/btns/close_btn", false);
+		btns_close_btn_UIButtonEx = ObjectCommon.GetChildComponent<UIButtonEx>(gameObject, "Anchor/btns/close_btn", false);
+		close_btn_Background_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/btns/close_btn/Background", false);
+		btns_return_btn_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/btns/return_btn", false);
+		btns_return_btn_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject, "Anchor/btns/return_btn", false);
+		btns_return_btn_UIButtonScale = ObjectCommon.GetChildComponent<UIButtonScale>(gameObject, "Anchor/btns/return_btn", false);
+		btns_return_btn_UIButtonEx = ObjectCommon.GetChildComponent<UIButtonEx>(gameObject, "Anchor/btns/return_btn", false);
+		return_btn_Background_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/btns/return_btn/Background", false);
+		// "Anchor/left" is the left panel. It is a different node from "Anchor/right/left" further
+		// down, even though both field names contain "left".
+		Anchor_left_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left", false);
+		left_bg_left_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/bg_left", false);
+		left_bg_left_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/left/bg_left", false);
+		left_bg_left_UIDragScrollView = ObjectCommon.GetChildComponent<UIDragScrollView>(gameObject, "Anchor/left/bg_left", false);
+		left_pro_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro", false);
+		pro_pro_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/pro", false);
+		pro_pro_list_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/pro/pro_list", false);
+		pro_list_proGrid_UIGrid = ObjectCommon.GetChildComponent<UIGrid>(gameObject, "Anchor/left/pro/pro/pro_list/proGrid", false);
+		// A single entry sits under the stat grid. Its child labels are bound here directly, so
+		// these fields point at that one entry only.
+		proGrid_proItem_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/pro/pro_list/proGrid/proItem", false);
+		proItem_lab01_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/pro/pro_list/proGrid/proItem/lab01", false);
+		// The same "lab02" node is fetched twice, as a label and as a number animator, so both
+		// fields refer to one displayed value.
+		proItem_lab02_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/pro/pro_list/proGrid/proItem/lab02", false);
+		proItem_lab02_UILabelNumberAnima = ObjectCommon.GetChildComponent<UILabelNumberAnima>(gameObject, "Anchor/left/pro/pro/pro_list/proGrid/proItem/lab02", false);
+		proItem_changednum_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/pro/pro_list/proGrid/proItem/changednum", false);
+		changednum_arrow_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/pro/pro_list/proGrid/proItem/changednum/arrow", false);
+		proItem_box_UIWidget = ObjectCommon.GetChildComponent<UIWidget>(gameObject, "Anchor/left/pro/pro/pro_list/proGrid/proItem/box", false);
+		proItem_box_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/left/pro/pro/pro_list/proGrid/proItem/box", false);
+		proItem_box_UIEventListener = ObjectCommon.GetChildComponent<UIEventListener>(gameObject, "Anchor/left/pro/pro/pro_list/proGrid/proItem/box", false);
+		pro_pro_title_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/pro/pro_title", false);
+		pro_title_titlebg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/pro/pro_title/titlebg", false);
+		pro_title_Label_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/pro/pro_title/Label", false);
+		pro_army_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/army", false);
+		// "item_army_super" sits directly under "army", outside the army scroll view, and is bound
+		// separately from the grid entry below.
+		army_item_army_super_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/army/item_army_super", false);
+		item_army_super_armybg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/army/item_army_super/armybg", false);
+		item_army_super_pingjidesc_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/army/item_army_super/pingjidesc", false);
+		item_army_super_armyname_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/army/item_army_super/armyname", false);
+		item_army_super_armybg01_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/army/item_army_super/armybg01", false);
+		item_army_super_armyicon_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/army/item_army_super/armyicon", false);
+		item_army_super_click_UIWidget = ObjectCommon.GetChildComponent<UIWidget>(gameObject, "Anchor/left/pro/army/item_army_super/click", false);
+		item_army_super_click_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/left/pro/army/item_army_super/click", false);
+		item_army_super_click_UIEventListener = ObjectCommon.GetChildComponent<UIEventListener>(gameObject, "Anchor/left/pro/army/item_army_super/click", false);
+		// "null" is the child's actual name in the hierarchy. The "huoqu" section has a child with
+		// the same name, bound under its own path.
+		army_null_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/army/null", false);
+		army_ScrollView_army_UIPanel = ObjectCommon.GetChildComponent<UIPanel>(gameObject, "Anchor/left/pro/army/ScrollView_army", false);
+		army_ScrollView_army_UIScrollView = ObjectCommon.GetChildComponent<UIScrollView>(gameObject, "Anchor/left/pro/army/ScrollView_army", false);
+		ScrollView_army_Grid_army_UIGrid = ObjectCommon.GetChildComponent<UIGrid>(gameObject, "Anchor/left/pro/army/ScrollView_army/Grid_army", false);
+		// As with the stat grid, only the one entry present under the grid is bound here.
+		Grid_army_item_army_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/army/ScrollView_army/Grid_army/item_army", false);
+		item_army_armybg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/army/ScrollView_army/Grid_army/item_army/armybg", false);
+		item_army_armybg01_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/army/ScrollView_army/Grid_army/item_army/armybg01", false);
+		item_army_pingjidesc_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/army/ScrollView_army/Grid_army/item_army/pingjidesc", false);
+		item_army_armyicon_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/army/ScrollView_army/Grid_army/item_army/armyicon", false);
+		armyicon_armyicon_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/army/ScrollView_army/Grid_army/item_army/armyicon/armyicon", false);
+		item_army_armyname_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/army/ScrollView_army/Grid_army/item_army/armyname", false);
+		// The drag area is a sibling of the scroll view it belongs to, not a child of it.
+		army_Drag_ScrollViewarmy_UIWidget = ObjectCommon.GetChildComponent<UIWidget>(gameObject, "Anchor/left/pro/army/Drag_ScrollViewarmy", false);
+		army_Drag_ScrollViewarmy_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/left/pro/army/Drag_ScrollViewarmy", false);
+		army_Drag_ScrollViewarmy_UIDragScrollView = ObjectCommon.GetChildComponent<UIDragScrollView>(gameObject, "Anchor/left/pro/army/Drag_ScrollViewarmy", false);
+		army_army_title_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/army/army_title", false);
+		army_title_titlebg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/army/army_title/titlebg", false);
+		army_title_Label_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/army/army_title/Label", false);
+		pro_huoqu_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/huoqu", false);
+		huoqu_yuanfen_huoqu_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/huoqu/yuanfen_huoqu", false);
+		yuanfen_huoqu_titlebg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/huoqu/yuanfen_huoqu/titlebg", false);
+		yuanfen_huoqu_Label_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/huoqu/yuanfen_huoqu/Label", false);
+		huoqu_null_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/huoqu/null", false);
+		huoqu_ScrollView_huoqu_UIPanel = ObjectCommon.GetChildComponent<UIPanel>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu", false);
+		huoqu_ScrollView_huoqu_UIScrollView = ObjectCommon.GetChildComponent<UIScrollView>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu", false);
+		ScrollView_huoqu_Grid_huoqu_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu/Grid_huoqu", false);
+		// The "huoqu" grid holds two differently named entries, "item_title" and "item_huoqu".
+		// Each one's children are bound from its own path.
+		Grid_huoqu_item_title_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu/Grid_huoqu/item_title", false);
+		item_title_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu/Grid_huoqu/item_title/bg", false);
+		item_title_desc_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu/Grid_huoqu/item_title/desc", false);
+		Grid_huoqu_item_huoqu_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu/Grid_huoqu/item_huoqu", false);
+		item_huoqu_onclick_UIWidget = ObjectCommon.GetChildComponent<UIWidget>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu/Grid_huoqu/item_huoqu/onclick", false);
+		item_huoqu_onclick_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu/Grid_huoqu/item_huoqu/onclick", false);
+		item_huoqu_onclick_UIButtonEx = ObjectCommon.GetChildComponent<UIButtonEx>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu/Grid_huoqu/item_huoqu/onclick", false);
+		item_huoqu_onclick_UIButtonScale = ObjectCommon.GetChildComponent<UIButtonScale>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu/Grid_huoqu/item_huoqu/onclick", false);
+		item_huoqu_onclick_UIDragScrollView = ObjectCommon.GetChildComponent<UIDragScrollView>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu/Grid_huoqu/item_huoqu/onclick", false);
+		onclick_jiantou_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu/Grid_huoqu/item_huoqu/onclick/jiantou", false);
+		onclick_lab02_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu/Grid_huoqu/item_huoqu/onclick/lab02", false);
+		item_huoqu_task_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu/Grid_huoqu/item_huoqu/task", false);
+		task_name_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu/Grid_huoqu/item_huoqu/task/name", false);
+		task_icon_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu/Grid_huoqu/item_huoqu/task/icon", false);
+		task_desc_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu/Grid_huoqu/item_huoqu/task/desc", false);
+		// This "zhuanji" node lies inside the "huoqu" entry. It is a different node from
+		// "Anchor/left/guanxi/zhuanji" bound later.
+		item_huoqu_zhuanji_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu/Grid_huoqu/item_huoqu/zhuanji", false);
+		zhuanji_desc_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/huoqu/ScrollView_huoqu/Grid_huoqu/item_huoqu/zhuanji/desc", false);
+		huoqu_Drag_ScrollViewhuoqu_UIWidget = ObjectCommon.GetChildComponent<UIWidget>(gameObject, "Anchor/left/pro/huoqu/Drag_ScrollViewhuoqu", false);
+		huoqu_Drag_ScrollViewhuoqu_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/left/pro/huoqu/Drag_ScrollViewhuoqu", false);
+		huoqu_Drag_ScrollViewhuoqu_UIDragScrollView = ObjectCommon.GetChildComponent<UIDragScrollView>(gameObject, "Anchor/left/pro/huoqu/Drag_ScrollViewhuoqu", false);
+		// "nohave" is bound as a panel, unlike its sibling sections, which are bound as
+		// transforms.
+		pro_nohave_UIPanel = ObjectCommon.GetChildComponent<UIPanel>(gameObject, "Anchor/left/pro/nohave", false);
+		nohave_zhaomu_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/nohave/zhaomu", false);
+		zhaomu_zhaomubtn_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/left/pro/nohave/zhaomu/zhaomubtn", false);
+		zhaomu_zhaomubtn_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject, "Anchor/left/pro/nohave/zhaomu/zhaomubtn", false);
+		zhaomu_zhaomubtn_UIButton = ObjectCommon.GetChildComponent<UIButton>(gameObject, "Anchor/left/pro/nohave/zhaomu/zhaomubtn", false);
+		zhaomu_zhaomubtn_UIButtonScale = ObjectCommon.GetChildComponent<UIButtonScale>(gameObject, "Anchor/left/pro/nohave/zhaomu/zhaomubtn", false);
+		zhaomubtn_Background_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/nohave/zhaomu/zhaomubtn/Background", false);
+		zhaomubtn_Label_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/nohave/zhaomu/zhaomubtn/Label", false);
+		zhaomu_shengwangdesc_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/nohave/zhaomu/shengwangdesc", false);
+		zhaomu_ditu_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/nohave/zhaomu/ditu", false);
+		// The effect node carries both a tween and a sprite, and each is stored separately.
+		ditu_effect_TweenAlpha = ObjectCommon.GetChildComponent<TweenAlpha>(gameObject, "Anchor/left/pro/nohave/zhaomu/ditu/effect", false);
+		ditu_effect_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/nohave/zhaomu/ditu/effect", false);
+		zhaomu_haogandesc_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/nohave/zhaomu/haogandesc", false);
+		nohave_guanxi_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/pro/nohave/guanxi", false);
+		guanxi_guanxibtn_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/left/pro/nohave/guanxi/guanxibtn", false);
+		guanxi_guanxibtn_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject, "Anchor/left/pro/nohave/guanxi/guanxibtn", false);
+		guanxi_guanxibtn_UIButton = ObjectCommon.GetChildComponent<UIButton>(gameObject, "Anchor/left/pro/nohave/guanxi/guanxibtn", false);
+		guanxi_guanxibtn_UIButtonScale = ObjectCommon.GetChildComponent<UIButtonScale>(gameObject, "Anchor/left/pro/nohave/guanxi/guanxibtn", false);
+		// The children here are named "Background0" and "Label0", unlike the other buttons'
+		// "Background" and "Label". The paths must keep the trailing zero.
+		guanxibtn_Background0_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/nohave/guanxi/guanxibtn/Background0", false);
+		guanxibtn_Label0_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/pro/nohave/guanxi/guanxibtn/Label0", false);
+		nohave_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/pro/nohave/bg", false);
+		nohave_bg_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/left/pro/nohave/bg", false);
+		left_guanxi_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/guanxi", false);
+		guanxi_yuanfen_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/guanxi/yuanfen", false);
+		yuanfen_scrollview_yuanfen_UIPanel = ObjectCommon.GetChildComponent<UIPanel>(gameObject, "Anchor/left/guanxi/yuanfen/scrollview_yuanfen", false);
+		yuanfen_scrollview_yuanfen_UIScrollView = ObjectCommon.GetChildComponent<UIScrollView>(gameObject, "Anchor/left/guanxi/yuanfen/scrollview_yuanfen", false);
+		scrollview_yuanfen_UIGrid_yuanfen_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/guanxi/yuanfen/scrollview_yuanfen/UIGrid_yuanfen", false);
+		// Only the single relation entry present under the grid is bound.
+		UIGrid_yuanfen_item_yuanfen_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/guanxi/yuanfen/scrollview_yuanfen/UIGrid_yuanfen/item_yuanfen", false);
+		item_yuanfen_label_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/guanxi/yuanfen/scrollview_yuanfen/UIGrid_yuanfen/item_yuanfen/label", false);
+		item_yuanfen_icon_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/guanxi/yuanfen/scrollview_yuanfen/UIGrid_yuanfen/item_yuanfen/icon", false);
+		item_yuanfen_name_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/guanxi/yuanfen/scrollview_yuanfen/UIGrid_yuanfen/item_yuanfen/name", false);
+		item_yuanfen_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/guanxi/yuanfen/scrollview_yuanfen/UIGrid_yuanfen/item_yuanfen/bg", false);
+		yuanfen_Container_UIWidget = ObjectCommon.GetChildComponent<UIWidget>(gameObject, "Anchor/left/guanxi/yuanfen/Container", false);
+		yuanfen_Container_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/left/guanxi/yuanfen/Container", false);
+		yuanfen_Container_UIDragScrollView = ObjectCommon.GetChildComponent<UIDragScrollView>(gameObject, "Anchor/left/guanxi/yuanfen/Container", false);
+		yuanfen_yuanfen_title_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/guanxi/yuanfen/yuanfen_title", false);
+		yuanfen_title_titlebg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/guanxi/yuanfen/yuanfen_title/titlebg", false);
+		yuanfen_title_Label_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/guanxi/yuanfen/yuanfen_title/Label", false);
+		guanxi_zhuanji_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/guanxi/zhuanji", false);
+		zhuanji_pro_zhuanji_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/guanxi/zhuanji/pro_zhuanji", false);
+		pro_zhuanji_titlebg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/guanxi/zhuanji/pro_zhuanji/titlebg", false);
+		pro_zhuanji_Label_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/guanxi/zhuanji/pro_zhuanji/Label", false);
+		zhuanji_ScrollView_Desc_UIPanel = ObjectCommon.GetChildComponent<UIPanel>(gameObject, "Anchor/left/guanxi/zhuanji/ScrollView_Desc", false);
+		zhuanji_ScrollView_Desc_UIScrollView = ObjectCommon.GetChildComponent<UIScrollView>(gameObject, "Anchor/left/guanxi/zhuanji/ScrollView_Desc", false);
+		ScrollView_Desc_Label_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/guanxi/zhuanji/ScrollView_Desc/Label", false);
+		zhuanji_Drag_ScrollView_Desc_UIWidget = ObjectCommon.GetChildComponent<UIWidget>(gameObject, "Anchor/left/guanxi/zhuanji/Drag_ScrollView_Desc", false);
+		zhuanji_Drag_ScrollView_Desc_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/left/guanxi/zhuanji/Drag_ScrollView_Desc", false);
+		zhuanji_Drag_ScrollView_Desc_UIDragScrollView = ObjectCommon.GetChildComponent<UIDragScrollView>(gameObject, "Anchor/left/guanxi/zhuanji/Drag_ScrollView_Desc", false);
+		left_skill_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/skill", false);
+		skill_scrollview_skill_UIPanel = ObjectCommon.GetChildComponent<UIPanel>(gameObject, "Anchor/left/skill/scrollview_skill", false);
+		skill_scrollview_skill_UIScrollView = ObjectCommon.GetChildComponent<UIScrollView>(gameObject, "Anchor/left/skill/scrollview_skill", false);
+		scrollview_skill_grid_skill_UIGrid = ObjectCommon.GetChildComponent<UIGrid>(gameObject, "Anchor/left/skill/scrollview_skill/grid_skill", false);
+		// Only the single skill entry present under the grid is bound.
+		grid_skill_item_skill_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/skill/scrollview_skill/grid_skill/item_skill", false);
+		item_skill_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/skill/scrollview_skill/grid_skill/item_skill/bg", false);
+		item_skill_name_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/skill/scrollview_skill/grid_skill/item_skill/name", false);
+		item_skill_desc_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/skill/scrollview_skill/grid_skill/item_skill/desc", false);
+		item_skill_skillicon_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/skill/scrollview_skill/grid_skill/item_skill/skillicon", false);
+		skillicon_skillicon_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/skill/scrollview_skill/grid_skill/item_skill/skillicon/skillicon_bg", false);
+		skillicon_skillicon_tex_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/skill/scrollview_skill/grid_skill/item_skill/skillicon/skillicon_tex", false);
+		item_skill_jieguo_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/skill/scrollview_skill/grid_skill/item_skill/jieguo", false);
+		jieguo_jiesuo_desc_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/skill/scrollview_skill/grid_skill/item_skill/jieguo/jiesuo_desc", false);
+		jieguo_mask_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/skill/scrollview_skill/grid_skill/item_skill/jieguo/mask", false);
+		// "loack" is the node's name as it appears in the prefab, and the path must match it.
+		mask_loack_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/skill/scrollview_skill/grid_skill/item_skill/jieguo/mask/loack", false);
+		skill_descbg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/skill/descbg", false);
+		skill_desc_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/skill/desc", false);
+		skill_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/skill/bg", false);
+		skill_bg_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/left/skill/bg", false);
+		skill_bg_UIButtonEx = ObjectCommon.GetChildComponent<UIButtonEx>(gameObject, "Anchor/left/skill/bg", false);
+		skill_drag_scrollview_skill_UIWidget = ObjectCommon.GetChildComponent<UIWidget>(gameObject, "Anchor/left/skill/drag_scrollview_skill", false);
+		skill_drag_scrollview_skill_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/left/skill/drag_scrollview_skill", false);
+		skill_drag_scrollview_skill_UIDragScrollView = ObjectCommon.GetChildComponent<UIDragScrollView>(gameObject, "Anchor/left/skill/drag_scrollview_skill", false);
+		skill_jinjiebtn_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/skill/jinjiebtn", false);
+		jinjiebtn_Background_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/skill/jinjiebtn/Background", false);
+		jinjiebtn_Label_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/left/skill/jinjiebtn/Label", false);
+		left_topbtns_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/topbtns", false);
+		topbtns_Grid_topbtns_UIGrid = ObjectCommon.GetChildComponent<UIGrid>(gameObject, "Anchor/left/topbtns/Grid_topbtns", false);
+		// The three tab buttons share one grid. Each tab is bound as a collider, a sound, a widget
+		// and a tab component from the same node.
+		Grid_topbtns_probtn_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/left/topbtns/Grid_topbtns/probtn", false);
+		Grid_topbtns_probtn_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject, "Anchor/left/topbtns/Grid_topbtns/probtn", false);
+		Grid_topbtns_probtn_UIWidget = ObjectCommon.GetChildComponent<UIWidget>(gameObject, "Anchor/left/topbtns/Grid_topbtns/probtn", false);
+		Grid_topbtns_probtn_UITabEx = ObjectCommon.GetChildComponent<UITabEx>(gameObject, "Anchor/left/topbtns/Grid_topbtns/probtn", false);
+		probtn_red_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/topbtns/Grid_topbtns/probtn/red", false);
+		probtn_common_probtn_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/topbtns/Grid_topbtns/probtn/common_probtn", false);
+		common_probtn_wenzi_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/topbtns/Grid_topbtns/probtn/common_probtn/wenzi", false);
+		probtn_press_probtn_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/topbtns/Grid_topbtns/probtn/press_probtn", false);
+		press_probtn_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/topbtns/Grid_topbtns/probtn/press_probtn/bg", false);
+		press_probtn_wenzi_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/topbtns/Grid_topbtns/probtn/press_probtn/wenzi", false);
+		probtn_line_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/topbtns/Grid_topbtns/probtn/line", false);
+		Grid_topbtns_skillbtn_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/left/topbtns/Grid_topbtns/skillbtn", false);
+		Grid_topbtns_skillbtn_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject, "Anchor/left/topbtns/Grid_topbtns/skillbtn", false);
+		Grid_topbtns_skillbtn_UIWidget = ObjectCommon.GetChildComponent<UIWidget>(gameObject, "Anchor/left/topbtns/Grid_topbtns/skillbtn", false);
+		Grid_topbtns_skillbtn_UITabEx = ObjectCommon.GetChildComponent<UITabEx>(gameObject, "Anchor/left/topbtns/Grid_topbtns/skillbtn", false);
+		skillbtn_common_skillbtn_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/topbtns/Grid_topbtns/skillbtn/common_skillbtn", false);
+		common_skillbtn_wenzi_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/topbtns/Grid_topbtns/skillbtn/common_skillbtn/wenzi", false);
+		skillbtn_press_skillbtn_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/topbtns/Grid_topbtns/skillbtn/press_skillbtn", false);
+		press_skillbtn_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/topbtns/Grid_topbtns/skillbtn/press_skillbtn/bg", false);
+		press_skillbtn_wenzi_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/topbtns/Grid_topbtns/skillbtn/press_skillbtn/wenzi", false);
+		// The "guanxibtn" tab has no "line" or "red" child bound, unlike "probtn".
+		skillbtn_line_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/topbtns/Grid_topbtns/skillbtn/line", false);
+		Grid_topbtns_guanxibtn_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/left/topbtns/Grid_topbtns/guanxibtn", false);
+		Grid_topbtns_guanxibtn_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject, "Anchor/left/topbtns/Grid_topbtns/guanxibtn", false);
+		Grid_topbtns_guanxibtn_UIWidget = ObjectCommon.GetChildComponent<UIWidget>(gameObject, "Anchor/left/topbtns/Grid_topbtns/guanxibtn", false);
+		Grid_topbtns_guanxibtn_UITabEx = ObjectCommon.GetChildComponent<UITabEx>(gameObject, "Anchor/left/topbtns/Grid_topbtns/guanxibtn", false);
+		guanxibtn_common_guanxibtn_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/topbtns/Grid_topbtns/guanxibtn/common_guanxibtn", false);
+		common_guanxibtn_wenzi_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/topbtns/Grid_topbtns/guanxibtn/common_guanxibtn/wenzi", false);
+		guanxibtn_press_guanxibtn_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/left/topbtns/Grid_topbtns/guanxibtn/press_guanxibtn", false);
+		press_guanxibtn_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/topbtns/Grid_topbtns/guanxibtn/press_guanxibtn/bg", false);
+		press_guanxibtn_wenzi_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/topbtns/Grid_topbtns/guanxibtn/press_guanxibtn/wenzi", false);
+		topbtns_bg_tre_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/left/topbtns/bg_tre", false);
+		Anchor_right_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/right", false);
+		right_zhandouli_bg_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/right/zhandouli_bg", false);
+		zhandouli_bg_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/right/zhandouli_bg/bg", false);
+		zhandouli_bg_num_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/right/zhandouli_bg/num", false);
+		// The same "num" node is bound as a label and as a number animator.
+		zhandouli_bg_num_UILabelNumberAnima = ObjectCommon.GetChildComponent<UILabelNumberAnima>(gameObject, "Anchor/right/zhandouli_bg/num", false);
+		zhandouli_bg_zhandouli_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/right/zhandouli_bg/zhandouli", false);
+		right_bg1_UITexture = ObjectCommon.GetChildComponent<UITexture>(gameObject, "Anchor/right/bg1", false);
+		bg1_camp_UITexture = ObjectCommon.GetChildComponent<UITexture>(gameObject, "Anchor/right/bg1/camp", false);
+		// "Anchor/right/left" and "Anchor/right/right" are the two arrow buttons on the right
+		// panel. Their background sprites are stored as left_Background and right_Background.
+		right_left_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/right/left", false);
+		right_left_UIButtonEx = ObjectCommon.GetChildComponent<UIButtonEx>(gameObject, "Anchor/right/left", false);
+		right_left_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject, "Anchor/right/left", false);
+		right_left_UIButtonScale = ObjectCommon.GetChildComponent<UIButtonScale>(gameObject, "Anchor/right/left", false);
+		left_Background_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/right/left/Background", false);
+		right_right_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/right/right", false);
+		right_right_UIButtonEx = ObjectCommon.GetChildComponent<UIButtonEx>(gameObject, "Anchor/right/right", false);
+		right_right_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject, "Anchor/right/right", false);
+		right_right_UIButtonScale = ObjectCommon.GetChildComponent<UIButtonScale>(gameObject, "Anchor/right/right", false);
+		right_Background_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/right/right/Background", false);
+		right_equip_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/right/equip", false);
+		equip_item_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/right/equip/item", false);
+		// The equipment slots are split into two groups, "zuo" and "you", with four slots each.
+		// Every slot is bound from the same set of components plus a Background sprite.
+		item_zuo_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/right/equip/item/zuo", false);
+		zuo_tou_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/right/equip/item/zuo/tou", false);
+		zuo_tou_UIButton = ObjectCommon.GetChildComponent<UIButton>(gameObject, "Anchor/right/equip/item/zuo/tou", false);
+		zuo_tou_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject, "Anchor/right/equip/item/zuo/tou", false);
+		zuo_tou_UIButtonScale = ObjectCommon.GetChildComponent<UIButtonScale>(gameObject, "Anchor/right/equip/item/zuo/tou", false);
+		tou_Background_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/right/equip/item/zuo/tou/Background", false);
+		zuo_wuqi_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/right/equip/item/zuo/wuqi", false);
+		zuo_wuqi_UIButton = ObjectCommon.GetChildComponent<UIButton>(gameObject, "Anchor/right/equip/item/zuo/wuqi", false);
+		zuo_wuqi_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject, "Anchor/right/equip/item/zuo/wuqi", false);
+		zuo_wuqi_UIButtonScale = ObjectCommon.GetChildComponent<UIButtonScale>(gameObject, "Anchor/right/equip/item/zuo/wuqi", false);
+		wuqi_Background_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/right/equip/item/zuo/wuqi/Background", false);
+		zuo_shoushi_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/right/equip/item/zuo/shoushi", false);
+		zuo_shoushi_UIButton = ObjectCommon.GetChildComponent<UIButton>(gameObject, "Anchor/right/equip/item/zuo/shoushi", false);
+		zuo_shoushi_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject, "Anchor/right/equip/item/zuo/shoushi", false);
+		zuo_shoushi_UIButtonScale = ObjectCommon.GetChildComponent<UIButtonScale>(gameObject, "Anchor/right/equip/item/zuo/shoushi", false);
+		shoushi_Background_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/right/equip/item/zuo/shoushi/Background", false);
+		zuo_bingfu_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/right/equip/item/zuo/bingfu", false);
+		zuo_bingfu_UIButton = ObjectCommon.GetChildComponent<UIButton>(gameObject, "Anchor/right/equip/item/zuo/bingfu", false);
+		zuo_bingfu_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject, "Anchor/right/equip/item/zuo/bingfu", false);
+		zuo_bingfu_UIButtonScale = ObjectCommon.GetChildComponent<UIButtonScale>(gameObject, "Anchor/right/equip/item/zuo/bingfu", false);
+		bingfu_Background_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/right/equip/item/zuo/bingfu/Background", false);
+		item_you_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/right/equip/item/you", false);
+		you_yifu_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/right/equip/item/you/yifu", false);
+		you_yifu_UIButton = ObjectCommon.GetChildComponent<UIButton>(gameObject, "Anchor/right/equip/item/you/yifu", false);
+		you_yifu_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject, "Anchor/right/equip/item/you/yifu", false);
+		you_yifu_UIButtonScale = ObjectCommon.GetChildComponent<UIButtonScale>(gameObject, "Anchor/right/equip/item/you/yifu", false);
+		yifu_Background_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/right/equip/item/you/yifu/Background", false);
+		you_yaodai_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/right/equip/item/you/yaodai", false);
+		you_yaodai_UIButton = ObjectCommon.GetChildComponent<UIButton>(gameObject, "Anchor/right/equip/item/you/yaodai", false);
+		you_yaodai_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject, "Anchor/right/equip/item/you/yaodai", false);
+		you_yaodai_UIButtonScale = ObjectCommon.GetChildComponent<UIButtonScale>(gameObject, "Anchor/right/equip/item/you/yaodai", false);
+		yaodai_Background_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/right/equip/item/you/yaodai/Background", false);
+		you_xie_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/right/equip/item/you/xie", false);
+		you_xie_UIButton = ObjectCommon.GetChildComponent<UIButton>(gameObject, "Anchor/right/equip/item/you/xie", false);
+		you_xie_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject, "Anchor/right/equip/item/you/xie", false);
+		you_xie_UIButtonScale = ObjectCommon.GetChildComponent<UIButtonScale>(gameObject, "Anchor/right/equip/item/you/xie", false);
+		xie_Background_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/right/equip/item/you/xie/Background", false);
+		you_ma_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/right/equip/item/you/ma", false);
+		you_ma_UIButton = ObjectCommon.GetChildComponent<UIButton>(gameObject, "Anchor/right/equip/item/you/ma", false);
+		you_ma_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject, "Anchor/right/equip/item/you/ma", false);
+		you_ma_UIButtonScale = ObjectCommon.GetChildComponent<UIButtonScale>(gameObject, "Anchor/right/equip/item/you/ma", false);
+		ma_Background_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/right/equip/item/you/ma/Background", false);
+		right_model_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/right/model", false);
+		// The hero node carries a texture, a collider and an event listener, all stored from one
+		// path.
+		model_hero_UITexture = ObjectCommon.GetChildComponent<UITexture>(gameObject, "Anchor/right/model/hero", false);
+		model_hero_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/right/model/hero", false);
+		model_hero_UIEventListener = ObjectCommon.GetChildComponent<UIEventListener>(gameObject, "Anchor/right/model/hero", false);
+		model_level_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/right/model/level", false);
+		model_name_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/right/model/name", false);
+		// "mask" is a direct child of this object, not of "Anchor", so its path has no "Anchor/"
+		// prefix. Its four components are bound separately.
+		UIHeroDtailByNoHave_mask_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "mask", false);
+		UIHeroDtailByNoHave_mask_UIWidget = ObjectCommon.GetChildComponent<UIWidget>(gameObject, "mask", false);
+		UIHeroDtailByNoHave_mask_UIEventListener = ObjectCommon.GetChildComponent<UIEventListener>(gameObject, "mask", false);
+		UIHeroDtailByNoHave_mask_UIBlankClose = ObjectCommon.GetChildComponent<UIBlankClose>(gameObject, "mask", false);
+	}
+}

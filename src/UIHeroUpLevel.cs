@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Adds no fields or methods; this panel relies on UIPanelBase.
+/// </summary>
+public class UIHeroUpLevel : UIPanelBase
+{
+    
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// No members of its own; its behaviour comes from UIPanelBase.
+/// </summary>
+public class UIHistory : UIPanelBase
+{
+
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+using Data;
+
+/// <summary>
+/// Has no body; all panel behaviour comes from UIPanelBase.
+/// </summary>
+public class UIIdCard : UIPanelBase
+{
+
+}

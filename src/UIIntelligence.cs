@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Declares no members; its behaviour comes only from UIPanelBase.
+/// </summary>
+public class UIIntelligence : UIPanelBase
+{
+}

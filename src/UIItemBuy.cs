@@ -1,0 +1,10 @@
+using UnityEngine;
+using Data;
+
+/// <summary>
+/// 留着,这个界面我们暂时不用-----
+/// </summary>
+public class UIItemBuy : UIPanelBase
+{
+
+}

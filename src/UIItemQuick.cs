@@ -1,0 +1,10 @@
+using UnityEngine;
+using Data;
+
+/// <summary>
+/// Adds no fields or methods; this panel relies on UIPanelBase.
+/// </summary>
+public class UIItemQuick : UIPanelBase
+{
+
+}

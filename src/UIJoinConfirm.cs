@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Has no members of its own; behaviour comes from UIPanelBase.
+/// </summary>
+public class UIJoinConfirm : UIPanelBase
+{
+
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Empty subclass; every lifecycle step comes from UIPanelBase.
+/// </summary>
+public class UILoginShare : UIPanelBase
+{
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Declares no members of its own; all behaviour comes from UIPanelBase.
+/// </summary>
+public class UIMailBattleDetail : UIPanelBase
+{
+
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Declares no members of its own; all behaviour comes from UIPanelBase.
+/// </summary>
+public class UIMailBox : UIPanelBase
+{
+    
+}

@@ -1,0 +1,4 @@
+/// <summary>
+/// Declares no fields or overrides; it relies entirely on UIPanelBase.
+/// </summary>
+public class UIMailText : UIPanelBase { }

@@ -1,0 +1,10 @@
+using UnityEngine;
+using Data;
+
+/// <summary>
+/// 皮肤商店
+/// </summary>
+public class UIMainCitySkin : UIPanelBase
+{
+
+}

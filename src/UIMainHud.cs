@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Has no body; all panel behaviour comes from UIPanelBase.
+/// </summary>
+public class UIMainHud : UIPanelBase
+{
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Declares no members; its behaviour comes only from UIPanelBase.
+/// </summary>
+public class UIMainLogin : UIPanelBase
+{
+
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+using Data;
+
+/// <summary>
+/// 军情--部队列表
+/// </summary>
+public class UIMilitary : UIPanelBase
+{
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+using Data;
+
+/// <summary>
+/// Empty subclass, so everything it does is inherited from UIPanelBase.
+/// </summary>
+public class UIMilitarySheZhi : UIPanelBase
+{
+}

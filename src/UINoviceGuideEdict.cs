@@ -1,0 +1,7 @@
+using UnityEngine;
+/// <summary>
+/// 新手引导圣旨
+/// </summary>
+public class UINoviceGuideEdict : UIPanelBase
+{
+}

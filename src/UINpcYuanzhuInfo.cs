@@ -1,0 +1,5 @@
+using UnityEngine;
+//npc界面
+public class UINpcYuanzhuInfo : UIPanelBase 
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Empty subclass, so every lifecycle call falls through to UIPanelBase.
+/// </summary>
+public class UIPlayerLevelUp : UIPanelBase
+{
+}

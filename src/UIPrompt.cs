@@ -1,0 +1,7 @@
+/// <summary>
+/// Empty panel type relying wholly on the inherited UIPanelBase behaviour.
+/// </summary>
+public class UIPrompt : UIPanelBase
+{
+
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+using PelneZo;
+using Data;
+//交战中界面
+public class UIPveInfo : UIPanelBase
+{
+}

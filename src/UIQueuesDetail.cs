@@ -1,0 +1,7 @@
+/// <summary>
+/// Empty subclass, so every lifecycle call falls through to UIPanelBase.
+/// </summary>
+public class UIQueuesDetail : UIPanelBase
+{
+
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// No members of its own; UIPanelBase provides all of its behaviour.
+/// </summary>
+public class UIQueuesItemTips : UIPanelBase
+{
+
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Declares no members; behaviour is UIPanelBase's, unlike UIReloadConnectConfirm.
+/// </summary>
+public class UIReloadConnect : UIPanelBase
+{
+  
+}

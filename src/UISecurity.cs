@@ -1,0 +1,7 @@
+/// <summary>
+/// Declares no members; the panel behaves only as UIPanelBase does.
+/// </summary>
+public class UISecurity : UIPanelBase
+{
+
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Empty subclass whose every lifecycle step comes from UIPanelBase.
+/// </summary>
+public class UISelectServer : UIPanelBase
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Empty panel type relying fully on UIPanelBase behaviour.
+/// </summary>
+public class UIShop : UIPanelBase
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Empty subclass whose behaviour comes wholly from UIPanelBase.
+/// </summary>
+public class UISignInEveryDay : UIPanelBase
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Adds nothing, so this panel runs on UIPanelBase defaults only.
+/// </summary>
+public class UISkill : UIPanelBase
+{
+}

@@ -1,0 +1,10 @@
+using DG.Tweening;
+using UnityEngine;
+using Data;
+
+/// <summary>
+/// Declares no members; all behaviour comes from UIPanelBase.
+/// </summary>
+public class UITradeGoodsSelect : UIPanelBase
+{
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Declares no members; everything is inherited from UIPanelBase.
+/// </summary>
+public class UIUnionArmsCheck : UIPanelBase
+{
+
+}

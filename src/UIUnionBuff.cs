@@ -1,0 +1,10 @@
+using UnityEngine;
+
+
+/// <summary>
+/// Declares no members; everything is inherited from UIPanelBase.
+/// </summary>
+public class UIUnionBuff : UIPanelBase
+{
+
+}

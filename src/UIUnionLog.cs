@@ -1,0 +1,8 @@
+using UnityEngine;
+/// <summary>
+/// Declares no members; everything is inherited from UIPanelBase.
+/// </summary>
+public class UIUnionLog : UIPanelBase
+{
+
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+using PelneZo;
+/// <summary>
+/// Declares no members; all behaviour comes from UIPanelBase.
+/// </summary>
+public class UIVip : UIPanelBase
+{
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+using PelneZo;
+using Data;
+//世界军队栏目
+public class UIWorldArmyItem : UIPanelBase 
+{
+}

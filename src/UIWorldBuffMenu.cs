@@ -1,0 +1,9 @@
+using UnityEngine;
+using Data;
+
+/// <summary>
+/// Declares no members; all behaviour comes from UIPanelBase.
+/// </summary>
+public class UIWorldBuffMenu : UIPanelBase 
+{
+}

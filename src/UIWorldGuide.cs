@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Declares no members; all behaviour comes from UIPanelBase.
+/// </summary>
+public class UIWorldGuide : UIPanelBase
+{
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+using PelneZo;
+
+/// <summary>
+/// Declares no members; all behaviour comes from UIPanelBase.
+/// </summary>
+public class UIWorldJiantou : UIPanelBase 
+{
+}

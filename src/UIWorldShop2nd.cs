@@ -1,0 +1,11 @@
+using DG.Tweening;
+using UnityEngine;
+using PelneZo;
+using Data;
+
+/// <summary>
+/// Declares no members; all behaviour comes from UIPanelBase.
+/// </summary>
+public class UIWorldShop2nd : UIPanelBase 
+{
+}

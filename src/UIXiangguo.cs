@@ -1,0 +1,6 @@
+/// <summary>
+/// Declares no members; all behaviour comes from UIPanelBase.
+/// </summary>
+public class UIXiangguo : UIPanelBase
+{
+}

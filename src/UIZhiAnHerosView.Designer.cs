@@ -1,0 +1,91 @@
+using UnityEngine;
+
+public class UIZhiAnHerosView : MonoBehaviour
+{
+    public Transform UIZhiAnHeros_Anchor_Transform;
+    public UISprite Anchor_bg_UISprite;
+    public BoxCollider Anchor_bg_BoxCollider;
+    public UIPanel Anchor_ScrollView_UIPanel;
+    public UIScrollView Anchor_ScrollView_UIScrollView;
+    public UIListViewSingle Anchor_ScrollView_UIListViewSingle;
+    public UIGrid ScrollView_Grid_UIGrid;
+    public Transform Grid_UIZhiAnHerosItem_Transform;
+    public UITexture UIZhiAnHerosItem_bg_UITexture;
+    public BoxCollider UIZhiAnHerosItem_bg_BoxCollider;
+    public UIEventListener UIZhiAnHerosItem_bg_UIEventListener;
+    public UIDragScrollView UIZhiAnHerosItem_bg_UIDragScrollView;
+    public UILabel UIZhiAnHerosItem_name_UILabel;
+    public UILabel UIZhiAnHerosItem_level_UILabel;
+    public Transform UIZhiAnHerosItem_head_Transform;
+    public UISprite head_quality_frame_UISprite;
+    public UITexture head_head_icon_UITexture;
+    public UILabel head_level_UILabel;
+    public UISprite UIZhiAnHerosItem_xian_UISprite;
+    public UISprite UIZhiAnHerosItem_select_UISprite;
+    public UILabel UIZhiAnHerosItem_zhianzhi_UILabel;
+    public UISprite UIZhiAnHerosItem_zhuangtai_bg_UISprite;
+    public UILabel zhuangtai_bg_Label_UILabel;
+    public UILabel UIZhiAnHerosItem_star_UILabel;
+    public UISprite star_star_UISprite;
+    public UIWidget Anchor_DragScrollView_UIWidget;
+    public BoxCollider Anchor_DragScrollView_BoxCollider;
+    public UIDragScrollView Anchor_DragScrollView_UIDragScrollView;
+    public BoxCollider Anchor_xunluobtn_BoxCollider;
+    public UIButtonEx Anchor_xunluobtn_UIButtonEx;
+    public UIPlaySound Anchor_xunluobtn_UIPlaySound;
+    public UIButtonScale Anchor_xunluobtn_UIButtonScale;
+    public UISprite xunluobtn_Background_UISprite;
+    public UIRichLabel xunluobtn_rich_UIRichLabel;
+    public UILabel rich_label_UILabel;
+    public BoxCollider UIZhiAnHeros_box_BoxCollider;
+    public UIWidget UIZhiAnHeros_box_UIWidget;
+    public UIEventListener UIZhiAnHeros_box_UIEventListener;
+    public UIBlankClose UIZhiAnHeros_box_UIBlankClose;
+    public UISprite UIZhiAnHeros_mask_UISprite;
+    public UIBacgroundFullScreen UIZhiAnHeros_mask_UIBacgroundFullScreen;
+
+    public virtual void Awake()
+    {
+        UIZhiAnHeros_Anchor_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject,"Anchor");
+        Anchor_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject,"Anchor/bg");
+        Anchor_bg_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject,"Anchor/bg");
+        Anchor_ScrollView_UIPanel = ObjectCommon.GetChildComponent<UIPanel>(gameObject,"Anchor/ScrollView");
+        Anchor_ScrollView_UIScrollView = ObjectCommon.GetChildComponent<UIScrollView>(gameObject,"Anchor/ScrollView");
+        Anchor_ScrollView_UIListViewSingle = ObjectCommon.GetChildComponent<UIListViewSingle>(gameObject,"Anchor/ScrollView");
+        ScrollView_Grid_UIGrid = ObjectCommon.GetChildComponent<UIGrid>(gameObject,"Anchor/ScrollView/Grid");
+        Grid_UIZhiAnHerosItem_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject,"Anchor/ScrollView/Grid/UIZhiAnHerosItem");
+        UIZhiAnHerosItem_bg_UITexture = ObjectCommon.GetChildComponent<UITexture>(gameObject,"Anchor/ScrollView/Grid/UIZhiAnHerosItem/bg");
+        UIZhiAnHerosItem_bg_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject,"Anchor/ScrollView/Grid/UIZhiAnHerosItem/bg");
+        UIZhiAnHerosItem_bg_UIEventListener = ObjectCommon.GetChildComponent<UIEventListener>(gameObject,"Anchor/ScrollView/Grid/UIZhiAnHerosItem/bg");
+        UIZhiAnHerosItem_bg_UIDragScrollView = ObjectCommon.GetChildComponent<UIDragScrollView>(gameObject,"Anchor/ScrollView/Grid/UIZhiAnHerosItem/bg");
+        UIZhiAnHerosItem_name_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject,"Anchor/ScrollView/Grid/UIZhiAnHerosItem/name");
+        UIZhiAnHerosItem_level_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject,"Anchor/ScrollView/Grid/UIZhiAnHerosItem/level");
+        UIZhiAnHerosItem_head_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject,"Anchor/ScrollView/Grid/UIZhiAnHerosItem/head");
+        head_quality_frame_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject,"Anchor/ScrollView/Grid/UIZhiAnHerosItem/head/quality_frame");
+        head_head_icon_UITexture = ObjectCommon.GetChildComponent<UITexture>(gameObject,"Anchor/ScrollView/Grid/UIZhiAnHerosItem/head/head_icon");
+        head_level_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject,"Anchor/ScrollView/Grid/UIZhiAnHerosItem/head/level");
+        UIZhiAnHerosItem_xian_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject,"Anchor/ScrollView/Grid/UIZhiAnHerosItem/xian");
+        UIZhiAnHerosItem_select_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject,"Anchor/ScrollView/Grid/UIZhiAnHerosItem/select");
+        UIZhiAnHerosItem_zhianzhi_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject,"Anchor/ScrollView/Grid/UIZhiAnHerosItem/zhianzhi");
+        UIZhiAnHerosItem_zhuangtai_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject,"Anchor/ScrollView/Grid/UIZhiAnHerosItem/zhuangtai_bg");
+        zhuangtai_bg_Label_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject,"Anchor/ScrollView/Grid/UIZhiAnHerosItem/zhuangtai_bg/Label");
+        UIZhiAnHerosItem_star_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject,"Anchor/ScrollView/Grid/UIZhiAnHerosItem/star");
+        star_star_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject,"Anchor/ScrollView/Grid/UIZhiAnHerosItem/star/star");
+        Anchor_DragScrollView_UIWidget = ObjectCommon.GetChildComponent<UIWidget>(gameObject,"Anchor/DragScrollView");
+        Anchor_DragScrollView_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject,"Anchor/DragScrollView");
+        Anchor_DragScrollView_UIDragScrollView = ObjectCommon.GetChildComponent<UIDragScrollView>(gameObject,"Anchor/DragScrollView");
+        Anchor_xunluobtn_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject,"Anchor/xunluobtn");
+        Anchor_xunluobtn_UIButtonEx = ObjectCommon.GetChildComponent<UIButtonEx>(gameObject,"Anchor/xunluobtn");
+        Anchor_xunluobtn_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject,"Anchor/xunluobtn");
+        Anchor_xunluobtn_UIButtonScale = ObjectCommon.GetChildComponent<UIButtonScale>(gameObject,"Anchor/xunluobtn");
+        xunluobtn_Background_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject,"Anchor/xunluobtn/Background");
+        xunluobtn_rich_UIRichLabel = ObjectCommon.GetChildComponent<UIRichLabel>(gameObject,"Anchor/xunluobtn/rich");
+        rich_label_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject,"Anchor/xunluobtn/rich/label");
+        UIZhiAnHeros_box_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject,"box");
+        UIZhiAnHeros_box_UIWidget = ObjectCommon.GetChildComponent<UIWidget>(gameObject,"box");
+        UIZhiAnHeros_box_UIEventListener = ObjectCommon.GetChildComponent<UIEventListener>(gameObject,"box");
+        UIZhiAnHeros_box_UIBlankClose = ObjectCommon.GetChildComponent<UIBlankClose>(gameObject,"box");
+        UIZhiAnHeros_mask_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject,"mask");
+        UIZhiAnHeros_mask_UIBacgroundFullScreen = ObjectCommon.GetChildComponent<UIBacgroundFullScreen>(gameObject,"mask");
+    }
+}

@@ -1,0 +1,10 @@
+using DG.Tweening;
+using Data;
+using UnityEngine;
+
+/// <summary>
+/// Declares no members; all behaviour comes from UIPanelBase.
+/// </summary>
+public class UIZhiAnMenu : UIPanelBase
+{
+}
