@@ -1,5 +1,4 @@
 using UnityEngine;
-using CommonConfig;
 using System.IO;
 
 /// <summary>

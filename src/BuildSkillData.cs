@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using CommonConfig;
 using System.IO;
 
 /// <summary>

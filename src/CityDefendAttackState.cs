@@ -1,5 +1,4 @@
-using BattleDefaults;
-using Utility;
+using static BattleDefaults;
 using UnityEngine;
 
 public class CityDefendAttackState : CityDefendStateMachine

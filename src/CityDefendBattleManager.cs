@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using PBClientClass;
-using PelneZo.GuidePlot;
 using PelneZo.GameEvent;
 using PelneZo;
 using DG.Tweening;

@@ -319,7 +319,7 @@ public class CityDefendSoldierFollow : MonoBehaviour
                 {
                     // The offset uses the effect's forward before its rotation is set below, so it
                     // follows whatever rotation the pooled object was left with.
-                    if (mHost.Host.country == CommonEnum.CountryType.Sanguo)
+                    if (mHost.Host.country == BattleDefaults.Country.Our)
                     {
                         tempObj.transform.position = transform.position + tempObj.transform.forward * 2;
                     }

@@ -19,7 +19,7 @@ public class CityDefendWallBuilding : CityDefendBuidling
     {
         // The shown number is damage divided by the "walldamagescale" constant (default 1), using
         // integer division; e.g. 250 with scale 10 shows -25.
-        SingletonMono<GameUIManager>.Instance.AddHudText(this.gameObject, -damage / Singleton<ConstValueProvider>.Instance.GetIntValueEx("walldamagescale", 1), Color.white, Random.Range(1.0f, 2.0f));
+        SingletonMono<GameUIManager>.Instance.AddHudText(this.gameObject, -damage / Singleton<ConstValueProvider>.Instance.GetIntValueEx("walldamagescale", 1), Color.white, Random.Range(1.0f, 2.0f), 0f);
         leftPercent = leftPercent >= 0? leftPercent : 0;
         HP = leftPercent;
 

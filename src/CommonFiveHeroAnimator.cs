@@ -1,6 +1,5 @@
 using System.Collections;
 using DG.Tweening;
-using ClientDataModel;
 using UnityEngine;
 
 public class CommonFiveIdleState:CommonFiveStateMachine
@@ -338,7 +337,7 @@ public class CommonFiveSkill1State:CommonFiveStateMachine
 				{
 					// Executing consumes the current command, so the next read returns the
 					// following one.
-					CommonFiveBattleManager.Instance.ExcuteCurrentCommand();
+					CommonFiveBattleManager.Instance.ExcuteCurrentCommand(0);
 					
                     
 	                ClientEvent clientEv = new ClientEvent();
@@ -431,7 +430,7 @@ public class CommonFiveSkill2State:CommonFiveStateMachine
 				if(cmd != null && cmd.sponsor == mHost.Host.index
 					&& cmd.action == (int)PBClientClass.BattleAction.ACTION_SKILL_2)
 				{
-					CommonFiveBattleManager.Instance.ExcuteCurrentCommand();
+					CommonFiveBattleManager.Instance.ExcuteCurrentCommand(0);
 					
 					PBClientClass.PBBattleComand cmdAgain = CommonFiveBattleManager.Instance.GetCurrentCommand();
 					if(cmdAgain != null && cmdAgain.sponsor == mHost.Host.index)
@@ -740,9 +739,9 @@ public class CommonFiveSoldierFollow:MonoBehaviour
                 GameObject effectQibing = PelneZo.SingletonMono<ObjectPoolManager>.Instance.SpawnSync("particle/qiangbing_attack", "qiangbing_attack");
                 if (effectQibing != null && transform != null && mHost != null && mHost.Host != null)
                 {
-                    // Country A places the effect 2 units along the effect's forward; every other
-                    // country places it 2 units back.
-                    if (mHost.Host.country == CommonEnum.Country.A)
+                    // Our side places the effect 2 units along the effect's forward; the enemy
+                    // places it 2 units back.
+                    if (mHost.Host.country == BattleDefaults.Country.MyCountry)
                     {
                         effectQibing.transform.position = transform.position + effectQibing.transform.forward * 2; 
                     }

@@ -1,12 +1,7 @@
 using UnityEngine;
 using System.Collections;
-using client_tables;
-using GameLogic;
-using HotelDLL.Model;
 using System.Collections.Generic;
-using ClientDataModel;
 using PBClientClass;
-using NetClient;
 using PelneZo.GameEvent;
 /// <summary>
 /// 战斗模型 美术用模型资源区分战斗里的每个兵和武将，因此武将的父节点会挂载这个类，小兵是单独的prefab，也有这个类的实例

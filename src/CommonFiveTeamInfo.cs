@@ -3,18 +3,9 @@
 
 using System.Collections;
 using System.Collections.Generic;
-using ClientDataModel;
-using client_tables;
-using GameLogic;
-using HotelDLL.Model;
-using HotelDLL.Proto.Event;
-using NetClient;
 using PelneZo.GameEvent;
 using PBClientClass;
 using UnityEngine;
-using GameMessageDefine = ClientDataModel.GameMessageDefine;
-using ResourceManager = GameLogic.ResourceManager;
-using Time = PelneZo.Time;
 
 #endregion
 

@@ -12,7 +12,7 @@ public class DefalutLangManager : Singleton<DefalutLangManager>
             Debug.LogError("Can not load default lang!");
             return;
         }
-        string[] lines = text.Split(StringManager._Splits);
+        string[] lines = text.Split(StringManager._Splits, System.StringSplitOptions.None);
         int count = lines.Length;
         for (int i = 0; i < count; i++)
         {

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.IO;
 using PelneZo;
 using System.Collections.Generic;
-using CSharpInfo;
 public class GameConfigManager : Singleton<GameConfigManager>
 {
     private Dictionary<string, string> _StringValues = new Dictionary<string, string>();

@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Hotfix_LT.UI;
 using PelneZo;
 using UnityEngine;
 

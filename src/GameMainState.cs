@@ -1,6 +1,4 @@
 using System.Collections;
-using Hotfix_LT.Data;
-using Hotfix_LT.UI;
 using PelneZo;
 using UnityEngine;
 

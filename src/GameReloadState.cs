@@ -1,4 +1,3 @@
-using Hotfix_LT.Combat;
 using PelneZo;
 using UnityEngine;
 

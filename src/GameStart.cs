@@ -3,10 +3,7 @@ using PelneZo;
 using UnityEngine;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using EventMsg;
-using CommonConfigTables;
 using System;
-using Hotfix_LT.UI;
 
 /// <summary>
 /// 用于登陆游戏时的前置内容

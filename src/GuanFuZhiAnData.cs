@@ -1,6 +1,5 @@
 using System.IO;
 using UnityEngine;
-using CSharpInfo;
 using PelneZo;
 
 // <!--Eventer 玩法事件表(官府治安和占领)--!>

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using Hotfix_LT.Data;
 using UnityEngine;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using Hotfix_LT.Data;
 
 /// <summary>
 /// 联盟科研基础数据

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using CommonEnum = CommonEnumCopy.CommonEnum;
 
 /// <summary>
 /// One row of the hero table. Camp 6 marks the player's own character, which the name and star

@@ -1,4 +1,3 @@
-using CommonEnum = CommonEnumCopy.CommonEnum;
 using System.IO;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.IO;
-using CommonEnum = CommonEnumCopy.CommonEnum;
 
 /// <summary>
 /// One row per hero and level. HeroData.GetDefaultPros reads the level-1 row.

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.IO;
 using PelneZo;
-using Message;
 
 
 public class IntelligenceData : ISerializeBinary

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
 using PelneZo;
-using Message;
 
 public class IntelligenceDataProvider : Singleton<IntelligenceDataProvider>
 {

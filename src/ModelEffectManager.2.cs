@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using PelneZo;
-using Game.Data;
-using Game.Event;
-using Protocol;
-using GameExtentions;
 
 
 /// <summary>

@@ -1,5 +1,3 @@
-using cs_data;
-using cs_pvp;
 using PelneZo;
 using System;
 

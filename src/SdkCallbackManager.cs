@@ -6,7 +6,6 @@ using NtUniSdk.Unity3d;
 using UnityEngine;
 using LitJson;
 using PelneZo.GameEvent;
-using DebugLog;
 
 public class SdkCallbackManager : SingletonMono<SdkCallbackManager>
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using System.IO;
 using PelneZo;
-using cb;
 
 public class TavernDataProvider : Singleton<TavernDataProvider>
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using DotA;
 
 /// <summary>
 /// Holds the nodes of the time-limited reward scroll view, each looked up by a path under this

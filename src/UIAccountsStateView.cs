@@ -1,5 +1,4 @@
 using UnityEngine;
-using DotA;
 
 /// <summary>
 /// Holds the nodes of the account-status dialog. The buttons and labels are under Anchor, and the

@@ -1,5 +1,4 @@
 using UnityEngine;
-using DotA;
 
 /// <summary>
 /// This adds nothing to UIPanelBase; all of its behaviour is inherited.

@@ -1,6 +1,5 @@
 using UnityEngine;
 using PelneZo;
-using Data;
 
 /// <summary>
 /// Declares no members; all behaviour comes from UIPanelBase.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using crypt;
 using DG.Tweening;
 /// <summary>
 /// View holder for the blacksmith refining screen. It only collects references to child components

@@ -1,7 +1,4 @@
-using Data;
 using UnityEngine;
-using Model.Building.Data;
-using Model.UI;
 using DG.Tweening;
 
 /// <summary>

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using PelneZo;
-using GameProtocol;
 
 /// <summary>
 /// Has no members of its own; everything comes from UIPanelBase.

@@ -1,6 +1,5 @@
 using UnityEngine;
 using DG.Tweening;
-using Client_Util;
 //by_auto
 public class UICheckPointInfoView : MonoBehaviour {
 	 /// <summary>

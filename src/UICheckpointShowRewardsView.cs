@@ -1,5 +1,4 @@
 using UnityEngine;
-using Client_Util;
 //by_auto
 public class UICheckpointShowRewardsView : MonoBehaviour {
 	 /// <summary>

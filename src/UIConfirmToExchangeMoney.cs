@@ -1,5 +1,4 @@
 using UnityEngine;
-using Data;
 
 /// <summary>
 /// 亲,您确认要确定使用XXX瓶珍露回复XXX行动力吗?

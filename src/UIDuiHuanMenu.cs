@@ -1,7 +1,5 @@
 using UnityEngine;
 using PelneZo;
-using Data;
-using Logic;
 
 /// <summary>
 /// Declares no members; all behaviour comes from UIPanelBase.

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 
 using UnityEngine;
-using Phantom;
-using Data;
 
 public class InvitePlayerDataProvider : PelneZo.Singleton<InvitePlayerDataProvider>
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Data;
 
 /// <summary>
 /// Declares no members; its behaviour comes only from UIPanelBase.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Data;
 
 /// <summary>
 /// Empty subclass, so everything it does is inherited from UIPanelBase.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Data;
 
 /// <summary>
 /// Has no body; all panel behaviour comes from UIPanelBase.

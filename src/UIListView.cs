@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
+using CommonLibrary;
 
 /// <summary>
 /// Keeps a pool of at most maxInstanceCount item views for dataCount entries. Each view's index

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Cross;
-using UI;
 
 /// <summary>
 /// Holds references to every part of the mailbox screen, filled in by hierarchy path when the

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Data;
 
 /// <summary>
 /// Adds no fields or methods; this panel relies on UIPanelBase.

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Phantom;
-using Data;
 
 /// <summary>
 /// 内政界面

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Data;
-using Phantom;
 /// <summary>
 /// Declares nothing beyond UIPanelBase, so inherited behaviour applies unchanged.
 /// </summary>

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Net;
-using GameDataEditor;
 
 /// <summary>
 /// Screen view for setting up the defence of a non-player city. It holds one public field per UI

@@ -1,4 +1,3 @@
-using SoyEngine;
 using UnityEngine;
 /// <summary>
 /// Holds references to the parts of the reinforcement panel, each found by a path under this

@@ -1,4 +1,3 @@
-using SoyEngine;
 using UnityEngine;
 /// <summary>
 /// Holds references to the map menu for another player's army, found by path under this object.

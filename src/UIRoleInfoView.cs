@@ -1,7 +1,5 @@
 using UnityEngine;
 using DG.Tweening;
-using Logic;
-using cmd;
 
 /// <summary>
 /// Holds references to every widget of the role info popup and binds them by hierarchy path in

@@ -1,4 +1,3 @@
-using Game.UI;
 
 /// <summary>
 /// Holds references to the child widgets of this screen. Each field name joins the parent node, the

@@ -35,7 +35,7 @@ public class UIStartLoading : UIPanelBase
         PelneZo.Singleton<ClientEventManager>.Instance.RegisterEventFunction(PelneZo.GameEvent.GameEventID.GEStartCheckUpdate, OnCheckUpdate);
 
         // The version labels show only on the UniBase build or local test runs.
-        if (AssetLoadPath.IsUniBase() == false && AssetLoadPath.GetRunPlatformType() != AssetLoadPath.RunPlatform.TestLocal)
+        if (AssetLoadPath.IsUniBase() == false && AssetLoadPath.GetRunPlatformType() != AssetLoadPath.RunPlatformType.Editor)
         {
             UITools.setActive(ObjectCommon.GetChild(this.gameObject, "Anchor/bottom/vinfo"), false);
             UITools.setActive(ObjectCommon.GetChild(this.gameObject, "Anchor/bottom/vinfo1"), false);

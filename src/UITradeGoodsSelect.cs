@@ -1,6 +1,5 @@
 using DG.Tweening;
 using UnityEngine;
-using Data;
 
 /// <summary>
 /// Declares no members; all behaviour comes from UIPanelBase.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Data;
 
 /// <summary>
 /// Declares no members; all behaviour comes from UIPanelBase.

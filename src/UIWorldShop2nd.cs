@@ -1,7 +1,6 @@
 using DG.Tweening;
 using UnityEngine;
 using PelneZo;
-using Data;
 
 /// <summary>
 /// Declares no members; all behaviour comes from UIPanelBase.

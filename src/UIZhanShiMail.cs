@@ -1,6 +1,4 @@
 using UnityEngine;
-using Data;
-using Mail;
 using PelneZo;
 /// <summary>
 /// An empty MonoBehaviour; unlike the panels here, it does not derive from UIPanelBase.

@@ -2,7 +2,6 @@ using UnityEngine;
 using DG.Tweening;
 using UnityEngine.UI;
 using HighlightingSystem;
-using RALNONO.Conf;
 
 /// <summary>
 /// Binds this view's child widgets by hierarchy path when the object wakes, and holds nothing

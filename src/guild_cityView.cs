@@ -2,7 +2,6 @@ using UnityEngine;
 using DG.Tweening;
 using UnityEngine.UI;
 using HighlightingSystem;
-using RALNONO.Conf;
 
 /// <summary>
 /// Binds the children of the "guild_city" node once at wake. Paths are relative to this GameObject,

@@ -2,7 +2,6 @@ using UnityEngine;
 using DG.Tweening;
 using UnityEngine.UI;
 using HighlightingSystem;
-using RALNONO.Conf;
 
 /// <summary>
 /// Binds the card's children once at wake. Nearly all paths are one segment deep, so those fields

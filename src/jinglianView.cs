@@ -2,7 +2,6 @@ using UnityEngine;
 using DG.Tweening;
 using UnityEngine.UI;
 using HighlightingSystem;
-using RALNONO.Conf;
 
 /// <summary>
 /// Binds this view's children by path once at wake. Paths start directly at this GameObject's

@@ -1,0 +1,51 @@
+namespace CommonEnum
+{
+    /// <summary>
+    /// An army's state on the world map, as the script domain's GetArmyControlStatus returns it.
+    /// </summary>
+    public enum ArmyControlStatus
+    {
+        Idle,
+        Run,
+        Farm,
+        FarmOnTheWay,
+        BuildingOnTheWay,
+        GuildFortressDefenceOnTheWay,
+        StorageInOntheway,
+        StorageOutOntheway,
+        Building,
+        Xiefang,
+        XiefangOnTheWay,
+        TanSuo,
+        TanSuoOnTheWay,
+        LiangTingOnTheWay,
+        VisitOnTheWay,
+        WorldShopOnTheWay,
+        PveOnTheWay,
+        AttackCityOntheWay,
+        AttackGuildFortressOnTheWay,
+        GuildFortressShouFuOnTheWay,
+        AttackGuildFortressZhanLing,
+        GuildFortressZhanLinOnTheWay,
+        SwapOnTheWay,
+        TransferOnTheWay,
+        BuffOnTheWay,
+        CampOnTheWay,
+        DetectOnTheWay,
+        BackCityOnTheWayNoCtrl,
+        BackCityOnTheWay,
+        GuildFortressDefence,
+        MassOntheway,
+        Massing,
+        MassFighingWay,
+        RuntoAttackOther,
+        TradeOnTheWay,
+        TradeIdle,
+        ExploreHeroOnTheWay,
+        ExploreHeroIdle,
+        ExploreHeroBackCityOnTheWay,
+        TradeBackCityOnTheWay,
+        DetectBackCityOnTheWay,
+        AttackJudianOntheway,
+    }
+}

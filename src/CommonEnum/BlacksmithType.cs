@@ -1,0 +1,13 @@
+namespace CommonEnum
+{
+    public enum BlacksmithType
+    {
+        Helmet = 1,
+        Clothes,
+        Shoes,
+        Waistband,
+        Weapon,
+        Shipin,
+        Material,
+    }
+}

@@ -1,0 +1,10 @@
+namespace CommonEnum
+{
+    public enum BuildingState
+    {
+        Idle,
+        Level_Up,
+        Busy,
+        Ready,
+    }
+}

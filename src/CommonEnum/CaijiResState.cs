@@ -1,0 +1,10 @@
+namespace CommonEnum
+{
+    public enum CaijiResState
+    {
+        Idle,
+        My,
+        Guild,
+        Enemy,
+    }
+}

@@ -1,0 +1,12 @@
+namespace CommonEnum
+{
+    public enum ChatChannel
+    {
+        World,
+        YanHui,
+        Lianmeng,
+        Region,
+        Laba,
+        Camp,
+    }
+}

@@ -1,0 +1,7 @@
+namespace CommonEnum
+{
+    public enum ChengZhuBodyType
+    {
+        fang,
+    }
+}

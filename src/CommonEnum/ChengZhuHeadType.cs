@@ -1,0 +1,8 @@
+namespace CommonEnum
+{
+    public enum ChengZhuHeadType
+    {
+        fang,
+        yuan,
+    }
+}

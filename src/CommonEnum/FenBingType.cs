@@ -1,0 +1,11 @@
+namespace CommonEnum
+{
+    public enum FenBingType
+    {
+        QuanMinChuJi,
+        YiBingChuZheng,
+        FuZhongCaiJi,
+        PingJunBingLi,
+        ShuangBeiFuZhong,
+    }
+}

@@ -1,0 +1,10 @@
+namespace CommonEnum
+{
+    public enum GuildBuildingType
+    {
+        Capital = 1,
+        Fortress,
+        ArcherTower,
+        TouShiChe,
+    }
+}

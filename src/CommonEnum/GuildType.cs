@@ -1,0 +1,12 @@
+namespace CommonEnum
+{
+    public enum GuildType
+    {
+        JunZhu,
+        NeiGe,
+        ZhanZhengJingRui,
+        FaZhenJingRui,
+        ChengYuan,
+        ShenQing,
+    }
+}

@@ -1,0 +1,10 @@
+namespace CommonEnum
+{
+    /// <summary>
+    /// HeroData.camp of the player's own hero.
+    /// </summary>
+    public enum HeroCampType
+    {
+        MainPlayer = 6,
+    }
+}

@@ -1,0 +1,12 @@
+namespace CommonEnum
+{
+    public enum HeroStatus
+    {
+        ShouCheng,
+        Battle,
+        CaiJi,
+        ZhenCha,
+        XunLuoZhong,
+        ShangZhen,
+    }
+}

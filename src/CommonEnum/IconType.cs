@@ -1,0 +1,9 @@
+namespace CommonEnum
+{
+    public enum IconType
+    {
+        Normal,
+        HighLight,
+        Grey,
+    }
+}

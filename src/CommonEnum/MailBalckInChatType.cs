@@ -1,0 +1,10 @@
+namespace CommonEnum
+{
+    public enum MailBalckInChatType
+    {
+        ShowChatUI,
+        ShowMainUI,
+        ShowInput,
+        ShowUITips,
+    }
+}

@@ -1,0 +1,9 @@
+namespace CommonEnum
+{
+    public enum TalentType
+    {
+        Development,
+        Government,
+        War,
+    }
+}

@@ -1,0 +1,6 @@
+namespace CommonEnum
+{
+    public enum UIMailTextType
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace CommonEnum
+{
+    public enum VelriniaSuoType
+    {
+        IsMy,
+        Danger,
+    }
+}

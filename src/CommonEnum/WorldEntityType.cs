@@ -1,0 +1,9 @@
+namespace CommonEnum
+{
+    public enum WorldEntityType
+    {
+        PlayerCity,
+        GuildBuilding,
+        BattleGroundBuilding,
+    }
+}

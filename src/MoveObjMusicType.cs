@@ -1,0 +1,5 @@
+public enum MoveObjMusicType
+{
+    MoveObjMusicType_Common,
+    MoveObjMusicType_LaoYing,
+}

@@ -1,0 +1,5 @@
+public enum UIUnionManorType
+{
+    Common,
+    QianYi,
+}
