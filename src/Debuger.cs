@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// The game's log. It stays silent until Enable(true), which GameStart calls when the QA debug
-/// switch is on.
+/// The game's log. Log and LogWarning stay silent until Enable(true), which GameStart calls when
+/// the QA debug switch is on; errors always show.
 /// </summary>
 public static class Debuger
 {
@@ -27,7 +27,6 @@ public static class Debuger
 
     public static void LogError(object message)
     {
-        if (mEnable)
-            Debug.LogError(message);
+        Debug.LogError(message);
     }
 }
