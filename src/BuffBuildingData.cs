@@ -1,0 +1,44 @@
+using System.IO;
+
+/// <summary>
+/// World-map buff building (buffbuild) row.
+/// </summary>
+public class BuffBuildingData : ISerializeBinary
+{
+    public int id;
+    public string name;
+    public string icon;
+
+    #region 实现接口ISerializeBinary
+    public BuffBuildingData()
+    {
+    }
+
+    /// <summary>
+    /// Fields are written in this order with no tags; Deserialize must read them in the same order.
+    /// </summary>
+    public BinaryWriter Serialize(BinaryWriter bw)
+    {
+        bw.Write(id);
+        bw.Write(name);
+        bw.Write(icon);
+
+        return bw;
+    }
+
+    public static BuffBuildingData Deserialize(BinaryReader br)
+    {
+        if (null == br)
+        {
+            return null;
+        }
+
+        BuffBuildingData data = new BuffBuildingData();
+        data.id = br.ReadInt32();
+        data.name = br.ReadString();
+        data.icon = br.ReadString();
+
+        return data;
+    }
+    #endregion
+}

@@ -1,0 +1,36 @@
+using PelneZo;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+
+/// <summary>
+/// Time-limited rank rewards (timlimrankreward).
+/// </summary>
+public class RankRewardProvider : Singleton<RankRewardProvider>
+{
+    private Dictionary<int, RankRewardConfData> _Datas = new Dictionary<int, RankRewardConfData>();
+
+    /// <summary>
+    /// Table timlimrankreward: an Int32 count, then the rows. Clears first, so a reload replaces the table; a
+    /// duplicate id makes Add throw, which is caught and logged, leaving the rows read before it.
+    /// </summary>
+    public void InitData(MemoryStream ms)
+    {
+        try
+        {
+            _Datas.Clear();
+            BinaryReader binaryReader = new BinaryReader(ms);
+            int num = binaryReader.ReadInt32();
+            for (int i = 0; i < num; i++)
+            {
+                RankRewardConfData data = RankRewardConfData.Deserialize(binaryReader);
+                _Datas.Add(data.id, data);
+            }
+        }
+        catch (Exception e)
+        {
+            Debug.LogError(e);
+        }
+    }
+}

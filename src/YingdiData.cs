@@ -1,0 +1,41 @@
+using System.IO;
+
+/// <summary>
+/// World-map building (yingdi) row: no code reads more than its id and name.
+/// </summary>
+public class YingdiData : ISerializeBinary
+{
+    public int id;
+    public string name;
+
+    #region 实现接口ISerializeBinary
+    public YingdiData()
+    {
+    }
+
+    /// <summary>
+    /// Fields are written in this order with no tags; Deserialize must read them in the same order.
+    /// </summary>
+    public BinaryWriter Serialize(BinaryWriter bw)
+    {
+        bw.Write(id);
+        bw.Write(name);
+
+        return bw;
+    }
+
+    public static YingdiData Deserialize(BinaryReader br)
+    {
+        if (null == br)
+        {
+            return null;
+        }
+
+        YingdiData data = new YingdiData();
+        data.id = br.ReadInt32();
+        data.name = br.ReadString();
+
+        return data;
+    }
+    #endregion
+}
