@@ -3,11 +3,30 @@ namespace UnityEngine
 {
     public class Behaviour : Component
     {
-        public bool enabled { get; set; } = true;
+        private bool m_Enabled = true;
+
+        /// <summary>Turning a script on or off gives it OnEnable / OnDisable (when its object is active).</summary>
+        public bool enabled
+        {
+            get { return m_Enabled; }
+            set
+            {
+                if (m_Enabled == value)
+                {
+                    return;
+                }
+                m_Enabled = value;
+                MonoBehaviour behaviour = this as MonoBehaviour;
+                if (behaviour != null && m_GameObject != null)
+                {
+                    behaviour.SyncState();
+                }
+            }
+        }
 
         public bool isActiveAndEnabled
         {
-            get { return enabled && gameObject.activeInHierarchy; }
+            get { return m_Enabled && !m_Destroyed && m_GameObject.activeInHierarchy; }
         }
     }
 }

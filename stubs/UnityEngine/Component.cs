@@ -24,6 +24,17 @@ namespace UnityEngine
             set { m_GameObject.name = value; }
         }
 
+        public string tag
+        {
+            get { return m_GameObject.tag; }
+            set { m_GameObject.tag = value; }
+        }
+
+        public bool CompareTag(string tag)
+        {
+            return m_GameObject.CompareTag(tag);
+        }
+
         public T GetComponent<T>()
         {
             return m_GameObject.GetComponent<T>();
@@ -44,6 +55,11 @@ namespace UnityEngine
             return m_GameObject.GetComponentInChildren<T>();
         }
 
+        public T GetComponentInChildren<T>(bool includeInactive)
+        {
+            return m_GameObject.GetComponentInChildren<T>(includeInactive);
+        }
+
         public T GetComponentInParent<T>()
         {
             return m_GameObject.GetComponentInParent<T>();
@@ -57,6 +73,11 @@ namespace UnityEngine
         public T[] GetComponentsInChildren<T>(bool includeInactive)
         {
             return m_GameObject.GetComponentsInChildren<T>(includeInactive);
+        }
+
+        public void GetComponentsInChildren<T>(bool includeInactive, List<T> results)
+        {
+            m_GameObject.GetComponentsInChildren(includeInactive, results);
         }
 
         internal override void DestroyNow()

@@ -1,4 +1,5 @@
-// Stand-in for Unity's UnityEngine.Debug: the log, printed to the console.
+// Stand-in for Unity's UnityEngine.Debug: the log, printed to the console (errors and exceptions
+// to the error stream).
 using System;
 
 namespace UnityEngine
@@ -18,6 +19,11 @@ namespace UnityEngine
         public static void LogError(object message)
         {
             Console.Error.WriteLine("Error: " + message);
+        }
+
+        public static void LogException(Exception exception)
+        {
+            Console.Error.WriteLine("Exception: " + exception);
         }
     }
 }

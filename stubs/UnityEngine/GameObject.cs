@@ -1,5 +1,5 @@
 // Stand-in for Unity's UnityEngine.GameObject: a named node of the scene that holds components,
-// is found by name or path, and is active or not.
+// is found by name or path, and is active or not (its scripts get OnEnable / OnDisable).
 using System;
 using System.Collections.Generic;
 
@@ -7,24 +7,36 @@ namespace UnityEngine
 {
     public sealed class GameObject : Object
     {
+        /// <summary>The scene's root objects, in the order they became roots.</summary>
         internal static readonly List<GameObject> s_Roots = new List<GameObject>();
 
         internal readonly List<Component> m_Components = new List<Component>();
         internal bool m_DontDestroyOnLoad;
-        private bool m_ActiveSelf = true;
+        /// <summary>An asset (a loaded prefab): not in the scene until it is instantiated.</summary>
+        internal bool m_IsAsset;
+        internal bool m_Destroying;
+        internal bool m_ActiveSelf = true;
         private Transform m_Transform;
 
         public GameObject() : this("New Game Object")
         {
         }
 
-        public GameObject(string name)
+        public GameObject(string name) : this(name, false)
+        {
+        }
+
+        internal GameObject(string name, bool asset)
         {
             this.name = name;
+            m_IsAsset = asset;
             m_Transform = new Transform();
             m_Transform.m_GameObject = this;
             m_Components.Add(m_Transform);
-            s_Roots.Add(this);
+            if (!asset)
+            {
+                s_Roots.Add(this);
+            }
         }
 
         public Transform transform
@@ -37,6 +49,15 @@ namespace UnityEngine
             get { return this; }
         }
 
+        public int layer { get; set; }
+
+        public string tag { get; set; } = "Untagged";
+
+        public bool CompareTag(string tag)
+        {
+            return this.tag == tag;
+        }
+
         public bool activeSelf
         {
             get { return m_ActiveSelf; }
@@ -46,14 +67,43 @@ namespace UnityEngine
         {
             get
             {
+                if (m_Destroying || !m_ActiveSelf)
+                {
+                    return false;
+                }
                 Transform parent = m_Transform.parent;
-                return m_ActiveSelf && (parent == null || parent.gameObject.activeInHierarchy);
+                return parent != null ? parent.gameObject.activeInHierarchy : !m_IsAsset;
             }
         }
 
+        /// <summary>Shows or hides the object; the scripts below it get OnEnable / OnDisable (and Awake
+        /// the first time), and a hidden object's coroutines stop.</summary>
         public void SetActive(bool value)
         {
+            if (m_ActiveSelf == value)
+            {
+                return;
+            }
             m_ActiveSelf = value;
+            SyncActivation();
+        }
+
+        /// <summary>Brings each script below this object in line with whether it is now active and
+        /// enabled: Awake once, then OnEnable or OnDisable as its state changed.</summary>
+        internal void SyncActivation()
+        {
+            foreach (Component c in m_Components.ToArray())
+            {
+                MonoBehaviour behaviour = c as MonoBehaviour;
+                if (behaviour != null)
+                {
+                    behaviour.SyncState();
+                }
+            }
+            foreach (Transform child in m_Transform.m_Children.ToArray())
+            {
+                child.gameObject.SyncActivation();
+            }
         }
 
         public T AddComponent<T>() where T : Component
@@ -61,17 +111,39 @@ namespace UnityEngine
             return (T)AddComponent(typeof(T));
         }
 
+        /// <summary>Adds the component (and those its RequireComponent attributes name); a script on an
+        /// active object gets Awake and OnEnable at once.</summary>
         public Component AddComponent(Type componentType)
         {
-            Component component = (Component)Activator.CreateInstance(componentType);
+            foreach (RequireComponent require in componentType.GetCustomAttributes(typeof(RequireComponent), true))
+            {
+                foreach (Type needed in new[] { require.m_Type0, require.m_Type1, require.m_Type2 })
+                {
+                    if (needed != null && GetComponent(needed) == null)
+                    {
+                        AddComponent(needed);
+                    }
+                }
+            }
+            Component component = (Component)Activator.CreateInstance(componentType, true);
+            Attach(component);
+            MonoBehaviour behaviour = component as MonoBehaviour;
+            if (behaviour != null)
+            {
+                behaviour.SyncState();
+            }
+            return component;
+        }
+
+        internal void Attach(Component component)
+        {
             component.m_GameObject = this;
             m_Components.Add(component);
             MonoBehaviour behaviour = component as MonoBehaviour;
             if (behaviour != null)
             {
-                behaviour.SendMessageToSelf("Awake");
+                EngineLoop.Register(behaviour);
             }
-            return component;
         }
 
         public T GetComponent<T>()
@@ -106,7 +178,12 @@ namespace UnityEngine
 
         public T GetComponentInChildren<T>()
         {
-            T[] all = GetComponentsInChildren<T>();
+            return GetComponentInChildren<T>(false);
+        }
+
+        public T GetComponentInChildren<T>(bool includeInactive)
+        {
+            T[] all = GetComponentsInChildren<T>(includeInactive);
             return all.Length > 0 ? all[0] : default(T);
         }
 
@@ -122,6 +199,8 @@ namespace UnityEngine
             return results.ToArray();
         }
 
+        /// <summary>This object's components and its descendants', depth first; inactive objects are
+        /// skipped unless includeInactive.</summary>
         public void GetComponentsInChildren<T>(bool includeInactive, List<T> results)
         {
             if (!includeInactive && !activeInHierarchy)
@@ -204,22 +283,52 @@ namespace UnityEngine
             return null;
         }
 
+        public static GameObject FindGameObjectWithTag(string tag)
+        {
+            GameObject[] all = FindGameObjectsWithTag(tag);
+            return all.Length > 0 ? all[0] : null;
+        }
+
+        public static GameObject[] FindGameObjectsWithTag(string tag)
+        {
+            List<GameObject> found = new List<GameObject>();
+            foreach (GameObject root in s_Roots.ToArray())
+            {
+                foreach (Transform t in root.GetComponentsInChildren<Transform>())
+                {
+                    if (t.gameObject.tag == tag)
+                    {
+                        found.Add(t.gameObject);
+                    }
+                }
+            }
+            return found.ToArray();
+        }
+
+        /// <summary>Destroys the children and components (scripts get OnDisable, then OnDestroy) and
+        /// takes the object out of the scene.</summary>
         internal override void DestroyNow()
         {
-            if (m_Destroyed)
+            if (m_Destroyed || m_Destroying)
             {
                 return;
             }
+            m_Destroying = true;
+            SyncActivation();
             foreach (Transform child in m_Transform.m_Children.ToArray())
             {
                 child.gameObject.DestroyNow();
             }
-            foreach (Component c in m_Components.ToArray())
+            for (int i = m_Components.Count - 1; i >= 0; i--)
             {
-                c.DestroyNow();
+                if (i < m_Components.Count && m_Components[i] != m_Transform)
+                {
+                    m_Components[i].DestroyNow();
+                }
             }
-            m_Transform.SetParent(null);
+            m_Transform.SetParent(null, false);
             s_Roots.Remove(this);
+            m_Transform.m_Destroyed = true;
             base.DestroyNow();
         }
     }

@@ -1,0 +1,7 @@
+// Stand-in for Unity's UnityEngine.Avatar: an animator's rig asset.
+namespace UnityEngine
+{
+    public class Avatar : Object
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for Unity's UnityEngine.ExecuteInEditMode: an editor hint; no effect here.
+using System;
+
+namespace UnityEngine
+{
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ExecuteInEditMode : Attribute
+    {
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for Unity's UnityEngine.Input: touch and mouse input; a state holder that the host (or a
+// test) may set. No touch and no button pressed: the program runs without a screen.
+namespace UnityEngine
+{
+    public sealed class Input
+    {
+        public static Vector3 mousePosition { get; set; }
+
+        public static int touchCount { get; set; }
+
+        public static bool GetMouseButton(int button)
+        {
+            return false;
+        }
+    }
+}

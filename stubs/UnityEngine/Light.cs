@@ -1,0 +1,7 @@
+// Stand-in for Unity's UnityEngine.Light: a light; a state holder.
+namespace UnityEngine
+{
+    public class Light : Behaviour
+    {
+    }
+}
