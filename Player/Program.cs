@@ -41,7 +41,9 @@ public static class Program
         GameObject uiCamera = new GameObject("Camera");
         uiCamera.transform.parent = uiRoot.transform;
         new GameObject("HudText").transform.parent = uiCamera.transform;
-        new GameObject("Main Camera");
+        GameObject mainCamera = new GameObject("Main Camera");
+        mainCamera.tag = "MainCamera";
+        mainCamera.AddComponent<Camera>();
     }
 
     private static string FindProjectRoot()
