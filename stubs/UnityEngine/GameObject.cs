@@ -227,54 +227,52 @@ namespace UnityEngine
             return default(T);
         }
 
-        /// <summary>Finds an active object by name, or by a path of names from a root ("UI Root/Camera").</summary>
+        /// <summary>Finds an active object by name, or by a path of names ("UI Root/Camera"); a path that
+        /// starts with "/" starts at a root.</summary>
         public static GameObject Find(string name)
         {
             if (string.IsNullOrEmpty(name))
             {
                 return null;
             }
+            bool fromRoot = name.StartsWith("/", StringComparison.Ordinal);
             string path = name.TrimStart('/');
             int slash = path.IndexOf('/');
+            string first = slash < 0 ? path : path.Substring(0, slash);
             foreach (GameObject root in s_Roots.ToArray())
             {
-                if (root == null || !root.activeSelf)
+                GameObject found = FindIn(root, first, slash < 0 ? null : path.Substring(slash + 1), fromRoot);
+                if (found != null)
                 {
-                    continue;
-                }
-                if (slash < 0)
-                {
-                    GameObject found = FindByName(root, path);
-                    if (found != null)
-                    {
-                        return found;
-                    }
-                }
-                else if (root.name == path.Substring(0, slash))
-                {
-                    Transform t = root.transform.Find(path.Substring(slash + 1));
-                    if (t != null && t.gameObject.activeInHierarchy)
-                    {
-                        return t.gameObject;
-                    }
+                    return found;
                 }
             }
             return null;
         }
 
-        private static GameObject FindByName(GameObject node, string name)
+        /// <summary>The first active object named first (then down the rest of the path) at or below node;
+        /// only node itself when rootOnly.</summary>
+        private static GameObject FindIn(GameObject node, string first, string rest, bool rootOnly)
         {
-            if (!node.activeSelf)
+            if (node == null || !node.activeSelf)
             {
                 return null;
             }
-            if (node.name == name)
+            if (node.name == first)
             {
-                return node;
+                Transform t = rest == null ? node.transform : node.transform.Find(rest);
+                if (t != null && t.gameObject.activeInHierarchy)
+                {
+                    return t.gameObject;
+                }
             }
-            foreach (Transform child in node.m_Transform.m_Children)
+            if (rootOnly)
             {
-                GameObject found = FindByName(child.gameObject, name);
+                return null;
+            }
+            foreach (Transform child in node.m_Transform.m_Children.ToArray())
+            {
+                GameObject found = FindIn(child.gameObject, first, rest, false);
                 if (found != null)
                 {
                     return found;
