@@ -22,6 +22,12 @@ public static class Program
         Application.dataPath = Path.Combine(root, "Assets");
         Application.streamingAssetsPath = Path.Combine(Application.dataPath, "StreamingAssets");
         Application.persistentDataPath = Directory.CreateDirectory(work).FullName;
+        // The hot-fix scripts (examples/Hotfix, built beside the Player) are an installed resource:
+        // ILDomainManager.StartVM loads Hotfix.dll from the persistent folder.
+        foreach (string file in new[] { "Hotfix.dll", "Hotfix.pdb" })
+        {
+            File.Copy(Path.Combine(AppContext.BaseDirectory, file), Path.Combine(Application.persistentDataPath, file), true);
+        }
 
         BuildStartScene();
         Debug.Log("Player: start scene made; running " + frames + " frames");
