@@ -65,9 +65,28 @@ namespace ILRuntime.Runtime.Intepreter
             StackObject* esp = stackBase;
             if (!mb.IsStatic && !isNewObj)
                 esp = PushObject(esp, mStack, instance);
+            int[] refSlots = new int[ps.Length];
             for (int i = 0; i < ps.Length; i++)
-                esp = Push(esp, ps[i].ParameterType, AppDomain.DelegateManager.ConvertToDelegate(ps[i].ParameterType, args[i]));
+            {
+                // A ref or out argument is held on the managed stack, where the redirection writes
+                // its new value back.
+                refSlots[i] = ps[i].ParameterType.IsByRef ? mStack.Count : -1;
+                if (refSlots[i] >= 0)
+                {
+                    esp->ObjectType = ObjectTypes.Object;
+                    esp->Value = mStack.Count;
+                    mStack.Add(args[i]);
+                    esp++;
+                }
+                else
+                    esp = Push(esp, ps[i].ParameterType, AppDomain.DelegateManager.ConvertToDelegate(ps[i].ParameterType, args[i]));
+            }
             StackObject* ret = redirection(this, esp, mStack, method, isNewObj);
+            for (int i = 0; i < ps.Length; i++)
+            {
+                if (refSlots[i] >= 0)
+                    args[i] = mStack[refSlots[i]];
+            }
             Type returnType = isNewObj ? mb.DeclaringType : ((MethodInfo)mb).ReturnType;
             if (returnType == typeof(void) || ret == stackBase)
                 return null;

@@ -5,6 +5,9 @@ using ILRuntime.Runtime.Enviorment;
 using ILRuntime.Runtime.Intepreter;
 using ILRuntime.Runtime.Stack;
 using UnityEngine;
+using System.Collections.Generic;
+using ILRuntime.CLR.Method;
+using ILRuntime.CLR.Utils;
 
 namespace ILRuntime.Runtime.Generated
 {
@@ -392,6 +395,451 @@ namespace ILRuntime.Runtime.Generated
             app.RegisterCLRMethodRedirection(mi, Ctor_0);
 
 
+        }
+    
+        static StackObject* get_finalFontSize_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_finalFontSize_0");
+        }
+
+        static StackObject* Ctor_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("Ctor_0");
+        }
+
+        static StackObject* get_isAnchoredHorizontally_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_isAnchoredHorizontally_1");
+        }
+
+        static StackObject* get_isAnchoredVertically_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_isAnchoredVertically_2");
+        }
+
+        static StackObject* get_material_3(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_material_3");
+        }
+
+        static StackObject* set_material_4(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_material_4");
+        }
+
+        static StackObject* get_bitmapFont_5(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_bitmapFont_5");
+        }
+
+        static StackObject* set_bitmapFont_6(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_bitmapFont_6");
+        }
+
+        static StackObject* get_trueTypeFont_7(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_trueTypeFont_7");
+        }
+
+        static StackObject* set_trueTypeFont_8(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_trueTypeFont_8");
+        }
+
+        static StackObject* get_ambigiousFont_9(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_ambigiousFont_9");
+        }
+
+        static StackObject* set_ambigiousFont_10(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_ambigiousFont_10");
+        }
+
+        static StackObject* get_text_11(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_text_11");
+        }
+
+        static StackObject* set_text_12(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_text_12");
+        }
+
+        static StackObject* get_defaultFontSize_13(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_defaultFontSize_13");
+        }
+
+        static StackObject* get_fontSize_14(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_fontSize_14");
+        }
+
+        static StackObject* set_fontSize_15(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_fontSize_15");
+        }
+
+        static StackObject* get_fontStyle_16(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_fontStyle_16");
+        }
+
+        static StackObject* set_fontStyle_17(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_fontStyle_17");
+        }
+
+        static StackObject* get_alignment_18(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_alignment_18");
+        }
+
+        static StackObject* set_alignment_19(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_alignment_19");
+        }
+
+        static StackObject* get_applyGradient_20(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_applyGradient_20");
+        }
+
+        static StackObject* set_applyGradient_21(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_applyGradient_21");
+        }
+
+        static StackObject* get_gradientTop_22(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_gradientTop_22");
+        }
+
+        static StackObject* set_gradientTop_23(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_gradientTop_23");
+        }
+
+        static StackObject* get_gradientBottom_24(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_gradientBottom_24");
+        }
+
+        static StackObject* set_gradientBottom_25(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_gradientBottom_25");
+        }
+
+        static StackObject* get_spacingX_26(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_spacingX_26");
+        }
+
+        static StackObject* set_spacingX_27(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_spacingX_27");
+        }
+
+        static StackObject* get_spacingY_28(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_spacingY_28");
+        }
+
+        static StackObject* set_spacingY_29(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_spacingY_29");
+        }
+
+        static StackObject* get_useFloatSpacing_30(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_useFloatSpacing_30");
+        }
+
+        static StackObject* set_useFloatSpacing_31(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_useFloatSpacing_31");
+        }
+
+        static StackObject* get_floatSpacingX_32(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_floatSpacingX_32");
+        }
+
+        static StackObject* set_floatSpacingX_33(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_floatSpacingX_33");
+        }
+
+        static StackObject* get_floatSpacingY_34(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_floatSpacingY_34");
+        }
+
+        static StackObject* set_floatSpacingY_35(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_floatSpacingY_35");
+        }
+
+        static StackObject* get_effectiveSpacingY_36(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_effectiveSpacingY_36");
+        }
+
+        static StackObject* get_effectiveSpacingX_37(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_effectiveSpacingX_37");
+        }
+
+        static StackObject* get_supportEncoding_38(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_supportEncoding_38");
+        }
+
+        static StackObject* set_supportEncoding_39(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_supportEncoding_39");
+        }
+
+        static StackObject* get_symbolStyle_40(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_symbolStyle_40");
+        }
+
+        static StackObject* set_symbolStyle_41(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_symbolStyle_41");
+        }
+
+        static StackObject* get_overflowMethod_42(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_overflowMethod_42");
+        }
+
+        static StackObject* set_overflowMethod_43(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_overflowMethod_43");
+        }
+
+        static StackObject* get_multiLine_44(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_multiLine_44");
+        }
+
+        static StackObject* set_multiLine_45(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_multiLine_45");
+        }
+
+        static StackObject* get_localCorners_46(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_localCorners_46");
+        }
+
+        static StackObject* get_worldCorners_47(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_worldCorners_47");
+        }
+
+        static StackObject* get_drawingDimensions_48(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_drawingDimensions_48");
+        }
+
+        static StackObject* get_maxLineCount_49(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_maxLineCount_49");
+        }
+
+        static StackObject* set_maxLineCount_50(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_maxLineCount_50");
+        }
+
+        static StackObject* get_effectStyle_51(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_effectStyle_51");
+        }
+
+        static StackObject* set_effectStyle_52(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_effectStyle_52");
+        }
+
+        static StackObject* get_effectColor_53(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_effectColor_53");
+        }
+
+        static StackObject* set_effectColor_54(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_effectColor_54");
+        }
+
+        static StackObject* get_effectDistance_55(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_effectDistance_55");
+        }
+
+        static StackObject* set_effectDistance_56(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_effectDistance_56");
+        }
+
+        static StackObject* get_processedText_57(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_processedText_57");
+        }
+
+        static StackObject* get_printedSize_58(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_printedSize_58");
+        }
+
+        static StackObject* get_localSize_59(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_localSize_59");
+        }
+
+        static StackObject* GetSides_60(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetSides_60");
+        }
+
+        static StackObject* MarkAsChanged_61(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("MarkAsChanged_61");
+        }
+
+        static StackObject* ProcessText_62(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ProcessText_62");
+        }
+
+        static StackObject* MakePixelPerfect_63(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("MakePixelPerfect_63");
+        }
+
+        static StackObject* AssumeNaturalSize_64(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("AssumeNaturalSize_64");
+        }
+
+        static StackObject* GetCharacterIndexAtPosition_65(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetCharacterIndexAtPosition_65");
+        }
+
+        static StackObject* GetCharacterIndexAtPosition_66(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetCharacterIndexAtPosition_66");
+        }
+
+        static StackObject* GetWordAtPosition_67(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetWordAtPosition_67");
+        }
+
+        static StackObject* GetWordAtPosition_68(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetWordAtPosition_68");
+        }
+
+        static StackObject* GetWordAtCharacterIndex_69(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetWordAtCharacterIndex_69");
+        }
+
+        static StackObject* GetUrlAtPosition_70(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetUrlAtPosition_70");
+        }
+
+        static StackObject* GetUrlAtPosition_71(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetUrlAtPosition_71");
+        }
+
+        static StackObject* GetUrlAtCharacterIndex_72(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetUrlAtCharacterIndex_72");
+        }
+
+        static StackObject* GetCharacterIndex_73(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetCharacterIndex_73");
+        }
+
+        static StackObject* PrintOverlay_74(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("PrintOverlay_74");
+        }
+
+        static StackObject* OnFill_75(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("OnFill_75");
+        }
+
+        static StackObject* ApplyOffset_76(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ApplyOffset_76");
+        }
+
+        static StackObject* ApplyShadow_77(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ApplyShadow_77");
+        }
+
+        static StackObject* CalculateOffsetToFit_78(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("CalculateOffsetToFit_78");
+        }
+
+        static StackObject* SetCurrentProgress_79(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetCurrentProgress_79");
+        }
+
+        static StackObject* SetCurrentPercent_80(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetCurrentPercent_80");
+        }
+
+        static StackObject* SetCurrentSelection_81(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetCurrentSelection_81");
+        }
+
+        static StackObject* Wrap_82(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("Wrap_82");
+        }
+
+        static StackObject* Wrap_83(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("Wrap_83");
+        }
+
+        static StackObject* UpdateNGUIText_84(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("UpdateNGUIText_84");
+        }
+
+        static StackObject* GetVector_85(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetVector_85");
+        }
+
+        static object get_keepCrispWhenShrunk_0(ref object o)
+        {
+            throw new System.NotImplementedException("get_keepCrispWhenShrunk_0");
+        }
+
+        static void set_keepCrispWhenShrunk_0(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_keepCrispWhenShrunk_0");
         }
     }
 }

@@ -220,5 +220,355 @@ namespace ILRuntime.Runtime.Generated
             app.RegisterCLRMethodRedirection(method, Ctor_0);
 
         }
+    
+        static StackObject* SetScrollViewMoveToEndFunc_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetScrollViewMoveToEndFunc_0");
+        }
+
+        static StackObject* Ctor_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("Ctor_0");
+        }
+
+        static StackObject* GetInfo_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetInfo_1");
+        }
+
+        static StackObject* GetCount_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetCount_2");
+        }
+
+        static StackObject* get_uiPanel_3(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_uiPanel_3");
+        }
+
+        static StackObject* GetCurCanSeeScript_4(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetCurCanSeeScript_4");
+        }
+
+        static StackObject* FreshPosition_5(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("FreshPosition_5");
+        }
+
+        static StackObject* FreshPositionEx_6(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("FreshPositionEx_6");
+        }
+
+        static StackObject* WrapContent_7(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("WrapContent_7");
+        }
+
+        static StackObject* GetChildrenFront_8(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetChildrenFront_8");
+        }
+
+        static StackObject* GetChildren_9(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetChildren_9");
+        }
+
+        static StackObject* GetChildrenBack_10(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetChildrenBack_10");
+        }
+
+        static StackObject* Clear_11(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("Clear_11");
+        }
+
+        static StackObject* ChangeItem_12(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ChangeItem_12");
+        }
+
+        static StackObject* ChangeAllItem_13(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ChangeAllItem_13");
+        }
+
+        static StackObject* ChangeAllItem_14(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ChangeAllItem_14");
+        }
+
+        static StackObject* AddItem_15(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("AddItem_15");
+        }
+
+        static StackObject* AddNodeItem_16(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("AddNodeItem_16");
+        }
+
+        static StackObject* RemoveItem_17(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("RemoveItem_17");
+        }
+
+        static StackObject* Insert_18(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("Insert_18");
+        }
+
+        static StackObject* MoveToStart_19(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("MoveToStart_19");
+        }
+
+        static StackObject* MoveTo_20(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("MoveTo_20");
+        }
+
+        static StackObject* MoveToEnd_21(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("MoveToEnd_21");
+        }
+
+        static StackObject* GetMaxInstanceIndex_22(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetMaxInstanceIndex_22");
+        }
+
+        static StackObject* GetMinInstanceIndex_23(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetMinInstanceIndex_23");
+        }
+
+        static StackObject* GetTotalSize_24(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetTotalSize_24");
+        }
+
+        static StackObject* GetChildInstanceCount_25(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetChildInstanceCount_25");
+        }
+
+        static StackObject* GetInstance_26(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetInstance_26");
+        }
+
+        static StackObject* GetItem_27(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetItem_27");
+        }
+
+        static StackObject* ResetPosition_28(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ResetPosition_28");
+        }
+
+        static StackObject* Move_29(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("Move_29");
+        }
+
+        static StackObject* ToRightDistance_30(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ToRightDistance_30");
+        }
+
+        static object get_onGetItemSize_0(ref object o)
+        {
+            throw new System.NotImplementedException("get_onGetItemSize_0");
+        }
+
+        static void set_onGetItemSize_0(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_onGetItemSize_0");
+        }
+
+        static object get_dynamicItemSize_1(ref object o)
+        {
+            throw new System.NotImplementedException("get_dynamicItemSize_1");
+        }
+
+        static void set_dynamicItemSize_1(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_dynamicItemSize_1");
+        }
+
+        static object get_itemSize_2(ref object o)
+        {
+            throw new System.NotImplementedException("get_itemSize_2");
+        }
+
+        static void set_itemSize_2(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_itemSize_2");
+        }
+
+        static object get_itemWidth_3(ref object o)
+        {
+            throw new System.NotImplementedException("get_itemWidth_3");
+        }
+
+        static void set_itemWidth_3(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_itemWidth_3");
+        }
+
+        static object get_mRowCount_4(ref object o)
+        {
+            throw new System.NotImplementedException("get_mRowCount_4");
+        }
+
+        static void set_mRowCount_4(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_mRowCount_4");
+        }
+
+        static object get_mDynamicSizeItem_5(ref object o)
+        {
+            throw new System.NotImplementedException("get_mDynamicSizeItem_5");
+        }
+
+        static void set_mDynamicSizeItem_5(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_mDynamicSizeItem_5");
+        }
+
+        static object get_mPrefabTem_6(ref object o)
+        {
+            throw new System.NotImplementedException("get_mPrefabTem_6");
+        }
+
+        static void set_mPrefabTem_6(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_mPrefabTem_6");
+        }
+
+        static object get_mItemParent_7(ref object o)
+        {
+            throw new System.NotImplementedException("get_mItemParent_7");
+        }
+
+        static void set_mItemParent_7(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_mItemParent_7");
+        }
+
+        static object get_maxInstanceCount_8(ref object o)
+        {
+            throw new System.NotImplementedException("get_maxInstanceCount_8");
+        }
+
+        static void set_maxInstanceCount_8(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_maxInstanceCount_8");
+        }
+
+        static object get_resetParentPos_9(ref object o)
+        {
+            throw new System.NotImplementedException("get_resetParentPos_9");
+        }
+
+        static void set_resetParentPos_9(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_resetParentPos_9");
+        }
+
+        static object get_reuseOnClear_10(ref object o)
+        {
+            throw new System.NotImplementedException("get_reuseOnClear_10");
+        }
+
+        static void set_reuseOnClear_10(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_reuseOnClear_10");
+        }
+
+        static object get_isAddingItems_11(ref object o)
+        {
+            throw new System.NotImplementedException("get_isAddingItems_11");
+        }
+
+        static void set_isAddingItems_11(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_isAddingItems_11");
+        }
+
+        static object get_mChangedWidthOrHeight_12(ref object o)
+        {
+            throw new System.NotImplementedException("get_mChangedWidthOrHeight_12");
+        }
+
+        static void set_mChangedWidthOrHeight_12(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_mChangedWidthOrHeight_12");
+        }
+
+        static object get_mScrollViewMoveToEnd_13(ref object o)
+        {
+            throw new System.NotImplementedException("get_mScrollViewMoveToEnd_13");
+        }
+
+        static void set_mScrollViewMoveToEnd_13(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_mScrollViewMoveToEnd_13");
+        }
+
+        static object get_mAllListCount_14(ref object o)
+        {
+            throw new System.NotImplementedException("get_mAllListCount_14");
+        }
+
+        static void set_mAllListCount_14(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_mAllListCount_14");
+        }
+
+        static object get_DataLists_15(ref object o)
+        {
+            throw new System.NotImplementedException("get_DataLists_15");
+        }
+
+        static void set_DataLists_15(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_DataLists_15");
+        }
+
+        static object get_OnInitItem_16(ref object o)
+        {
+            throw new System.NotImplementedException("get_OnInitItem_16");
+        }
+
+        static void set_OnInitItem_16(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_OnInitItem_16");
+        }
+
+        static object get_OnGetWidthOrHeight_17(ref object o)
+        {
+            throw new System.NotImplementedException("get_OnGetWidthOrHeight_17");
+        }
+
+        static void set_OnGetWidthOrHeight_17(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_OnGetWidthOrHeight_17");
+        }
+
+        static object get_OnClear_18(ref object o)
+        {
+            throw new System.NotImplementedException("get_OnClear_18");
+        }
+
+        static void set_OnClear_18(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_OnClear_18");
+        }
     }
 }

@@ -7,6 +7,7 @@ using ILRuntime.Runtime.Intepreter;
 using ILRuntime.Runtime.Stack;
 using ILRuntime.Reflection;
 using ILRuntime.CLR.Utils;
+using System.Collections.Generic;
 
 namespace ILRuntime.Runtime.Generated
 {
@@ -282,6 +283,451 @@ namespace ILRuntime.Runtime.Generated
             args = new Type[]{};
             method = type.GetConstructor(flag, null, args, null);
             app.RegisterCLRMethodRedirection(method, Ctor_0);
+        }
+    
+        static StackObject* Ctor_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("Ctor_0");
+        }
+
+        static StackObject* get_nextUnusedDepth_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_nextUnusedDepth_0");
+        }
+
+        static StackObject* get_canBeAnchored_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_canBeAnchored_1");
+        }
+
+        static StackObject* get_alpha_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_alpha_2");
+        }
+
+        static StackObject* set_alpha_3(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_alpha_3");
+        }
+
+        static StackObject* get_depth_4(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_depth_4");
+        }
+
+        static StackObject* set_depth_5(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_depth_5");
+        }
+
+        static StackObject* get_sortingOrder_6(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_sortingOrder_6");
+        }
+
+        static StackObject* set_sortingOrder_7(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_sortingOrder_7");
+        }
+
+        static StackObject* CompareFunc_8(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("CompareFunc_8");
+        }
+
+        static StackObject* get_width_9(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_width_9");
+        }
+
+        static StackObject* get_height_10(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_height_10");
+        }
+
+        static StackObject* get_halfPixelOffset_11(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_halfPixelOffset_11");
+        }
+
+        static StackObject* get_usedForUI_12(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_usedForUI_12");
+        }
+
+        static StackObject* get_drawCallOffset_13(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_drawCallOffset_13");
+        }
+
+        static StackObject* get_clipping_14(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_clipping_14");
+        }
+
+        static StackObject* set_clipping_15(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_clipping_15");
+        }
+
+        static StackObject* get_parentPanel_16(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_parentPanel_16");
+        }
+
+        static StackObject* get_clipCount_17(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_clipCount_17");
+        }
+
+        static StackObject* get_hasClipping_18(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_hasClipping_18");
+        }
+
+        static StackObject* get_hasCumulativeClipping_19(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_hasCumulativeClipping_19");
+        }
+
+        static StackObject* get_clipOffset_20(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_clipOffset_20");
+        }
+
+        static StackObject* set_clipOffset_21(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_clipOffset_21");
+        }
+
+        static StackObject* SetClipOffset_22(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetClipOffset_22");
+        }
+
+        static StackObject* get_clipTexture_23(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_clipTexture_23");
+        }
+
+        static StackObject* set_clipTexture_24(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_clipTexture_24");
+        }
+
+        static StackObject* get_baseClipRegion_25(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_baseClipRegion_25");
+        }
+
+        static StackObject* set_baseClipRegion_26(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_baseClipRegion_26");
+        }
+
+        static StackObject* get_finalClipRegion_27(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_finalClipRegion_27");
+        }
+
+        static StackObject* get_clipSoftness_28(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_clipSoftness_28");
+        }
+
+        static StackObject* set_clipSoftness_29(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("set_clipSoftness_29");
+        }
+
+        static StackObject* get_localCorners_30(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_localCorners_30");
+        }
+
+        static StackObject* get_worldCorners_31(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("get_worldCorners_31");
+        }
+
+        static StackObject* GetSides_32(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetSides_32");
+        }
+
+        static StackObject* Invalidate_33(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("Invalidate_33");
+        }
+
+        static StackObject* CalculateFinalAlpha_34(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("CalculateFinalAlpha_34");
+        }
+
+        static StackObject* SetRect_35(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetRect_35");
+        }
+
+        static StackObject* IsVisible_36(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("IsVisible_36");
+        }
+
+        static StackObject* IsVisible_37(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("IsVisible_37");
+        }
+
+        static StackObject* IsVisible_38(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("IsVisible_38");
+        }
+
+        static StackObject* Affects_39(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("Affects_39");
+        }
+
+        static StackObject* RebuildAllDrawCalls_40(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("RebuildAllDrawCalls_40");
+        }
+
+        static StackObject* SetDirty_41(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetDirty_41");
+        }
+
+        static StackObject* ParentHasChanged_42(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ParentHasChanged_42");
+        }
+
+        static StackObject* SortWidgets_43(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SortWidgets_43");
+        }
+
+        static StackObject* FindDrawCall_44(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("FindDrawCall_44");
+        }
+
+        static StackObject* AddWidget_45(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("AddWidget_45");
+        }
+
+        static StackObject* RemoveWidget_46(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("RemoveWidget_46");
+        }
+
+        static StackObject* Refresh_47(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("Refresh_47");
+        }
+
+        static StackObject* CalculateConstrainOffset_48(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("CalculateConstrainOffset_48");
+        }
+
+        static StackObject* ConstrainTargetToBounds_49(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ConstrainTargetToBounds_49");
+        }
+
+        static StackObject* ConstrainTargetToBounds_50(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ConstrainTargetToBounds_50");
+        }
+
+        static StackObject* Find_51(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("Find_51");
+        }
+
+        static StackObject* Find_52(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("Find_52");
+        }
+
+        static StackObject* Find_53(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("Find_53");
+        }
+
+        static StackObject* GetWindowSize_54(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetWindowSize_54");
+        }
+
+        static StackObject* GetViewSize_55(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetViewSize_55");
+        }
+
+        static object get_list_0(ref object o)
+        {
+            throw new System.NotImplementedException("get_list_0");
+        }
+
+        static void set_list_0(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_list_0");
+        }
+
+        static object get_onGeometryUpdated_1(ref object o)
+        {
+            throw new System.NotImplementedException("get_onGeometryUpdated_1");
+        }
+
+        static void set_onGeometryUpdated_1(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_onGeometryUpdated_1");
+        }
+
+        static object get_showInPanelTool_2(ref object o)
+        {
+            throw new System.NotImplementedException("get_showInPanelTool_2");
+        }
+
+        static void set_showInPanelTool_2(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_showInPanelTool_2");
+        }
+
+        static object get_generateNormals_3(ref object o)
+        {
+            throw new System.NotImplementedException("get_generateNormals_3");
+        }
+
+        static void set_generateNormals_3(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_generateNormals_3");
+        }
+
+        static object get_widgetsAreStatic_4(ref object o)
+        {
+            throw new System.NotImplementedException("get_widgetsAreStatic_4");
+        }
+
+        static void set_widgetsAreStatic_4(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_widgetsAreStatic_4");
+        }
+
+        static object get_cullWhileDragging_5(ref object o)
+        {
+            throw new System.NotImplementedException("get_cullWhileDragging_5");
+        }
+
+        static void set_cullWhileDragging_5(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_cullWhileDragging_5");
+        }
+
+        static object get_alwaysOnScreen_6(ref object o)
+        {
+            throw new System.NotImplementedException("get_alwaysOnScreen_6");
+        }
+
+        static void set_alwaysOnScreen_6(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_alwaysOnScreen_6");
+        }
+
+        static object get_anchorOffset_7(ref object o)
+        {
+            throw new System.NotImplementedException("get_anchorOffset_7");
+        }
+
+        static void set_anchorOffset_7(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_anchorOffset_7");
+        }
+
+        static object get_softBorderPadding_8(ref object o)
+        {
+            throw new System.NotImplementedException("get_softBorderPadding_8");
+        }
+
+        static void set_softBorderPadding_8(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_softBorderPadding_8");
+        }
+
+        static object get_renderQueue_9(ref object o)
+        {
+            throw new System.NotImplementedException("get_renderQueue_9");
+        }
+
+        static void set_renderQueue_9(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_renderQueue_9");
+        }
+
+        static object get_startingRenderQueue_10(ref object o)
+        {
+            throw new System.NotImplementedException("get_startingRenderQueue_10");
+        }
+
+        static void set_startingRenderQueue_10(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_startingRenderQueue_10");
+        }
+
+        static object get_widgets_11(ref object o)
+        {
+            throw new System.NotImplementedException("get_widgets_11");
+        }
+
+        static void set_widgets_11(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_widgets_11");
+        }
+
+        static object get_drawCalls_12(ref object o)
+        {
+            throw new System.NotImplementedException("get_drawCalls_12");
+        }
+
+        static void set_drawCalls_12(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_drawCalls_12");
+        }
+
+        static object get_worldToLocal_13(ref object o)
+        {
+            throw new System.NotImplementedException("get_worldToLocal_13");
+        }
+
+        static void set_worldToLocal_13(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_worldToLocal_13");
+        }
+
+        static object get_drawCallClipRange_14(ref object o)
+        {
+            throw new System.NotImplementedException("get_drawCallClipRange_14");
+        }
+
+        static void set_drawCallClipRange_14(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_drawCallClipRange_14");
+        }
+
+        static object get_onClipMove_15(ref object o)
+        {
+            throw new System.NotImplementedException("get_onClipMove_15");
+        }
+
+        static void set_onClipMove_15(ref object o, object v)
+        {
+            throw new System.NotImplementedException("set_onClipMove_15");
         }
     }
 }

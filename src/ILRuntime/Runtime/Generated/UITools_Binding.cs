@@ -4,6 +4,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
+using ILRuntime.CLR.Method;
+using ILRuntime.CLR.Utils;
+using ILRuntime.Runtime.Intepreter;
+using ILRuntime.Runtime.Stack;
 
 namespace ILRuntime.Runtime.Generated
 {
@@ -597,6 +601,791 @@ namespace ILRuntime.Runtime.Generated
             method = type.GetConstructor(flag, null, args, null);
             app.RegisterCLRMethodRedirection(method, Ctor_0);
 
+        }
+    
+        static StackObject* SetButtonRotate_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetButtonRotate_0");
+        }
+
+        static StackObject* Ctor_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("Ctor_0");
+        }
+
+        static StackObject* SetMatAlpha_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetMatAlpha_1");
+        }
+
+        static StackObject* GetXmlNodeStr_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetXmlNodeStr_2");
+        }
+
+        static StackObject* CenterOn_3(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("CenterOn_3");
+        }
+
+        static StackObject* GetUICamera_4(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetUICamera_4");
+        }
+
+        static StackObject* Close3DCamera_5(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("Close3DCamera_5");
+        }
+
+        static StackObject* Open3DCamera_6(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("Open3DCamera_6");
+        }
+
+        static StackObject* PlayAnimtionWithCallBack_7(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("PlayAnimtionWithCallBack_7");
+        }
+
+        static StackObject* AnimationHasAni_8(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("AnimationHasAni_8");
+        }
+
+        static StackObject* GetAnimatorTime_9(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetAnimatorTime_9");
+        }
+
+        static StackObject* SetLabText_10(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetLabText_10");
+        }
+
+        static StackObject* SetLabText_11(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetLabText_11");
+        }
+
+        static StackObject* SetLabText_12(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetLabText_12");
+        }
+
+        static StackObject* GetConstLabText_13(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetConstLabText_13");
+        }
+
+        static StackObject* SetConstLabText_14(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetConstLabText_14");
+        }
+
+        static StackObject* SetLabLevelText_15(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetLabLevelText_15");
+        }
+
+        static StackObject* SetLabVipLevelText_16(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetLabVipLevelText_16");
+        }
+
+        static StackObject* SetLabPlusText_17(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetLabPlusText_17");
+        }
+
+        static StackObject* SetLabLangText_18(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetLabLangText_18");
+        }
+
+        static StackObject* SetLabFontSize_19(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetLabFontSize_19");
+        }
+
+        static StackObject* SetLabText_20(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetLabText_20");
+        }
+
+        static StackObject* SetLabText_21(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetLabText_21");
+        }
+
+        static StackObject* GetLabText_22(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetLabText_22");
+        }
+
+        static StackObject* SetHeight_23(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetHeight_23");
+        }
+
+        static StackObject* SetSpriteWidth_24(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetSpriteWidth_24");
+        }
+
+        static StackObject* SetSpriteHeight_25(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetSpriteHeight_25");
+        }
+
+        static StackObject* SetSpriteSize_26(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetSpriteSize_26");
+        }
+
+        static StackObject* SetSpriteSize_27(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetSpriteSize_27");
+        }
+
+        static StackObject* ClearTexture_28(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ClearTexture_28");
+        }
+
+        static StackObject* ClearSprite_29(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ClearSprite_29");
+        }
+
+        static StackObject* ClearInput_30(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ClearInput_30");
+        }
+
+        static StackObject* ClearRichLabel_31(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ClearRichLabel_31");
+        }
+
+        static StackObject* SetRichLab_32(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetRichLab_32");
+        }
+
+        static StackObject* SetLabPoint_33(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetLabPoint_33");
+        }
+
+        static StackObject* ClearLabel_34(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ClearLabel_34");
+        }
+
+        static StackObject* AddOnclick_35(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("AddOnclick_35");
+        }
+
+        static StackObject* AddOnclick_36(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("AddOnclick_36");
+        }
+
+        static StackObject* AddOnclick_37(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("AddOnclick_37");
+        }
+
+        static StackObject* AddOnclick_38(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("AddOnclick_38");
+        }
+
+        static StackObject* AddOnclick_39(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("AddOnclick_39");
+        }
+
+        static StackObject* AddOnclick_40(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("AddOnclick_40");
+        }
+
+        static StackObject* AddTabExOnClick_41(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("AddTabExOnClick_41");
+        }
+
+        static StackObject* SetUIGridHeight_42(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetUIGridHeight_42");
+        }
+
+        static StackObject* GridReposition_43(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GridReposition_43");
+        }
+
+        static StackObject* GridReposition_44(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GridReposition_44");
+        }
+
+        static StackObject* UITableReposition_45(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("UITableReposition_45");
+        }
+
+        static StackObject* UITableReposition_46(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("UITableReposition_46");
+        }
+
+        static StackObject* ScrollResetPosition_47(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ScrollResetPosition_47");
+        }
+
+        static StackObject* ScrollResetPosition_48(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ScrollResetPosition_48");
+        }
+
+        static StackObject* ScrollResetPosition_49(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ScrollResetPosition_49");
+        }
+
+        static StackObject* SetScrollPosition_50(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetScrollPosition_50");
+        }
+
+        static StackObject* ClearListView_51(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ClearListView_51");
+        }
+
+        static StackObject* ListViewResetPosition_52(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ListViewResetPosition_52");
+        }
+
+        static StackObject* AddMonoGameObjectToList_53(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("AddMonoGameObjectToList_53");
+        }
+
+        static StackObject* SetPosition_54(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetPosition_54");
+        }
+
+        static StackObject* SetPosition_55(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetPosition_55");
+        }
+
+        static StackObject* SetPosition_56(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetPosition_56");
+        }
+
+        static StackObject* setAlpha_57(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setAlpha_57");
+        }
+
+        static StackObject* setAlpha_58(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setAlpha_58");
+        }
+
+        static StackObject* SetButtonEnable_59(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetButtonEnable_59");
+        }
+
+        static StackObject* UpdataObjs_60(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("UpdataObjs_60");
+        }
+
+        static StackObject* UpdataObjs_61(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("UpdataObjs_61");
+        }
+
+        static StackObject* setActive_62(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setActive_62");
+        }
+
+        static StackObject* SetTransParentActive_63(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetTransParentActive_63");
+        }
+
+        static StackObject* SetChildrenActive_64(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetChildrenActive_64");
+        }
+
+        static StackObject* setActive_65(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setActive_65");
+        }
+
+        static StackObject* setActive_66(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setActive_66");
+        }
+
+        static StackObject* setActive_67(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setActive_67");
+        }
+
+        static StackObject* UpdateWidgetCollider_68(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("UpdateWidgetCollider_68");
+        }
+
+        static StackObject* setActive_69(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setActive_69");
+        }
+
+        static StackObject* setAlpha_70(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setAlpha_70");
+        }
+
+        static StackObject* setAlpha_71(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setAlpha_71");
+        }
+
+        static StackObject* getInputText_72(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("getInputText_72");
+        }
+
+        static StackObject* SetInputText_73(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetInputText_73");
+        }
+
+        static StackObject* SetInputDefaultText_74(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetInputDefaultText_74");
+        }
+
+        static StackObject* setButtonState_75(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setButtonState_75");
+        }
+
+        static StackObject* setTextureColor_76(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setTextureColor_76");
+        }
+
+        static StackObject* setTextureType_77(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setTextureType_77");
+        }
+
+        static StackObject* setTextureWidthAngHeight_78(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setTextureWidthAngHeight_78");
+        }
+
+        static StackObject* setTextureWidthAngHeight_79(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setTextureWidthAngHeight_79");
+        }
+
+        static StackObject* setWidth_80(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setWidth_80");
+        }
+
+        static StackObject* setTextureWidth_81(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setTextureWidth_81");
+        }
+
+        static StackObject* setTextureHeight_82(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setTextureHeight_82");
+        }
+
+        static StackObject* setTextureAdcancedValue_83(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setTextureAdcancedValue_83");
+        }
+
+        static StackObject* setSpriteColor_84(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setSpriteColor_84");
+        }
+
+        static StackObject* setSpriteName_85(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setSpriteName_85");
+        }
+
+        static StackObject* setLabColor_86(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setLabColor_86");
+        }
+
+        static StackObject* setLabGradientColor_87(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setLabGradientColor_87");
+        }
+
+        static StackObject* SetColor_88(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetColor_88");
+        }
+
+        static StackObject* SetColor_89(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetColor_89");
+        }
+
+        static StackObject* setSpriteEnable_90(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setSpriteEnable_90");
+        }
+
+        static StackObject* SetToggle_91(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetToggle_91");
+        }
+
+        static StackObject* PlayPartical_92(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("PlayPartical_92");
+        }
+
+        static StackObject* SetProgressBar_93(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetProgressBar_93");
+        }
+
+        static StackObject* SetProgressBar_94(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetProgressBar_94");
+        }
+
+        static StackObject* IsActive_95(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("IsActive_95");
+        }
+
+        static StackObject* IsActiveSelf_96(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("IsActiveSelf_96");
+        }
+
+        static StackObject* DisableButton_97(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("DisableButton_97");
+        }
+
+        static StackObject* EnableButton_98(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("EnableButton_98");
+        }
+
+        static StackObject* GetOneCached_99(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetOneCached_99");
+        }
+
+        static StackObject* SetCachedItemHide_100(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetCachedItemHide_100");
+        }
+
+        static StackObject* SetCachedItemHide_101(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetCachedItemHide_101");
+        }
+
+        static StackObject* GetOneCached_102(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetOneCached_102");
+        }
+
+        static StackObject* SetCachedItemHide_103(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetCachedItemHide_103");
+        }
+
+        static StackObject* SetCachedItemHide_104(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetCachedItemHide_104");
+        }
+
+        static StackObject* GetOneCached_105(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetOneCached_105");
+        }
+
+        static StackObject* AddItemToList_106(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("AddItemToList_106");
+        }
+
+        static StackObject* AddItemToList_107(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("AddItemToList_107");
+        }
+
+        static StackObject* AddItemIconToList_108(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("AddItemIconToList_108");
+        }
+
+        static StackObject* HideLeftItems_109(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("HideLeftItems_109");
+        }
+
+        static StackObject* HideLeftItems_110(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("HideLeftItems_110");
+        }
+
+        static StackObject* HideLeftItems_111(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("HideLeftItems_111");
+        }
+
+        static StackObject* SortItems_112(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SortItems_112");
+        }
+
+        static StackObject* SetEffectScale_113(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetEffectScale_113");
+        }
+
+        static StackObject* SetEffectScale_114(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetEffectScale_114");
+        }
+
+        static StackObject* OnSortItems_115(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("OnSortItems_115");
+        }
+
+        static StackObject* OnSetScrollView_116(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("OnSetScrollView_116");
+        }
+
+        static StackObject* MakePixelPerfect_117(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("MakePixelPerfect_117");
+        }
+
+        static StackObject* MakePixelPerfect_118(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("MakePixelPerfect_118");
+        }
+
+        static StackObject* SetTransformRotation_119(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetTransformRotation_119");
+        }
+
+        static StackObject* SetTransformScale_120(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetTransformScale_120");
+        }
+
+        static StackObject* SetTransformScale_121(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetTransformScale_121");
+        }
+
+        static StackObject* SetTransformScale_122(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetTransformScale_122");
+        }
+
+        static StackObject* SetTransformScale_123(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetTransformScale_123");
+        }
+
+        static StackObject* SetTransformScale_124(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetTransformScale_124");
+        }
+
+        static StackObject* SetTransformPosition_125(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetTransformPosition_125");
+        }
+
+        static StackObject* SetTransformPosition_126(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetTransformPosition_126");
+        }
+
+        static StackObject* SetTransformPosition_127(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetTransformPosition_127");
+        }
+
+        static StackObject* SetTransformPosition_128(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetTransformPosition_128");
+        }
+
+        static StackObject* SetTransformPosition_129(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetTransformPosition_129");
+        }
+
+        static StackObject* GetTransformPosition_130(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetTransformPosition_130");
+        }
+
+        static StackObject* GetTransformPosition_131(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetTransformPosition_131");
+        }
+
+        static StackObject* GetHeight_132(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetHeight_132");
+        }
+
+        static StackObject* GetHeight_133(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetHeight_133");
+        }
+
+        static StackObject* GetHeight_134(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetHeight_134");
+        }
+
+        static StackObject* GetHeightByLab_135(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetHeightByLab_135");
+        }
+
+        static StackObject* GetWidthByLab_136(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetWidthByLab_136");
+        }
+
+        static StackObject* OnDestroyObj_137(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("OnDestroyObj_137");
+        }
+
+        static StackObject* SetSlider_138(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetSlider_138");
+        }
+
+        static StackObject* GetSlider_139(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetSlider_139");
+        }
+
+        static StackObject* GetUILabelText_140(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetUILabelText_140");
+        }
+
+        static StackObject* setColorToSprite_141(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setColorToSprite_141");
+        }
+
+        static StackObject* setColorToSprite_142(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setColorToSprite_142");
+        }
+
+        static StackObject* setColorToLable_143(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setColorToLable_143");
+        }
+
+        static StackObject* setColorToLable_144(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setColorToLable_144");
+        }
+
+        static StackObject* ScenePosToUIPos_145(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("ScenePosToUIPos_145");
+        }
+
+        static StackObject* GetAnchorOffset_146(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetAnchorOffset_146");
+        }
+
+        static StackObject* setPanelSize_147(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setPanelSize_147");
+        }
+
+        static StackObject* setTransParent_148(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setTransParent_148");
+        }
+
+        static StackObject* setComponentEnable_149(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("setComponentEnable_149");
+        }
+
+        static StackObject* SetButtonRotated_150(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetButtonRotated_150");
+        }
+
+        static StackObject* SetButtonRotated_151(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetButtonRotated_151");
+        }
+
+        static StackObject* PLayAnimByTweenerMoveY_152(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("PLayAnimByTweenerMoveY_152");
+        }
+
+        static StackObject* PLayAnimByTweenerMoveY_153(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("PLayAnimByTweenerMoveY_153");
+        }
+
+        static StackObject* PLayAnimByTweenerMoveY_154(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("PLayAnimByTweenerMoveY_154");
+        }
+
+        static StackObject* SetDepth_155(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("SetDepth_155");
         }
     }
 }

@@ -838,5 +838,15 @@ namespace ILRuntime.Runtime.Generated
             UnityEngine.Application result = new UnityEngine.Application();
             return ILIntepreter.PushObject(ret, __mStack, result, false);
         }
+    
+        static StackObject* GetStreamProgressForLevel_15(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetStreamProgressForLevel_15");
+        }
+
+        static StackObject* GetStreamProgressForLevel_16(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            throw new System.NotImplementedException("GetStreamProgressForLevel_16");
+        }
     }
 }
