@@ -18,8 +18,6 @@ namespace UnityEngine
 
         public float orthographicSize { get; set; } = 5f;
 
-        public float depth { get; set; }
-
         public float aspect
         {
             get { return Screen.height > 0 ? (float)Screen.width / Screen.height : 1f; }

@@ -18,9 +18,10 @@ namespace UnityEngine
             get { return m_GameObject.transform; }
         }
 
-        public new string name
+        /// <summary>The name of the component's GameObject.</summary>
+        public override string name
         {
-            get { return m_GameObject.name; }
+            get { return m_GameObject != null ? m_GameObject.name : base.name; }
             set { m_GameObject.name = value; }
         }
 

@@ -8,6 +8,10 @@ namespace UnityEngine
         private readonly Dictionary<int, Vector4> m_Vectors = new Dictionary<int, Vector4>();
         private int m_RenderQueue = -1;
 
+        internal Material() : this((Shader)null)
+        {
+        }
+
         public Material(Shader shader)
         {
             this.shader = shader;

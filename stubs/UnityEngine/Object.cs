@@ -11,7 +11,7 @@ namespace UnityEngine
         private string m_Name = "";
         internal bool m_Destroyed;
 
-        public string name
+        public virtual string name
         {
             get { return m_Name; }
             set { m_Name = value; }
@@ -24,7 +24,7 @@ namespace UnityEngine
 
         public override string ToString()
         {
-            return m_Name + " (" + GetType().FullName + ")";
+            return name + " (" + GetType().FullName + ")";
         }
 
         public override bool Equals(object other)
