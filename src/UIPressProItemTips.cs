@@ -38,7 +38,7 @@ public class UIPressProItemTips : MonoBehaviour
         Clear();
         _IsHaveHeroAndIsZhuJue = ishavezhujue;
 
-        Data.PropertyData pd = PelneZo.Singleton<PropertyDataProvider>.GetInstance().GetDataByID(proid);
+        PropertyData pd = PelneZo.Singleton<PropertyDataProvider>.GetInstance().GetDataByID(proid);
         // An unknown proid leaves _ProId at -1, so presses show nothing.
         if (pd == null)
             return;
@@ -54,7 +54,7 @@ public class UIPressProItemTips : MonoBehaviour
             return;
         }
 
-        Data.PropertyData pd = PelneZo.Singleton<PropertyDataProvider>.GetInstance().GetDataByID(_ProId);
+        PropertyData pd = PelneZo.Singleton<PropertyDataProvider>.GetInstance().GetDataByID(_ProId);
         if (pd == null)
             return;
 
