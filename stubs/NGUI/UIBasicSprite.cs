@@ -1,0 +1,70 @@
+// Stand-in for NGUI's UIBasicSprite: the base of sprites and textures. Holds how the picture is
+// drawn (type, fill, flip) and its border.
+using UnityEngine;
+
+public abstract class UIBasicSprite : UIWidget
+{
+    public enum Type
+    {
+        Simple,
+        Sliced,
+        Tiled,
+        Filled,
+        Advanced,
+    }
+
+    public enum FillDirection
+    {
+        Horizontal,
+        Vertical,
+        Radial90,
+        Radial180,
+        Radial360,
+    }
+
+    public enum Flip
+    {
+        Nothing,
+        Horizontally,
+        Vertically,
+        Both,
+    }
+
+    [SerializeField] protected Type mType = Type.Simple;
+    [SerializeField] protected FillDirection mFillDirection = FillDirection.Radial360;
+    [SerializeField] protected float mFillAmount = 1f;
+    [SerializeField] protected bool mInvert = false;
+    [SerializeField] protected Flip mFlip = Flip.Nothing;
+
+    public virtual Type type
+    {
+        get { return mType; }
+        set { mType = value; }
+    }
+
+    public FillDirection fillDirection
+    {
+        get { return mFillDirection; }
+        set { mFillDirection = value; }
+    }
+
+    public float fillAmount
+    {
+        get { return mFillAmount; }
+        set { mFillAmount = Mathf.Clamp01(value); }
+    }
+
+    public bool invert
+    {
+        get { return mInvert; }
+        set { mInvert = value; }
+    }
+
+    public Flip flip
+    {
+        get { return mFlip; }
+        set { mFlip = value; }
+    }
+
+    public virtual Vector4 border { get; set; }
+}

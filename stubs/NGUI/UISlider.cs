@@ -1,0 +1,10 @@
+// Stand-in for NGUI's UISlider: a progress bar the player can drag; its value and look are the
+// progress bar's.
+public class UISlider : UIProgressBar
+{
+    public float sliderValue
+    {
+        get { return value; }
+        set { this.value = value; }
+    }
+}
