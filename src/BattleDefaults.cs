@@ -45,4 +45,15 @@ public static class BattleDefaults
         HITWALL,
         GUARDARM,
     }
+
+    /// <summary>
+    /// The commands that a unit's attack state runs when the unit is their sponsor: its attack on a
+    /// unit (ARROW) and on the wall (HITWALL). The skill states run SKILL1 and SKILL2, and the
+    /// buildings run what they sponsor.
+    /// </summary>
+    public enum battleAction
+    {
+        EN_BATTLE_ACTION_METEOR = BattleActionCode.ARROW,
+        EN_BATTLE_ACTION_HOLY_STRIKE = BattleActionCode.HITWALL,
+    }
 }

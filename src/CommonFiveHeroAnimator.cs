@@ -409,7 +409,7 @@ public class CommonFiveSkill2State:CommonFiveStateMachine
                 // mScaled limits the halving to the first effect spawned by this behaviour while
                 // quality is not Poor. For example, a startSize of 2 becomes 1, and later spawns
                 // are left as they come.
-                if (!mScaled && PelneZo.Singleton<GameQualityManager>.Instance.GetQuality() != GameQualityManager.PlayQuality.Poor)
+                if (!mScaled && PelneZo.Singleton<GameQualityManager>.Instance.GetQuality() != GameQualityManager.QualityLevel.Low)
                 {
                     ParticleSystem[] pss = effectBaoqi.GetComponentsInChildren<ParticleSystem>(true);
                     for (int i = 0; i < pss.Length; i ++)
