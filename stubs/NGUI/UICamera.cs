@@ -461,7 +461,6 @@ public class UICamera : MonoBehaviour
             currentTouch.lastPos = currentTouch.pos;
             currentTouch.pos = touch.position;
             currentTouch.delta = touch.deltaPosition;
-            currentTouch.totalDelta += touch.deltaPosition;
             lastEventPosition = touch.position;
             if (pressed) Raycast(currentTouch);
             currentScheme = ControlScheme.Touch;
@@ -486,9 +485,11 @@ public class UICamera : MonoBehaviour
         }
     }
 
-    /// <summary>Runs a press or a release of the current touch: a press sends OnPress(true) to the
-    /// object under it and selects it; a release sends OnPress(false) and, when released over the
-    /// object it pressed, OnClick (OnDoubleClick within a quarter second of the last click).</summary>
+    /// <summary>Runs a press, a move or a release of the current touch: a press sends OnPress(true)
+    /// to the object under it and selects it; a move (by touch.delta) past the drag threshold
+    /// sends OnDragStart, then OnDrag; a release sends OnDragEnd after a drag, OnPress(false) and,
+    /// when released over the object it pressed without moving past the click threshold, OnClick
+    /// (OnDoubleClick within a quarter second of the last click).</summary>
     public void ProcessTouch(bool pressed, bool released)
     {
         MouseOrTouch touch = currentTouch;
@@ -511,6 +512,7 @@ public class UICamera : MonoBehaviour
         }
         else if (touch.pressed != null && touch.delta.sqrMagnitude > 0f)
         {
+            touch.totalDelta += touch.delta;
             float threshold = touch == mMouse[0] ? mouseDragThreshold : touchDragThreshold;
             if (!touch.dragStarted && touch.totalDelta.magnitude > threshold)
             {
