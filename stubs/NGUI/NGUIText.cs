@@ -106,8 +106,9 @@ public static class NGUIText
         return new Vector2(maxX, lines * fontSize + (lines - 1) * spacingY);
     }
 
-    /// <summary>Breaks the text into lines that fit regionWidth and cuts it after maxLines lines, or
-    /// at the height of the rectangle. Returns false when some text did not fit.</summary>
+    /// <summary>Breaks the text into lines that fit regionWidth (at the last space of a line when
+    /// it has one, anywhere in wide CJK text) and cuts it after maxLines lines, or at the height of
+    /// the rectangle. Returns false when some text did not fit.</summary>
     public static bool WrapText(string text, out string finalText)
     {
         finalText = "";
@@ -116,7 +117,8 @@ public static class NGUIText
         int byHeight = Mathf.FloorToInt((rectHeight + spacingY) / Mathf.Max(1f, finalLineHeight));
         if (byHeight < lineLimit) lineLimit = Mathf.Max(1, byHeight);
         StringBuilder sb = new StringBuilder(text.Length + 8);
-        float x = 0f;
+        float x = 0f, afterSpace = 0f;
+        int lastSpace = -1;
         int lines = 1;
         for (int i = 0; i < text.Length;)
         {
@@ -129,8 +131,7 @@ public static class NGUIText
             }
             char c = text[i];
             float w = GlyphWidth(c);
-            bool breakHere = c == '\n' || (x > 0f && x + w - spacingX > regionWidth);
-            if (breakHere)
+            if (c == '\n' || (x > 0f && x + w - spacingX > regionWidth))
             {
                 if (lines >= lineLimit)
                 {
@@ -138,10 +139,32 @@ public static class NGUIText
                     return false;
                 }
                 ++lines;
-                sb.Append('\n');
-                x = 0f;
-                if (c == '\n') { ++i; continue; }
+                if (c == '\n' || c == ' ')
+                {
+                    sb.Append('\n');
+                    x = 0f;
+                    lastSpace = -1;
+                    ++i;
+                    continue;
+                }
+                if (lastSpace >= 0 && c < 0x2E80)
+                {
+                    sb[lastSpace] = '\n';
+                    x = afterSpace;
+                }
+                else
+                {
+                    sb.Append('\n');
+                    x = 0f;
+                }
+                lastSpace = -1;
             }
+            if (c == ' ')
+            {
+                lastSpace = sb.Length;
+                afterSpace = 0f;
+            }
+            else afterSpace += w;
             sb.Append(c);
             x += w;
             ++i;
