@@ -6,7 +6,6 @@ using NtUniSdk.Unity3d;
 using UnityEngine;
 using LitJson;
 using PelneZo.GameEvent;
-using DebugLog;
 
 public class SdkCallbackManager : SingletonMono<SdkCallbackManager>
 {
@@ -572,7 +571,7 @@ public class SdkCallbackManager : SingletonMono<SdkCallbackManager>
 		}
 		else
 		{
-			String quit_tip = PelneZo.Singleton<PelneZo.StringManager>.Instance.GetValueEx("txt_quitgame");
+			String quit_tip = PelneZo.Singleton<StringManager>.Instance.GetValueEx("txt_quitgame");
 			if (string.IsNullOrEmpty(quit_tip) || quit_tip == "txt_quitgame")
 			{
 				return;
@@ -590,7 +589,7 @@ public class SdkCallbackManager : SingletonMono<SdkCallbackManager>
                     Application.Quit();
                 };
             }
-            UIUtil.ShowConfirm(s_ExitViewSure, null, PelneZo.Singleton<PelneZo.StringManager>.Instance.GetValueEx("txt_quitgame"), string.Empty,string.Empty,NGUIText.Alignment.Automatic, false);
+            UIUtil.ShowConfirm(s_ExitViewSure, null, PelneZo.Singleton<StringManager>.Instance.GetValueEx("txt_quitgame"), string.Empty,string.Empty,NGUIText.Alignment.Automatic, false);
         }
     }
 
