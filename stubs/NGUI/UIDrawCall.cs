@@ -1,5 +1,6 @@
 // Stand-in for NGUI's UIDrawCall: the batch a panel draws its widgets in. There is no renderer
-// here; it holds the render queue that the panel gives it, which particle and mesh helpers copy.
+// here; the panel keeps it (on no object) and gives it a render queue, which particle and mesh
+// helpers copy.
 using UnityEngine;
 
 public class UIDrawCall : MonoBehaviour

@@ -30,10 +30,10 @@ public class UIPanel : UIRect
     public bool softBorderPadding = true;
     public RenderQueue renderQueue = RenderQueue.Automatic;
     public int startingRenderQueue = 3000;
-    public List<UIWidget> widgets = new List<UIWidget>();
-    public List<UIDrawCall> drawCalls = new List<UIDrawCall>();
-    public Matrix4x4 worldToLocal = Matrix4x4.identity;
-    public Vector4 drawCallClipRange = new Vector4(0f, 0f, 1f, 1f);
+    [System.NonSerialized] public List<UIWidget> widgets = new List<UIWidget>();
+    [System.NonSerialized] public List<UIDrawCall> drawCalls = new List<UIDrawCall>();
+    [System.NonSerialized] public Matrix4x4 worldToLocal = Matrix4x4.identity;
+    [System.NonSerialized] public Vector4 drawCallClipRange = new Vector4(0f, 0f, 1f, 1f);
     public OnClippingMoved onClipMove;
 
     [SerializeField] float mAlpha = 1f;
@@ -286,7 +286,7 @@ public class UIPanel : UIRect
     {
         if (drawCalls.Count == 0)
         {
-            UIDrawCall dc = gameObject.AddComponent<UIDrawCall>();
+            UIDrawCall dc = new UIDrawCall();
             dc.manager = this;
             drawCalls.Add(dc);
         }
@@ -355,10 +355,6 @@ public class UIPanel : UIRect
     void OnDisable()
     {
         list.Remove(this);
-        foreach (UIDrawCall dc in drawCalls)
-        {
-            if (dc != null) Destroy(dc);
-        }
         drawCalls.Clear();
         foreach (UIWidget w in widgets)
         {

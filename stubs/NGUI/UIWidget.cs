@@ -24,8 +24,8 @@ public class UIWidget : UIRect
     [SerializeField] protected int mDepth = 0;
 
     public bool autoResizeBoxCollider = false;
-    public UIDrawCall drawCall;
-    public UIPanel panel;
+    [System.NonSerialized] public UIDrawCall drawCall;
+    [System.NonSerialized] public UIPanel panel;
 
     public Color color
     {
