@@ -1,4 +1,4 @@
-// Stand-in for Unity's UnityEngine.Renderer: a state holder for what draws an object: its materials.
+// Stand-in for Unity's UnityEngine.Renderer: a state holder for what draws an object: its materials and its place in the scene's lightmaps.
 // Reading material (or materials) gives the renderer its own copy of the shared one, as the engine does.
 namespace UnityEngine
 {
@@ -8,6 +8,10 @@ namespace UnityEngine
         private bool m_OwnMaterials;
 
         public bool enabled { get; set; } = true;
+
+        public int lightmapIndex { get; set; } = -1;
+
+        public Vector4 lightmapScaleOffset { get; set; } = new Vector4(1, 1, 0, 0);
 
         public Material sharedMaterial
         {
