@@ -8,6 +8,7 @@ public class BuildingInfoData : ISerializeBinary
     public int id;
     public int type; // CommonEnum.BuildingType
     public int level;
+    public int model_effect; // ModelEffectInfo id in the modeleffect config, 0 for none
 
     #region 实现接口ISerializeBinary
     public BuildingInfoData()
@@ -22,6 +23,7 @@ public class BuildingInfoData : ISerializeBinary
         bw.Write(id);
         bw.Write(type);
         bw.Write(level);
+        bw.Write(model_effect);
 
         return bw;
     }
@@ -37,6 +39,7 @@ public class BuildingInfoData : ISerializeBinary
         data.id = br.ReadInt32();
         data.type = br.ReadInt32();
         data.level = br.ReadInt32();
+        data.model_effect = br.ReadInt32();
 
         return data;
     }
