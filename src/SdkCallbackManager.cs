@@ -150,6 +150,9 @@ public class SdkCallbackManager : SingletonMono<SdkCallbackManager>
         mMODE_HAS_NEARBY = SdkU3d.hasFeature("FEATURE_HAS_NEARBY");                                  //当前账户支持附近的人模式
 
         Log(string.Format("CallbackMessage - OnFinishInit: code={0}, msg={1}", code, msg));
+
+        // The SDK is ready: the start goes on to the install and version check.
+        GameObject.FindObjectOfType<GameStart>().BeginLoad();
     }
 
     public void OnLoginDone(int code, string msg)
@@ -306,7 +309,7 @@ public class SdkCallbackManager : SingletonMono<SdkCallbackManager>
         mDarenUpdateResult = result;
         ClientEvent info = new ClientEvent();
         info.AddParameter(result);
-        PelneZo.Singleton<PelneZo.ClientEventManager>.Instance.ActiveEvent(PelneZo.GameEvent.GameEventID.GEOnDarenUpdated, info);
+        PelneZo.Singleton<ClientEventManager>.Instance.ActiveEvent(PelneZo.GameEvent.GameEventID.GEOnDarenUpdated, info);
     }
 
     public void OnShare(int code, bool result)

@@ -1,0 +1,76 @@
+using System;
+using PelneZo;
+using UnityEngine;
+
+/// <summary>
+/// Moves the player between the scenes of the game: the main city ("MainCity"), the world map
+/// ("World") and the inner-affairs view, which is the main city with its panel open. CurrentScene
+/// names the scene that is in.
+/// </summary>
+public class SceneTransUtil : SingletonMono<SceneTransUtil>
+{
+    public const string MainCityScene = "MainCity";
+    public const string WorldScene = "World";
+
+    public static string CurrentScene = string.Empty;
+
+    /// <summary>Set by the main city's tracker when the city comes in for the first time.</summary>
+    public static bool FirstInMain = false;
+
+    public void EnterMainCity(Action callback)
+    {
+        EnterScene(MainCityScene, callback);
+    }
+
+    /// <summary>Goes to the main city and opens the inner-affairs panel there.</summary>
+    public void EnterNeizheng(Action callback, NeiZhengUIType type)
+    {
+        EnterScene(MainCityScene, () =>
+        {
+            SingletonMono<GameUIManager>.Instance.ShowPanel("UINeiZheng", type);
+            if (callback != null)
+            {
+                callback();
+            }
+        });
+    }
+
+    /// <summary>Goes to the world map with the view on the tile (x, y).</summary>
+    public static void Change2WorldPos(int x, int y, Action callback)
+    {
+        Instance.EnterScene(WorldScene, () =>
+        {
+            CameraTouch.SetWoldPos(x, y);
+            if (callback != null)
+            {
+                callback();
+            }
+        });
+    }
+
+    public void Clear()
+    {
+        CurrentScene = string.Empty;
+        FirstInMain = false;
+    }
+
+    private void EnterScene(string scene, Action callback)
+    {
+        if (CurrentScene == scene)
+        {
+            if (callback != null)
+            {
+                callback();
+            }
+            return;
+        }
+        SingletonMono<ResourceManager>.Instance.LoadLevelCall("scene/" + scene, scene, () =>
+        {
+            CurrentScene = scene;
+            if (callback != null)
+            {
+                callback();
+            }
+        });
+    }
+}
