@@ -11,6 +11,7 @@ public static class EpicPrefs
 {
     private static readonly Dictionary<string, string> s_Values = new Dictionary<string, string>();
     private static string s_LoadedFrom;
+    private static System.DateTime s_LoadedTime;
     private static bool s_BatchMode;
 
     private static string FilePath
@@ -60,17 +61,20 @@ public static class EpicPrefs
             text.Append(pair.Key).Append('=').Append(pair.Value.Replace("\\", "\\\\").Replace("\n", "\\n")).Append('\n');
         }
         File.WriteAllText(FilePath, text.ToString());
+        s_LoadedTime = File.GetLastWriteTimeUtc(FilePath);
     }
 
-    /// <summary>Reads the file again whenever the persistent data folder has changed.</summary>
+    /// <summary>Reads the file again when the persistent data folder or the file has changed.</summary>
     private static void Load()
     {
         string path = FilePath;
-        if (path == s_LoadedFrom)
+        System.DateTime time = File.Exists(path) ? File.GetLastWriteTimeUtc(path) : System.DateTime.MinValue;
+        if (path == s_LoadedFrom && time == s_LoadedTime)
         {
             return;
         }
         s_LoadedFrom = path;
+        s_LoadedTime = time;
         s_Values.Clear();
         if (!File.Exists(path))
         {
