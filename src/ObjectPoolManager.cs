@@ -1,59 +1,66 @@
+using System.Collections;
 using System.Collections.Generic;
 using PelneZo;
 using UnityEngine;
 
 /// <summary>
-/// 物体缓存池：按资源名缓存回收的实例，再次取用时直接启用，不重新载入
+/// Keeps the instances of models and effects that are put away, by asset, and gives them out again
+/// before making new ones. An instance put away is hidden under the pool's object.
 /// </summary>
 public class ObjectPoolManager : SingletonMono<ObjectPoolManager>
 {
-    private Dictionary<string, Stack<GameObject>> _Pools = new Dictionary<string, Stack<GameObject>>();
-    private Dictionary<Transform, string> _Spawned = new Dictionary<Transform, string>();
-    private HashSet<Transform> _Despawned = new HashSet<Transform>();
+    //放回池中的对象,按资源分
+    private Dictionary<string, List<Transform>> mPools = new Dictionary<string, List<Transform>>();
+    //池给出的对象与它的资源
+    private Dictionary<Transform, string> mSpawned = new Dictionary<Transform, string>();
+    private HashSet<Transform> mDespawned = new HashSet<Transform>();
 
     /// <summary>
-    /// 取出一个启用的实例：池里有回收的就用，否则同步载入
+    /// An instance of the asset, active and at the top of the scene: one put away before when
+    /// there is one, else a new one.
     /// </summary>
     public GameObject SpawnSync(string abName, string assetName)
     {
-        string key = abName;
-        Stack<GameObject> pool;
-        if (_Pools.TryGetValue(key, out pool))
+        string key = abName + ":" + assetName;
+        List<Transform> pool;
+        if (mPools.TryGetValue(key, out pool))
         {
             while (pool.Count > 0)
             {
-                GameObject cached = pool.Pop();
-                if (cached == null)
+                Transform pooled = pool[pool.Count - 1];
+                pool.RemoveAt(pool.Count - 1);
+                if (pooled != null)
                 {
-                    continue;
+                    mDespawned.Remove(pooled);
+                    pooled.parent = null;
+                    pooled.gameObject.SetActive(true);
+                    return pooled.gameObject;
                 }
-                _Despawned.Remove(cached.transform);
-                cached.transform.SetParent(null);
-                cached.SetActive(true);
-                return cached;
             }
         }
-        GameObject go = SingletonMono<ResourceManager>.Instance.LoadSync(abName, assetName) as GameObject;
-        if (go == null)
+        Object prefab = SingletonMono<ResourceManager>.Instance.LoadSync(abName, assetName);
+        if (prefab == null)
         {
             return null;
         }
-        _Spawned[go.transform] = key;
-        go.SetActive(true);
-        return go;
+        GameObject obj = (GameObject)Object.Instantiate(prefab);
+        obj.name = assetName;
+        mSpawned[obj.transform] = key;
+        return obj;
     }
 
     /// <summary>
-    /// 回收实例：隐藏后放回池中；toPool为true时挂到池物体下。不是池里取出的物体直接销毁。
+    /// Puts the instance away for a later SpawnSync (hidden, and under the pool's object when
+    /// toPool is true); one the pool did not give is destroyed.
     /// </summary>
     public void Despawn(Transform instance, bool toPool = true)
     {
-        if (instance == null || _Despawned.Contains(instance))
+        if (instance == null || mDespawned.Contains(instance))
         {
             return;
         }
         string key;
-        if (!_Spawned.TryGetValue(instance, out key))
+        if (!mSpawned.TryGetValue(instance, out key))
         {
             Destroy(instance.gameObject);
             return;
@@ -61,23 +68,56 @@ public class ObjectPoolManager : SingletonMono<ObjectPoolManager>
         instance.gameObject.SetActive(false);
         if (toPool)
         {
-            instance.SetParent(transform);
+            instance.parent = transform;
         }
-        Stack<GameObject> pool;
-        if (!_Pools.TryGetValue(key, out pool))
+        List<Transform> pool;
+        if (!mPools.TryGetValue(key, out pool))
         {
-            pool = new Stack<GameObject>();
-            _Pools.Add(key, pool);
+            pool = new List<Transform>();
+            mPools.Add(key, pool);
         }
-        pool.Push(instance.gameObject);
-        _Despawned.Add(instance);
+        pool.Add(instance);
+        mDespawned.Add(instance);
     }
 
-    /// <summary>
-    /// 是否已回收在池中
-    /// </summary>
+    /// <summary>Puts the instance away after the delay (seconds).</summary>
+    public void DespawnDelay(Transform instance, float delay)
+    {
+        StartCoroutine(DespawnAfter(instance, delay));
+    }
+
+    private IEnumerator DespawnAfter(Transform instance, float delay)
+    {
+        yield return new WaitForSeconds(delay);
+        Despawn(instance);
+    }
+
+    /// <summary>True while the instance is put away in the pool.</summary>
     public bool IsInDespawn(Transform instance)
     {
-        return instance != null && _Despawned.Contains(instance);
+        return mDespawned.Contains(instance);
+    }
+
+    /// <summary>Destroys everything the pool holds (on a reload).</summary>
+    public static void Release()
+    {
+        if ((object)_Instance == null)
+        {
+            return;
+        }
+        ObjectPoolManager manager = _Instance;
+        foreach (List<Transform> pool in manager.mPools.Values)
+        {
+            for (int i = 0; i < pool.Count; i++)
+            {
+                if (pool[i] != null)
+                {
+                    Destroy(pool[i].gameObject);
+                }
+            }
+        }
+        manager.mPools.Clear();
+        manager.mSpawned.Clear();
+        manager.mDespawned.Clear();
     }
 }

@@ -1,5 +1,6 @@
-// Stands in for Mono.Xml.SecurityParser, the small XML reader shipped with Mono that turns XML text
-// into a System.Security.SecurityElement tree. Built here on System.Xml.
+// Stand-in for Mono.Xml.SecurityParser (the small XML reader bundled with Unity projects): reads
+// XML text through System.Xml and gives it back as a System.Security.SecurityElement tree (tags,
+// attributes, text and children in document order).
 using System.Security;
 using System.Xml;
 
@@ -9,7 +10,6 @@ namespace Mono.Xml
     {
         private SecurityElement root;
 
-        /// <summary>Parses the text; malformed XML throws XmlException.</summary>
         public void LoadXml(string xml)
         {
             XmlDocument doc = new XmlDocument();
@@ -25,20 +25,20 @@ namespace Mono.Xml
         private static SecurityElement Convert(XmlElement element)
         {
             SecurityElement se = new SecurityElement(element.Name);
-            foreach (XmlAttribute attribute in element.Attributes)
+            foreach (XmlAttribute attr in element.Attributes)
             {
-                se.AddAttribute(attribute.Name, SecurityElement.Escape(attribute.Value));
+                se.AddAttribute(attr.Name, SecurityElement.Escape(attr.Value));
             }
             string text = null;
-            foreach (XmlNode child in element.ChildNodes)
+            foreach (XmlNode node in element.ChildNodes)
             {
-                if (child is XmlElement)
+                if (node is XmlElement)
                 {
-                    se.AddChild(Convert((XmlElement)child));
+                    se.AddChild(Convert((XmlElement)node));
                 }
-                else if (child is XmlText || child is XmlCDataSection)
+                else if (node is XmlText || node is XmlCDataSection)
                 {
-                    text += child.Value;
+                    text += node.Value;
                 }
             }
             if (text != null)
