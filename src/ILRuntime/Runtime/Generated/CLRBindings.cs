@@ -12,6 +12,8 @@ namespace ILRuntime.Runtime.Generated
         /// </summary>
         public static void Initialize(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
+            GuideDataProvider_Binding.Register(app);
+            UnityEngine_Application_Binding.Register(app);
         }
     }
 }

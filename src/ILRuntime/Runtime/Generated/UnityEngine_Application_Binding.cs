@@ -838,15 +838,36 @@ namespace ILRuntime.Runtime.Generated
             UnityEngine.Application result = new UnityEngine.Application();
             return ILIntepreter.PushObject(ret, __mStack, result, false);
         }
-    
+
+        /// <summary>
+        /// The index is read before the same slot is reused for the float result, whose bits are
+        /// held in Value under the Float tag.
+        /// </summary>
         static StackObject* GetStreamProgressForLevel_15(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("GetStreamProgressForLevel_15");
+            StackObject* ret = ILIntepreter.Minus(__esp, 1);
+            StackObject* arg = ILIntepreter.Minus(__esp, 1);
+            int levelIndex = arg->Value;
+            float result = UnityEngine.Application.GetStreamProgressForLevel(levelIndex);
+            ret->ObjectType = ObjectTypes.Float;
+            *(float*)&ret->Value = result;
+            return ret + 1;
         }
 
+        /// <summary>
+        /// Name overload. The argument is freed before the float result takes over its slot.
+        /// </summary>
         static StackObject* GetStreamProgressForLevel_16(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("GetStreamProgressForLevel_16");
+            AppDomain domain = __intp.AppDomain;
+            StackObject* ret = ILIntepreter.Minus(__esp, 1);
+            StackObject* arg = ILIntepreter.Minus(__esp, 1);
+            string levelName = (string)Extensions.CheckCLRTypes(typeof(string), StackObject.ToObject(arg, domain, __mStack));
+            __intp.Free(arg);
+            float result = UnityEngine.Application.GetStreamProgressForLevel(levelName);
+            ret->ObjectType = ObjectTypes.Float;
+            *(float*)&ret->Value = result;
+            return ret + 1;
         }
     }
 }
