@@ -14,6 +14,10 @@ namespace ILRuntime.Runtime.Generated
         {
             GuideDataProvider_Binding.Register(app);
             UnityEngine_Application_Binding.Register(app);
+            UIButtonOffset_Binding.Register(app);
+            UICamera_Binding.Register(app);
+            UILabel_Binding.Register(app);
+            UIPanel_Binding.Register(app);
         }
     }
 }
