@@ -18,6 +18,7 @@ namespace ILRuntime.Runtime.Generated
             UICamera_Binding.Register(app);
             UILabel_Binding.Register(app);
             UIPanel_Binding.Register(app);
+            UnityEngine_Mathf_Binding.Register(app);
         }
     }
 }
