@@ -46,6 +46,10 @@ namespace PelneZo
             }
 
             mAppDomain.RegisterCrossBindingAdaptor(new IEnumerableAdapter());
+            // The callbacks that scripts hand to the bound methods, made from their plain Action form.
+            mAppDomain.DelegateManager.RegisterDelegateConvertor<UIEventListener.VoidDelegate>(act => new UIEventListener.VoidDelegate(go => ((System.Action<GameObject>)act)(go)));
+            mAppDomain.DelegateManager.RegisterDelegateConvertor<EventDelegate.Callback>(act => new EventDelegate.Callback(() => ((System.Action)act)()));
+            mAppDomain.DelegateManager.RegisterDelegateConvertor<CommonDelegate.VoidDelegate>(act => new CommonDelegate.VoidDelegate(() => ((System.Action)act)()));
             ILRuntime.Runtime.Generated.CLRBindings.Initialize(mAppDomain);
 
             IType main = mAppDomain.GetType(MainClass);
