@@ -1033,7 +1033,7 @@ public partial class ModelEffectManager : SingletonMono<ModelEffectManager>{
     /// No duplicate check: every call spawns a new instance. A null objParent leaves it unparented
     /// with its prefab transform.
     /// </summary>
-    public void PlayCommonEffect(GameObject objParent, string name, CommonDelegate.ObjDelegate func, float time,Vector3 pos)
+    public void PlayCommonEffect(GameObject objParent, string name, CommonDelegate.ObjDelegate func, float time = 0f, Vector3 pos = default(Vector3))
     {
         StartCoroutine(OnPlayCommonEffet(objParent,name,func,time,pos));
     }
