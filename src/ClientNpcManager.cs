@@ -663,8 +663,8 @@ public class ClientNpcManager : PelneZo.SingletonMono<ClientNpcManager>
             }
             emc.Init();
         }
-        emc.SetPoint(info.endPos);
         emc.SetSpeed(info.speed);
+        emc.SetPoint(info.endPos);
         info.entityMoveControl = emc;
 
         if (isPatrol)
