@@ -12,6 +12,12 @@ namespace ILRuntime.Runtime.Generated
         /// </summary>
         public static void Initialize(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
+            GuideDataProvider_Binding.Register(app);
+            UnityEngine_Application_Binding.Register(app);
+            UIButtonOffset_Binding.Register(app);
+            UICamera_Binding.Register(app);
+            UILabel_Binding.Register(app);
+            UIPanel_Binding.Register(app);
         }
     }
 }
