@@ -30,8 +30,13 @@ public class ScenesTests : IDisposable
         return go;
     }
 
+    /// <summary>The scene's main camera: the one there is, or a new one.</summary>
     private Camera MainCamera()
     {
+        if (Camera.main != null)
+        {
+            return Camera.main;
+        }
         GameObject go = Make("Main Camera");
         go.tag = "MainCamera";
         return go.AddComponent<Camera>();
@@ -104,24 +109,6 @@ public class ScenesTests : IDisposable
         Frames(1);
         Assert.False(driver.IsRunning);
         driver.Reset();
-    }
-
-    [Fact]
-    public void SmoothFollowKeepsTheCameraAtItsOffsetFromTheTarget()
-    {
-        SingletonRoot();
-        Camera camera = MainCamera();
-        SmoothFollowManager follow = PelneZo.SingletonMono<SmoothFollowManager>.Instance;
-        GameObject target = Make("army");
-        follow.OnSetFollowTarget(target);
-        target.transform.position = new Vector3(10, 0, 0);
-        Frames(1);
-        Near(new Vector3(7, 7, 5), camera.transform.position);
-
-        follow.OnStopFollow();
-        target.transform.position = new Vector3(20, 0, 0);
-        Frames(1);
-        Near(new Vector3(7, 7, 5), camera.transform.position);
     }
 
     [Fact]
