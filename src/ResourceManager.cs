@@ -107,6 +107,12 @@ public class ResourceManager : SingletonMono<ResourceManager>
         });
     }
 
+    /// <summary>The hero's model by its id, as LoadHero by name.</summary>
+    public void LoadHero(int heroId, List<string> actions, Action<GameObject> callback)
+    {
+        LoadHero(heroId.ToString(), actions, callback);
+    }
+
     /// <summary>An instance of the effect "particle/name".</summary>
     public void LoadParticle(string name, Action<GameObject> callback)
     {
