@@ -1,10 +1,14 @@
 using UnityEngine;
 
 /// <summary>
-/// 按"/"分隔的路径查找子物体；根或路径不存在时为null
+/// Finds the children of an interface object by a "/"-separated path under it. A missing root or
+/// path gives null, and callers check for it.
 /// </summary>
 public static class ObjectCommon
 {
+    /// <summary>
+    /// The object at path under root, or null.
+    /// </summary>
     public static GameObject GetChild(this GameObject root, string path)
     {
         if (root == null || path == null)
@@ -12,12 +16,24 @@ public static class ObjectCommon
             return null;
         }
         Transform child = root.transform.Find(path);
-        return child != null ? child.gameObject : null;
+        if (child == null)
+        {
+            return null;
+        }
+        return child.gameObject;
     }
 
+    /// <summary>
+    /// The component T on the object at path under root, or null. isAssetBundle is false at every
+    /// caller: the lookup is the same either way.
+    /// </summary>
     public static T GetChildComponent<T>(this GameObject root, string path, bool isAssetBundle = false) where T : Component
     {
         GameObject child = GetChild(root, path);
-        return child != null ? child.GetComponent<T>() : null;
+        if (child == null)
+        {
+            return null;
+        }
+        return child.GetComponent<T>();
     }
 }

@@ -235,6 +235,7 @@ public class PanelManager : SingletonMono<PanelManager>
         _PanelScripts.Add("UIGameTips", new PanelModule("UIGameTips", 11000, typeof(UIGameTips), false));
         _PanelScripts.Add("UITextTips", new PanelModule("UITextTips", 9000, typeof(UITextTips), false));
         _PanelScripts.Add("UIQueuesItemTips", new PanelModule("UIQueuesItemTips", 9000, typeof(UIQueuesItemTips), false));
+        _PanelScripts.Add("UISkillTips", new PanelModule("UISkillTips", 9000, typeof(UISkillTips), false));
         _PanelScripts.Add("UISingleItemQuick", new PanelModule("UISingleItemQuick", 8000, typeof(UISingleItemQuick), false));
         _PanelScripts.Add("UIReloadConnect", new PanelModule("UIReloadConnect", 21000, typeof(UIReloadConnect), false));
         _PanelScripts.Add("UIReloadConnectConfirm", new PanelModule("UIReloadConnectConfirm", 21000, typeof(UIReloadConnectConfirm), false));
@@ -357,6 +358,8 @@ public class PanelManager : SingletonMono<PanelManager>
         _PanelScripts.Add("UIVitalityTask", new PanelModule("UIVitalityTask", 6000, typeof(UIVitalityTask), false));
         _PanelScripts.Add("UIQuestByHeroTask", new PanelModule("UIQuestByHeroTask", 9000, typeof(UIQuestByHeroTask), false));
         _PanelScripts.Add("UIQuestLine", new PanelModule("UIQuestLine", 6000, typeof(UIQuestLine), false));
+        _PanelScripts.Add("UIQuestPlotStart", new PanelModule("UIQuestPlotStart", 6000, typeof(UIQuestPlotStart), false));
+        _PanelScripts.Add("UIQuestPlotFinish", new PanelModule("UIQuestPlotFinish", 6000, typeof(UIQuestPlotFinish), false));
         _PanelScripts.Add("UIRoleSelect", new PanelModule("UIRoleSelect", 6000, typeof(UIRoleSelect), false));
         _PanelScripts.Add("UISelectZhou", new PanelModule("UISelectZhou", 5000, typeof(UISelectZhou), false));
         // UIGuide alone uses 19000, which puts it over the 18900 confirm and story screens and

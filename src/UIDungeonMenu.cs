@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Icon that opens UIChapter, using the same main-building level gate as ClientBuilding.
 /// </summary>
-public class UIDungeonMenu : MonoBehaviour {
+public class UIDungeonMenu : UIPanelBase {
     UIEventListener _Listener = null;
 
     void Awake()

@@ -8,6 +8,14 @@ namespace UnityEngine
 
         public static int touchCount { get; set; }
 
+        /// <summary>The keys pressed down in the current frame: none, unless the host (or a test) sets them.</summary>
+        public static KeyCode[] keysDown { get; set; } = new KeyCode[0];
+
+        public static bool GetKeyDown(KeyCode key)
+        {
+            return System.Array.IndexOf(keysDown, key) >= 0;
+        }
+
         public static bool GetMouseButton(int button)
         {
             return false;

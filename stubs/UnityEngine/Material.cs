@@ -29,6 +29,17 @@ namespace UnityEngine
 
         public Shader shader { get; set; }
 
+        /// <summary>The main colour: the "_Color" parameter, white until set.</summary>
+        public Color color
+        {
+            get
+            {
+                Vector4 v;
+                return m_Vectors.TryGetValue(Shader.PropertyToID("_Color"), out v) ? new Color(v.x, v.y, v.z, v.w) : Color.white;
+            }
+            set { SetVector("_Color", new Vector4(value.r, value.g, value.b, value.a)); }
+        }
+
         /// <summary>The material's own queue, or its shader's when none was set.</summary>
         public int renderQueue
         {

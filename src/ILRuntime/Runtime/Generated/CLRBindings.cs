@@ -18,6 +18,9 @@ namespace ILRuntime.Runtime.Generated
             UICamera_Binding.Register(app);
             UILabel_Binding.Register(app);
             UIPanel_Binding.Register(app);
+            UIButtonEx_Binding.Register(app);
+            UITabEx_Binding.Register(app);
+            UIListViewSingle_Binding.Register(app);
             UnityEngine_Mathf_Binding.Register(app);
         }
     }
