@@ -107,10 +107,11 @@ public class ResourceManager : SingletonMono<ResourceManager>
         });
     }
 
-    /// <summary>The hero's model by its id, as LoadHero by name.</summary>
+    /// <summary>The model of the hero of that id (its model_id in the hero table), as LoadHero by name.</summary>
     public void LoadHero(int heroId, List<string> actions, Action<GameObject> callback)
     {
-        LoadHero(heroId.ToString(), actions, callback);
+        HeroData data = Singleton<HeroDataProvider>.Instance.GetHeroDataByID(heroId);
+        LoadHero(data != null ? data.model_id : heroId.ToString(), actions, callback);
     }
 
     /// <summary>An instance of the effect "particle/name".</summary>

@@ -1,14 +1,75 @@
 using PelneZo;
+using UnityEngine;
 
 /// <summary>
-/// 场景切换：记录当前场景名（"MainCity"、"World" ...）
+/// Moves the player between the scenes of the game: the main city ("MainCity"), the world map
+/// ("World") and the inner-affairs view, which is the main city with its panel open. CurrentScene
+/// names the scene that is in.
 /// </summary>
 public class SceneTransUtil : SingletonMono<SceneTransUtil>
 {
+    public const string MainCityScene = "MainCity";
+    public const string WorldScene = "World";
+
     public static string CurrentScene = string.Empty;
 
-    /// <summary>
-    /// 本次登录后是否第一次进入主城
-    /// </summary>
+    /// <summary>Set by the main city's tracker when the city comes in for the first time.</summary>
     public static bool FirstInMain = false;
+
+    public void EnterMainCity(CommonDelegate.VoidDelegate callback)
+    {
+        EnterScene(MainCityScene, callback);
+    }
+
+    /// <summary>Goes to the main city and opens the inner-affairs panel there.</summary>
+    public void EnterNeizheng(CommonDelegate.VoidDelegate callback, NeiZhengUIType type)
+    {
+        EnterScene(MainCityScene, () =>
+        {
+            SingletonMono<GameUIManager>.Instance.ShowPanel("UINeiZheng", type);
+            if (callback != null)
+            {
+                callback();
+            }
+        });
+    }
+
+    /// <summary>Goes to the world map with the view on the tile (x, y).</summary>
+    public static void Change2WorldPos(int x, int y, CommonDelegate.VoidDelegate callback)
+    {
+        Instance.EnterScene(WorldScene, () =>
+        {
+            CameraTouch.SetWoldPos(x, y);
+            if (callback != null)
+            {
+                callback();
+            }
+        });
+    }
+
+    public void Clear()
+    {
+        CurrentScene = string.Empty;
+        FirstInMain = false;
+    }
+
+    private void EnterScene(string scene, CommonDelegate.VoidDelegate callback)
+    {
+        if (CurrentScene == scene)
+        {
+            if (callback != null)
+            {
+                callback();
+            }
+            return;
+        }
+        SingletonMono<ResourceManager>.Instance.LoadLevelCall("scene/" + scene, scene, () =>
+        {
+            CurrentScene = scene;
+            if (callback != null)
+            {
+                callback();
+            }
+        });
+    }
 }

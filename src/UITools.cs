@@ -961,6 +961,30 @@ public class UITools
         return lab;
     }
 
+    /// <summary>
+    /// The first hidden icon of the list, shown again; else a new template icon under parent.
+    /// </summary>
+    public static UIItemIcon GetOneCached(List<UIItemIcon> items, GameObject parent)
+    {
+        if (items == null)
+        {
+            return null;
+        }
+        for (int i = 0; i < items.Count; i++)
+        {
+            if (items[i] != null && !items[i].gameObject.activeSelf)
+            {
+                items[i].gameObject.SetActive(true);
+                return items[i];
+            }
+        }
+        UIItemIcon icon = UITemplate.addItem(parent);
+        if (icon != null)
+        {
+            items.Add(icon);
+        }
+        return icon;
+    }
 
     public static void SetCachedItemHide(GameObject[] items)
     {
@@ -982,6 +1006,10 @@ public class UITools
         }
     }
 
+    public static void SetCachedItemHide(List<UIItemIcon> items)
+    {
+        HideLeftItems(items, 0);
+    }
 
     public static void SetCachedItemHide(List<UILabel> items)
     {
@@ -1036,6 +1064,24 @@ public class UITools
         return items[index];
     }
 
+    public static UIItemIcon AddItemIconToList(List<UIItemIcon> items, GameObject parent, int index)
+    {
+        if (items == null || index < 0)
+        {
+            return null;
+        }
+        while (items.Count <= index)
+        {
+            UIItemIcon icon = UITemplate.addItem(parent);
+            if (icon == null)
+            {
+                return null;
+            }
+            items.Add(icon);
+        }
+        setActive(items[index], true);
+        return items[index];
+    }
 
     /// <summary>
     /// Hides every item from index count on.
@@ -1067,6 +1113,17 @@ public class UITools
         }
     }
 
+    public static void HideLeftItems(List<UIItemIcon> items, int count)
+    {
+        if (items == null)
+        {
+            return;
+        }
+        for (int i = Mathf.Max(count, 0); i < items.Count; i++)
+        {
+            setActive(items[i], false);
+        }
+    }
 
     public static void AddMonoGameObjectToList(MonoBehaviour mono, List<GameObject> items)
     {

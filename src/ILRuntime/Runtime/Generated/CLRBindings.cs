@@ -22,6 +22,8 @@ namespace ILRuntime.Runtime.Generated
             UITabEx_Binding.Register(app);
             UIListViewSingle_Binding.Register(app);
             UnityEngine_Mathf_Binding.Register(app);
+            UITools_Binding.Register(app);
+            HeroData_Binding.Register(app);
         }
     }
 }

@@ -1,0 +1,4 @@
+/// <summary>
+/// Adds nothing to UIPanelBase; its behaviour is entirely inherited.
+/// </summary>
+public class UIUnionFortress : UIPanelBase { }
