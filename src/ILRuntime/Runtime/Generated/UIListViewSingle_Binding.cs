@@ -220,355 +220,796 @@ namespace ILRuntime.Runtime.Generated
             app.RegisterCLRMethodRedirection(method, Ctor_0);
 
         }
-    
+
         static StackObject* SetScrollViewMoveToEndFunc_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("SetScrollViewMoveToEndFunc_0");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 3);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @count = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            System.Action @func = (System.Action)typeof(System.Action).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.SetScrollViewMoveToEndFunc(@func, @count);
+
+            return __ret;
         }
 
         static StackObject* Ctor_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("Ctor_0");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 0);
+
+            var result_of_this_method = new global::UIListViewSingle();
+
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
 
         static StackObject* GetInfo_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("GetInfo_1");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @index = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetInfo(@index);
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)obj_result_of_this_method).ILInstance);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
 
         static StackObject* GetCount_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("GetCount_2");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetCount();
+
+            __ret->ObjectType = ObjectTypes.Integer;
+            __ret->Value = result_of_this_method;
+            return __ret + 1;
         }
 
         static StackObject* get_uiPanel_3(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("get_uiPanel_3");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.uiPanel;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)obj_result_of_this_method).ILInstance);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
 
         static StackObject* GetCurCanSeeScript_4(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("GetCurCanSeeScript_4");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @index = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetCurCanSeeScript(@index);
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)obj_result_of_this_method).ILInstance);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
 
         static StackObject* FreshPosition_5(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("FreshPosition_5");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.FreshPosition();
+
+            return __ret;
         }
 
         static StackObject* FreshPositionEx_6(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("FreshPositionEx_6");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @index = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.FreshPositionEx(@index);
+
+            return __ret;
         }
 
         static StackObject* WrapContent_7(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("WrapContent_7");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.WrapContent();
+
+            return __ret;
         }
 
         static StackObject* GetChildrenFront_8(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("GetChildrenFront_8");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @itemIndex = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetChildrenFront(@itemIndex);
+
+            __ret->ObjectType = ObjectTypes.Integer;
+            __ret->Value = result_of_this_method;
+            return __ret + 1;
         }
 
         static StackObject* GetChildren_9(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("GetChildren_9");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetChildren();
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)obj_result_of_this_method).ILInstance);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
 
         static StackObject* GetChildrenBack_10(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("GetChildrenBack_10");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @itemIndex = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetChildrenBack(@itemIndex);
+
+            __ret->ObjectType = ObjectTypes.Integer;
+            __ret->Value = result_of_this_method;
+            return __ret + 1;
         }
 
         static StackObject* Clear_11(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("Clear_11");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.Clear();
+
+            return __ret;
         }
 
         static StackObject* ChangeItem_12(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("ChangeItem_12");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @index = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.ChangeItem(@index);
+
+            return __ret;
         }
 
         static StackObject* ChangeAllItem_13(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("ChangeAllItem_13");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Collections.Generic.List<System.Object> @datas = (System.Collections.Generic.List<System.Object>)typeof(System.Collections.Generic.List<System.Object>).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.ChangeAllItem(@datas);
+
+            return __ret;
         }
 
         static StackObject* ChangeAllItem_14(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("ChangeAllItem_14");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.ChangeAllItem();
+
+            return __ret;
         }
 
         static StackObject* AddItem_15(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("AddItem_15");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 3);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Boolean @moveEnd = ptr_of_this_method->Value == 1;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            System.Collections.Generic.List<System.Object> @datas = (System.Collections.Generic.List<System.Object>)typeof(System.Collections.Generic.List<System.Object>).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.AddItem(@datas, @moveEnd);
+
+            return __ret;
         }
 
         static StackObject* AddNodeItem_16(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("AddNodeItem_16");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.AddNodeItem();
+
+            return __ret;
         }
 
         static StackObject* RemoveItem_17(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("RemoveItem_17");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @index = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.RemoveItem(@index);
+
+            return __ret;
         }
 
         static StackObject* Insert_18(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("Insert_18");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 3);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Object @data = (System.Object)typeof(System.Object).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            System.Int32 @index = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.Insert(@index, @data);
+
+            return __ret;
         }
 
         static StackObject* MoveToStart_19(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("MoveToStart_19");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Boolean @immediately = ptr_of_this_method->Value == 1;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.MoveToStart(@immediately);
+
+            return __ret;
         }
 
         static StackObject* MoveTo_20(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("MoveTo_20");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 3);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Boolean @immediately = ptr_of_this_method->Value == 1;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            System.Int32 @index = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.MoveTo(@index, @immediately);
+
+            return __ret;
         }
 
         static StackObject* MoveToEnd_21(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("MoveToEnd_21");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Boolean @immediately = ptr_of_this_method->Value == 1;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.MoveToEnd(@immediately);
+
+            return __ret;
         }
 
         static StackObject* GetMaxInstanceIndex_22(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("GetMaxInstanceIndex_22");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetMaxInstanceIndex();
+
+            __ret->ObjectType = ObjectTypes.Integer;
+            __ret->Value = result_of_this_method;
+            return __ret + 1;
         }
 
         static StackObject* GetMinInstanceIndex_23(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("GetMinInstanceIndex_23");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetMinInstanceIndex();
+
+            __ret->ObjectType = ObjectTypes.Integer;
+            __ret->Value = result_of_this_method;
+            return __ret + 1;
         }
 
         static StackObject* GetTotalSize_24(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("GetTotalSize_24");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 3);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @length = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            System.Int32 @index = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetTotalSize(@index, @length);
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)obj_result_of_this_method).ILInstance);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
 
         static StackObject* GetChildInstanceCount_25(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("GetChildInstanceCount_25");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetChildInstanceCount();
+
+            __ret->ObjectType = ObjectTypes.Integer;
+            __ret->Value = result_of_this_method;
+            return __ret + 1;
         }
 
         static StackObject* GetInstance_26(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("GetInstance_26");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @index = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetInstance(@index);
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)obj_result_of_this_method).ILInstance);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
 
         static StackObject* GetItem_27(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("GetItem_27");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @index = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetItem(@index);
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)obj_result_of_this_method).ILInstance);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
 
         static StackObject* ResetPosition_28(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("ResetPosition_28");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.ResetPosition();
+
+            return __ret;
         }
 
         static StackObject* Move_29(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("Move_29");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @num = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.Move(@num);
+
+            return __ret;
         }
 
         static StackObject* ToRightDistance_30(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            throw new System.NotImplementedException("ToRightDistance_30");
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            UnityEngine.Vector3 @wordPos = (UnityEngine.Vector3)typeof(UnityEngine.Vector3).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::UIListViewSingle instance_of_this_method = (global::UIListViewSingle)typeof(global::UIListViewSingle).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.ToRightDistance(@wordPos);
+
+            __ret->ObjectType = ObjectTypes.Integer;
+            __ret->Value = result_of_this_method;
+            return __ret + 1;
         }
 
         static object get_onGetItemSize_0(ref object o)
         {
-            throw new System.NotImplementedException("get_onGetItemSize_0");
+            return ((global::UIListViewSingle)o).onGetItemSize;
         }
 
         static void set_onGetItemSize_0(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_onGetItemSize_0");
+            ((global::UIListViewSingle)o).onGetItemSize = (UIListViewSingle.ItemSizeDelegate)v;
         }
 
         static object get_dynamicItemSize_1(ref object o)
         {
-            throw new System.NotImplementedException("get_dynamicItemSize_1");
+            return ((global::UIListViewSingle)o).dynamicItemSize;
         }
 
         static void set_dynamicItemSize_1(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_dynamicItemSize_1");
+            ((global::UIListViewSingle)o).dynamicItemSize = (System.Boolean)v;
         }
 
         static object get_itemSize_2(ref object o)
         {
-            throw new System.NotImplementedException("get_itemSize_2");
+            return ((global::UIListViewSingle)o).itemSize;
         }
 
         static void set_itemSize_2(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_itemSize_2");
+            ((global::UIListViewSingle)o).itemSize = (System.Int32)v;
         }
 
         static object get_itemWidth_3(ref object o)
         {
-            throw new System.NotImplementedException("get_itemWidth_3");
+            return ((global::UIListViewSingle)o).itemWidth;
         }
 
         static void set_itemWidth_3(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_itemWidth_3");
+            ((global::UIListViewSingle)o).itemWidth = (System.Int32)v;
         }
 
         static object get_mRowCount_4(ref object o)
         {
-            throw new System.NotImplementedException("get_mRowCount_4");
+            return ((global::UIListViewSingle)o).mRowCount;
         }
 
         static void set_mRowCount_4(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_mRowCount_4");
+            ((global::UIListViewSingle)o).mRowCount = (System.Int32)v;
         }
 
         static object get_mDynamicSizeItem_5(ref object o)
         {
-            throw new System.NotImplementedException("get_mDynamicSizeItem_5");
+            return ((global::UIListViewSingle)o).mDynamicSizeItem;
         }
 
         static void set_mDynamicSizeItem_5(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_mDynamicSizeItem_5");
+            ((global::UIListViewSingle)o).mDynamicSizeItem = (global::UIListItemSingle)v;
         }
 
         static object get_mPrefabTem_6(ref object o)
         {
-            throw new System.NotImplementedException("get_mPrefabTem_6");
+            return ((global::UIListViewSingle)o).mPrefabTem;
         }
 
         static void set_mPrefabTem_6(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_mPrefabTem_6");
+            ((global::UIListViewSingle)o).mPrefabTem = (UnityEngine.GameObject)v;
         }
 
         static object get_mItemParent_7(ref object o)
         {
-            throw new System.NotImplementedException("get_mItemParent_7");
+            return ((global::UIListViewSingle)o).mItemParent;
         }
 
         static void set_mItemParent_7(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_mItemParent_7");
+            ((global::UIListViewSingle)o).mItemParent = (UnityEngine.Transform)v;
         }
 
         static object get_maxInstanceCount_8(ref object o)
         {
-            throw new System.NotImplementedException("get_maxInstanceCount_8");
+            return ((global::UIListViewSingle)o).maxInstanceCount;
         }
 
         static void set_maxInstanceCount_8(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_maxInstanceCount_8");
+            ((global::UIListViewSingle)o).maxInstanceCount = (System.Int32)v;
         }
 
         static object get_resetParentPos_9(ref object o)
         {
-            throw new System.NotImplementedException("get_resetParentPos_9");
+            return ((global::UIListViewSingle)o).resetParentPos;
         }
 
         static void set_resetParentPos_9(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_resetParentPos_9");
+            ((global::UIListViewSingle)o).resetParentPos = (System.Boolean)v;
         }
 
         static object get_reuseOnClear_10(ref object o)
         {
-            throw new System.NotImplementedException("get_reuseOnClear_10");
+            return ((global::UIListViewSingle)o).reuseOnClear;
         }
 
         static void set_reuseOnClear_10(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_reuseOnClear_10");
+            ((global::UIListViewSingle)o).reuseOnClear = (System.Boolean)v;
         }
 
         static object get_isAddingItems_11(ref object o)
         {
-            throw new System.NotImplementedException("get_isAddingItems_11");
+            return ((global::UIListViewSingle)o).isAddingItems;
         }
 
         static void set_isAddingItems_11(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_isAddingItems_11");
+            ((global::UIListViewSingle)o).isAddingItems = (System.Boolean)v;
         }
 
         static object get_mChangedWidthOrHeight_12(ref object o)
         {
-            throw new System.NotImplementedException("get_mChangedWidthOrHeight_12");
+            return ((global::UIListViewSingle)o).mChangedWidthOrHeight;
         }
 
         static void set_mChangedWidthOrHeight_12(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_mChangedWidthOrHeight_12");
+            ((global::UIListViewSingle)o).mChangedWidthOrHeight = (UnityEngine.Vector3)v;
         }
 
         static object get_mScrollViewMoveToEnd_13(ref object o)
         {
-            throw new System.NotImplementedException("get_mScrollViewMoveToEnd_13");
+            return ((global::UIListViewSingle)o).mScrollViewMoveToEnd;
         }
 
         static void set_mScrollViewMoveToEnd_13(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_mScrollViewMoveToEnd_13");
+            ((global::UIListViewSingle)o).mScrollViewMoveToEnd = (System.Action)v;
         }
 
         static object get_mAllListCount_14(ref object o)
         {
-            throw new System.NotImplementedException("get_mAllListCount_14");
+            return ((global::UIListViewSingle)o).mAllListCount;
         }
 
         static void set_mAllListCount_14(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_mAllListCount_14");
+            ((global::UIListViewSingle)o).mAllListCount = (System.Int32)v;
         }
 
         static object get_DataLists_15(ref object o)
         {
-            throw new System.NotImplementedException("get_DataLists_15");
+            return ((global::UIListViewSingle)o).DataLists;
         }
 
         static void set_DataLists_15(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_DataLists_15");
+            ((global::UIListViewSingle)o).DataLists = (System.Collections.Generic.List<System.Object>)v;
         }
 
         static object get_OnInitItem_16(ref object o)
         {
-            throw new System.NotImplementedException("get_OnInitItem_16");
+            return ((global::UIListViewSingle)o).OnInitItem;
         }
 
         static void set_OnInitItem_16(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_OnInitItem_16");
+            ((global::UIListViewSingle)o).OnInitItem = (System.Action<UIListItemSingle,System.Object>)v;
         }
 
         static object get_OnGetWidthOrHeight_17(ref object o)
         {
-            throw new System.NotImplementedException("get_OnGetWidthOrHeight_17");
+            return ((global::UIListViewSingle)o).OnGetWidthOrHeight;
         }
 
         static void set_OnGetWidthOrHeight_17(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_OnGetWidthOrHeight_17");
+            ((global::UIListViewSingle)o).OnGetWidthOrHeight = (System.Func<UIListItemSingle,System.Int32>)v;
         }
 
         static object get_OnClear_18(ref object o)
         {
-            throw new System.NotImplementedException("get_OnClear_18");
+            return ((global::UIListViewSingle)o).OnClear;
         }
 
         static void set_OnClear_18(ref object o, object v)
         {
-            throw new System.NotImplementedException("set_OnClear_18");
+            ((global::UIListViewSingle)o).OnClear = (System.Action<UIListItemSingle>)v;
         }
     }
 }
