@@ -37,7 +37,7 @@ public class WorldMapRayPosition : MonoBehaviour
         if (_ForceCheck)
         {
             _ForceCheck = false;
-            //TODO-WORLD: ChangePos
+            SingletonMono<MapSplitLoader>.Instance.ChangePos(CurrentXY);
         }
     }
 
