@@ -12,6 +12,18 @@ namespace ILRuntime.Runtime.Generated
         /// </summary>
         public static void Initialize(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
+            GuideDataProvider_Binding.Register(app);
+            UnityEngine_Application_Binding.Register(app);
+            UIButtonOffset_Binding.Register(app);
+            UICamera_Binding.Register(app);
+            UILabel_Binding.Register(app);
+            UIPanel_Binding.Register(app);
+            UIButtonEx_Binding.Register(app);
+            UITabEx_Binding.Register(app);
+            UIListViewSingle_Binding.Register(app);
+            UnityEngine_Mathf_Binding.Register(app);
+            UITools_Binding.Register(app);
+            HeroData_Binding.Register(app);
         }
     }
 }
