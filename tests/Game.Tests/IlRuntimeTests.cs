@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using CommonLibrary;
 using ILRuntime.CLR.Method;
+using ILRuntime.CLR.TypeSystem;
 using PelneZo;
 using UnityEngine;
 using Xunit;
@@ -119,5 +121,25 @@ public class IlRuntimeTests : IDisposable
 
         // Constructor.
         Assert.IsType<UILabel>(Call(domain, typeof(UILabel).GetConstructor(Type.EmptyTypes), null));
+    }
+
+    [Fact]
+    public void UIListItemNewMakesARowFromAScriptType()
+    {
+        AppDomain domain = StartVM().ILAppDomain;
+        IType rowType = domain.GetType("Hotfix.ListRow");
+        GameObject go = Make("Row");
+
+        // As the scripts call it, with their own row type.
+        MethodInfo make = typeof(UIListItem).GetMethod("New").MakeGenericMethod(rowType.TypeForCLR);
+        UIListItem row = (UIListItem)make.Invoke(null, new object[] { rowType, go });
+
+        Assert.IsType(rowType.TypeForCLR, row);
+        Assert.Same(go, row.gameObject);
+        Assert.NotNull(go.GetComponent<UIListItemMono>());
+        Assert.Equal(true, rowType.TypeForCLR.GetField("awake").GetValue(row));
+        row.index = 3;
+        Assert.Equal("row 3", rowType.TypeForCLR.GetField("shown").GetValue(row));
+        Assert.Equal("3", go.name);
     }
 }
