@@ -1,0 +1,315 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using PelneZo;
+using PelneZo.GameEvent;
+using UnityEngine;
+using Xunit;
+
+/// <summary>The start (GameStart to the Login state) and the network and platform glue, through the game's code.</summary>
+public class StartTests : IDisposable
+{
+    private readonly List<GameObject> _made = new List<GameObject>();
+    private readonly string _work = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "start-" + Guid.NewGuid())).FullName;
+
+    public StartTests()
+    {
+        Application.persistentDataPath = _work;
+        // The start scene's parent of the singletons, kept for the whole run.
+        if (GameObject.Find("SingletonMono") == null)
+        {
+            new GameObject("SingletonMono");
+        }
+        SingletonMono<AssetLoadPath>.Instance.InitPath();
+    }
+
+    public void Dispose()
+    {
+        foreach (GameObject go in _made)
+        {
+            if (go != null)
+            {
+                UnityEngine.Object.DestroyImmediate(go);
+            }
+        }
+    }
+
+    private static void Frames(int n)
+    {
+        for (int i = 0; i < n; i++)
+        {
+            EngineLoop.Frame();
+        }
+    }
+
+    /// <summary>Runs frames, a little apart, until the condition holds (or fails after about 10 s).</summary>
+    private static void FramesUntil(Func<bool> done)
+    {
+        for (int i = 0; i < 1000 && !done(); i++)
+        {
+            EngineLoop.Frame();
+            Thread.Sleep(10);
+        }
+        Assert.True(done());
+    }
+
+    /// <summary>A web server on this machine that answers each path from the table (404 otherwise).</summary>
+    private sealed class LocalServer : IDisposable
+    {
+        private readonly HttpListener _listener = new HttpListener();
+        public readonly string Url;
+        public readonly List<string> Asked = new List<string>();
+
+        public LocalServer(Dictionary<string, string> pages)
+        {
+            int port = FreePort();
+            Url = "http://127.0.0.1:" + port;
+            _listener.Prefixes.Add(Url + "/");
+            _listener.Start();
+            new Thread(() =>
+            {
+                while (_listener.IsListening)
+                {
+                    HttpListenerContext context;
+                    try
+                    {
+                        context = _listener.GetContext();
+                    }
+                    catch (Exception)
+                    {
+                        return;
+                    }
+                    string path = context.Request.Url.AbsolutePath;
+                    lock (Asked)
+                    {
+                        Asked.Add(path);
+                    }
+                    string body;
+                    context.Response.StatusCode = pages.TryGetValue(path, out body) ? 200 : 404;
+                    byte[] bytes = Encoding.UTF8.GetBytes(body ?? "");
+                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    context.Response.Close();
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        public void Dispose()
+        {
+            _listener.Stop();
+        }
+    }
+
+    private static int FreePort()
+    {
+        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        return port;
+    }
+
+    [Fact]
+    public void StateMachineChangesRefusesAndGoesBack()
+    {
+        GameStateMachine machine = new GameStateMachine();
+        Assert.Equal(GameStateType.MaxType, machine.CurrentState);
+        machine.SetActivePreState();
+        Assert.Equal(GameStateType.MaxType, machine.CurrentState);
+
+        Assert.True(machine.ChangeState(GameStateType.Guide));
+        Assert.False(machine.ChangeState(GameStateType.Guide));
+        Assert.False(machine.ChangeState(GameStateType.MaxType));
+        Assert.Equal(GameStateType.Guide, machine.CurrentState);
+
+        Assert.True(machine.ChangeState(GameStateType.ChrCreate));
+        Assert.Same(machine.GetStateByType(GameStateType.ChrCreate), machine.GetStateByType(GameStateType.ChrCreate));
+        machine.SetActivePreState();
+        Assert.Equal(GameStateType.Guide, machine.GetCurrentStateType());
+        machine.SetActivePreState();
+        Assert.Equal(GameStateType.ChrCreate, machine.CurrentState);
+        SingletonMono<GameSocketState>.Instance.CancelInvoke();
+    }
+
+    [Fact]
+    public void VersionAndConfigAreReadAndBadTextKeepsWhatWasThere()
+    {
+        AssetCoreManager core = new AssetCoreManager();
+        core.InitVersionInfo("{\"Main\":1,\"Binary\":2,\"Resource\":3,\"CID\":4,\"UpdateServer\":\"http://127.0.0.1:1\"}");
+        Assert.Equal("1.2.3", core.GetInstallVersion());
+        Assert.Equal("http://127.0.0.1:1", core.Version.UpdateServer);
+        core.InitVersionInfo("{\"Main\":");
+        core.InitVersionInfo("");
+        Assert.Equal("1.2.3", core.GetInstallVersion());
+
+        Assert.Equal("https://203.0.113.10/v1/", core.GetHttpDnsUrl());
+        Assert.False(core.IsReviewVersion());
+        core.InitConfigInfo("{\"ReviewVersion\":\"" + Application.version + "\",\"HttpsDnsUrl\":\"http://127.0.0.1:2/d\"}");
+        Assert.True(core.IsReviewVersion());
+        Assert.Equal("http://127.0.0.1:2/d", core.GetHttpDnsUrl());
+        Assert.ThrowsAny<Exception>(() => core.InitConfigInfo("{\"HttpsDnsUrl\":"));
+        Assert.Equal("http://127.0.0.1:2/d", core.GetHttpDnsUrl());
+        core.InitConfigInfo("{\"HttpsDnsUrl\":7}");
+        Assert.Equal("https://203.0.113.10/v1/", core.GetHttpDnsUrl());
+    }
+
+    [Fact]
+    public void QueuedEventsWaitForTheNextUpdateAndImmediateOnesDoNot()
+    {
+        ClientEventManager events = new ClientEventManager();
+        List<object> heard = new List<object>();
+        ClientEventManager.ClientEventDelegate listener = eve => heard.Add(eve == null ? null : eve.GetParameter(0));
+        events.RegisterEventFunction(GameEventID.GEUpdateStartLoading, listener);
+        events.RegisterEventFunction(GameEventID.GEUpdateStartLoading, listener);
+
+        ClientEvent queued = events.GetEventFromCache();
+        queued.AddParameter(40);
+        events.ActiveEvent(GameEventID.GEUpdateStartLoading, queued);
+        Assert.Empty(heard);
+        ClientEvent now = new ClientEvent();
+        now.AddParameter(70);
+        events.ActiveEventNow(GameEventID.GEUpdateStartLoading, now);
+        Assert.Equal(new object[] { 70 }, heard);
+        events.OnUpdate();
+        Assert.Equal(new object[] { 70, 40 }, heard);
+        events.OnUpdate();
+        Assert.Equal(2, heard.Count);
+        Assert.Same(queued, events.GetEventFromCache());
+
+        events.UnRegisterEventFunction(GameEventID.GEUpdateStartLoading, listener);
+        events.ActiveEventNow(GameEventID.GEUpdateStartLoading, now);
+        Assert.Equal(2, heard.Count);
+    }
+
+    [Fact]
+    public void MissedHeartbeatsCloseTheSocketAndAnswersKeepItOpen()
+    {
+        TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+        server.Start();
+        try
+        {
+            Singleton<GameStateMachine>.Instance.ChangeState(GameStateType.ChrCreate);
+            GameSocketState heartbeat = SingletonMono<GameSocketState>.Instance;
+            SocketManager.Instance.Connect("127.0.0.1", ((IPEndPoint)server.LocalEndpoint).Port);
+
+            heartbeat.Begin(0f, 1f);
+            for (int second = 0; second < 8; second++)
+            {
+                Frames(30);
+                heartbeat.OnKeepingAliveRes(null);
+            }
+            Assert.True(SocketManager.Instance.IsConnceted);
+
+            Frames(30 * 4);
+            Assert.True(SocketManager.Instance.IsConnceted);
+            Frames(30 * 2);
+            Assert.False(SocketManager.Instance.IsConnceted);
+
+            // Without a connection the next beat gives up at once.
+            heartbeat.Begin(0f, 1f);
+            Frames(2);
+            Assert.False(SocketManager.Instance.IsConnceted);
+            heartbeat.CancelInvoke();
+        }
+        finally
+        {
+            server.Stop();
+            SocketManager.Instance.Close();
+            Singleton<GameStateMachine>.DestroyInstance();
+        }
+    }
+
+    [Fact]
+    public void CountdownTicksEachSecondToTheEnd()
+    {
+        TimerManager timers = SingletonMono<TimerManager>.Instance;
+        timers.InitServerTimeByStamp(0);
+        List<int> left = new List<int>();
+        GameObject owner = new GameObject("counting");
+        _made.Add(owner);
+        timers.AddTimerCounter("test", timers.CurrentServerTime + 3, (time, name) => left.Add(time), CommonEnum.TimerType.Second, owner);
+        Frames(30 * 5);
+        Assert.Equal(new[] { 3, 2, 1, 0 }, left.GetRange(0, 4).ToArray());
+        Assert.Null(timers.GetTimerCounter("test"));
+    }
+
+    [Fact]
+    public void NoticeListIsFetchedAndParsed()
+    {
+        string notices = "<Announcement>" +
+            "<Data id=\"2\" button=\"OK\" title=\"Open\" content=\"a*b#c\" starttime=\"0\" closetime=\"0\"/>" +
+            "<Data id=\"3\" title=\"Old\" content=\"x\" starttime=\"1\" closetime=\"2\"/>" +
+            "<Other/></Announcement>";
+        using (LocalServer server = new LocalServer(new Dictionary<string, string> { { "/", notices } }))
+        {
+            Singleton<AssetCoreManager>.Instance.InitVersionInfo("{\"UpdateServer\":\"" + server.Url + "\"}");
+            Singleton<TimerManager>.Instance.InitServerTimeByStamp(0);
+            bool finished = false;
+            AnnouncementManager announcements = SingletonMono<AnnouncementManager>.Instance;
+            announcements.StartGetAnnounce(() => finished = true);
+            FramesUntil(() => finished);
+
+            List<AnnouncementInfo> all = announcements.GetInfos(false);
+            Assert.Equal(2, all.Count);
+            Assert.Equal(new[] { "a\nb", "c" }, all[0].mContexts.ToArray());
+            Assert.Equal("OK", all[0].mButtonStr);
+            AnnouncementInfo active = Assert.Single(announcements.GetInfos(true));
+            Assert.Equal(2, active.mId);
+        }
+    }
+
+    [Fact]
+    public void ConfigComesFromTheUpdateServerAndStaysUnsetWithoutOne()
+    {
+        AssetCoreManager core = Singleton<AssetCoreManager>.Instance;
+        core.InitConfigInfo("{}");
+        GameObject host = new GameObject("config download");
+        _made.Add(host);
+        MonoBehaviour runner = host.AddComponent<DontDestoryObject>();
+
+        int closedPort = FreePort();
+        core.InitVersionInfo("{\"UpdateServer\":\"http://127.0.0.1:" + closedPort + "\"}");
+        Coroutine failed = runner.StartCoroutine(GameStart.DownLoadConfig());
+        Frames(700);
+        Assert.Equal("https://203.0.113.10/v1/", core.GetHttpDnsUrl());
+
+        using (LocalServer server = new LocalServer(new Dictionary<string, string> { { "/config", "{\"HttpsDnsUrl\":\"http://127.0.0.1:9/dns\"}" } }))
+        {
+            core.InitVersionInfo("{\"UpdateServer\":\"" + server.Url + "\"}");
+            runner.StartCoroutine(GameStart.DownLoadConfig());
+            FramesUntil(() => core.GetHttpDnsUrl() == "http://127.0.0.1:9/dns");
+            Assert.Equal(new[] { "/config" }, server.Asked.ToArray());
+            Assert.False(Singleton<HttpDns>.Instance.UseHttpDns);
+        }
+    }
+
+    [Fact]
+    public void PlayerRunsTheStartToTheLoginState()
+    {
+        // The Player makes its own start scene, so it runs in a process of its own.
+        string work = Path.Combine(_work, "player");
+        System.Diagnostics.ProcessStartInfo start = new System.Diagnostics.ProcessStartInfo("dotnet");
+        foreach (string arg in new[] { Path.Combine(AppContext.BaseDirectory, "Player.dll"), "--until", "Login", "--fresh", "--fast", "--frames", "2000", "--work", work })
+        {
+            start.ArgumentList.Add(arg);
+        }
+        start.RedirectStandardOutput = true;
+        start.RedirectStandardError = true;
+        using (System.Diagnostics.Process player = System.Diagnostics.Process.Start(start))
+        {
+            System.Threading.Tasks.Task<string> errors = player.StandardError.ReadToEndAsync();
+            string log = player.StandardOutput.ReadToEnd() + errors.Result;
+            player.WaitForExit();
+            Assert.True(player.ExitCode == 0, log);
+            Assert.Contains("ResourceInstaller: installed", log);
+            Assert.Contains("ILDomainManager: VM started with Hotfix.HotfixMain", log);
+            Assert.Contains("Hotfix: config loaded", log);
+            Assert.Matches("reached Login at frame [0-9]+; open panels: .*UIMainLogin.*UIKoreaTerms", log);
+        }
+        Assert.True(File.Exists(Path.Combine(work, "conf", "gameconfig")));
+    }
+}
