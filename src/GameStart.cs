@@ -29,6 +29,7 @@ public class GameStart : MonoBehaviour
     {
         // Runs first because Start builds its file URLs from AssetLoadPath.PathStreamingURL.
         SingletonMono<AssetLoadPath>.GetInstance().InitPath();
+        Debug.Log("GameStart: package " + AssetLoadPath.PathStreamingURL + ", resources " + AssetLoadPath.PathPersistentDataPath);
         //-----修改特效绘制数量
         QualitySettings.pixelLightCount = 0;
         //-----work around for the windows only issues
@@ -64,6 +65,7 @@ public class GameStart : MonoBehaviour
             if (string.IsNullOrEmpty(www.error))
             {
             Singleton<DefalutLangManager>.Instance.Load(www.text);
+            Debug.Log("GameStart: default strings read");
             }
             else
             {
@@ -77,6 +79,7 @@ public class GameStart : MonoBehaviour
             if (string.IsNullOrEmpty(www.error))
             {
                 Singleton<AssetCoreManager>.Instance.InitVersionInfo(www.text);
+                Debug.Log("GameStart: version " + Singleton<AssetCoreManager>.Instance.GetInstallVersion() + ", update server '" + Singleton<AssetCoreManager>.Instance.Version.UpdateServer + "'");
             }
             else
             {
@@ -256,11 +259,13 @@ public class GameStart : MonoBehaviour
             {
                 Singleton<AssetCoreManager>.Instance.InitConfigInfo(configRequest.Response.DataAsText);
                 isConfigInit = true;
+                Debug.Log("GameStart: remote config read from " + url);
             }
         }
         else
         {
             isConfigInit = true;
+            Debug.Log("GameStart: no update server, no remote config");
         }
     }
     /// <summary>
