@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using ILRuntime.Runtime.Intepreter;
+using CommonLibrary;
 
 /// <summary>
 /// Nothing reads these fields or assigns them, so each one stays null. Their declared types are

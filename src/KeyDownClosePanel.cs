@@ -6,7 +6,8 @@ using UnityEngine;
 /// Closes the top window when the back key (Escape) is pressed. GameStart makes the listener;
 /// windows that carry one on their mask are handled by the same rule, once a frame.
 /// The top window is the open panel of the highest band from 5000 up (the bands under it are the
-/// HUDs), opened last within its band. A panel that PanelManager keeps from Escape and shows a
+/// HUDs), and within its band the one GameUIManager stacked highest (its root panel's depth, else
+/// the one opened last). A panel that PanelManager keeps from Escape and shows a
 /// mask stops the key there; one without a mask (an overlay such as UITemplate) is passed over.
 /// </summary>
 public class KeyDownClosePanel : MonoBehaviour
@@ -37,7 +38,8 @@ public class KeyDownClosePanel : MonoBehaviour
                 open.Add(item);
             }
         }
-        open.Sort((a, b) => a.Value.depth != b.Value.depth ? b.Value.depth - a.Value.depth : b.Value.opentime - a.Value.opentime);
+        open.Sort((a, b) => a.Value.depth != b.Value.depth ? b.Value.depth - a.Value.depth
+            : StackDepth(a.Value) != StackDepth(b.Value) ? StackDepth(b.Value) - StackDepth(a.Value) : b.Value.opentime - a.Value.opentime);
         foreach (KeyValuePair<string, GameUIManager.PanelLoadInfo> item in open)
         {
             if (panels.CanEscapeClose(item.Key))
@@ -50,5 +52,11 @@ public class KeyDownClosePanel : MonoBehaviour
                 return;
             }
         }
+    }
+
+    static int StackDepth(GameUIManager.PanelLoadInfo info)
+    {
+        UIPanel panel = info.panelScript.GetComponent<UIPanel>();
+        return panel != null ? panel.depth : 0;
     }
 }

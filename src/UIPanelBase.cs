@@ -45,13 +45,15 @@ public class UIPanelBase : MonoBehaviour
     }
 
     /// <summary>
-    /// Closes with the opening animation reversed: an animated screen's "Anchor" (or "Anchor1")
-    /// shrinks back to half size, then the screen closes. Other screens close at once.
+    /// Closes with the opening animation reversed: in the main game, an animated screen's "Anchor"
+    /// (or "Anchor1") shrinks back to half size, then the screen closes. Other screens close at
+    /// once.
     /// </summary>
     public void CloseWithAni()
     {
         GameObject anchor = ObjectCommon.GetChild(gameObject, "Anchor") ?? ObjectCommon.GetChild(gameObject, "Anchor1");
-        if (anchor == null || !gameObject.activeInHierarchy || !PelneZo.SingletonMono<PanelManager>.GetInstance().IsAnimationPanel(gameObject.name))
+        if (anchor == null || !gameObject.activeInHierarchy || GameStateMachine.Instance.CurrentState != GameStateType.MainGame
+            || !PelneZo.SingletonMono<PanelManager>.GetInstance().IsAnimationPanel(gameObject.name))
         {
             CloseSelf();
             return;

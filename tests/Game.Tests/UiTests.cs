@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using PelneZo;
 using UnityEngine;
 using Xunit;
 
@@ -7,6 +9,7 @@ using Xunit;
 public class UiTests : IDisposable
 {
     private readonly List<GameObject> _made = new List<GameObject>();
+    private GameUIManager _ui;
 
     /// <summary>An object at path under root (made with the nodes on the way), or a new root.</summary>
     private GameObject Node(GameObject root, string path, params Type[] components)
@@ -45,8 +48,69 @@ public class UiTests : IDisposable
         }
     }
 
+    /// <summary>
+    /// The start scene's objects that the panel system finds by name (the SingletonMono parent,
+    /// kept for the run; the UI Root with its camera, and the main camera), and the manager woken
+    /// on them with nothing loaded.
+    /// </summary>
+    private GameUIManager Ui()
+    {
+        if (GameObject.Find("SingletonMono") == null)
+        {
+            new GameObject("SingletonMono");
+        }
+        GameObject root = Node(null, "UI Root", typeof(UIRoot));
+        Node(root, "Camera", typeof(Camera));
+        Node(root, "Camera/HudText");
+        GameObject main = Node(null, "Main Camera", typeof(Camera));
+        main.tag = "MainCamera";
+        SingletonMono<PanelManager>.Instance.RegisterScripts();
+        GameUIManager ui = SingletonMono<GameUIManager>.Instance;
+        // The manager finds the UI Root when it wakes; made before this scene (by another test), it
+        // wakes again here as it would in the start scene.
+        if ((UnityEngine.Object)typeof(GameUIManager).GetField("_NGUINode", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ui) != root.transform.Find("Camera").gameObject)
+        {
+            typeof(GameUIManager).GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ui, null);
+        }
+        ui.Clear();
+        _ui = ui;
+        return ui;
+    }
+
+    /// <summary>The placeholder prefab that ResourceManager loads for the panel.</summary>
+    private static GameObject Prefab(string panel)
+    {
+        return Resources.Load<GameObject>("prefab/" + panel);
+    }
+
+    /// <summary>Gives the panel's placeholder prefab a root panel and a child panel at these depths.</summary>
+    private static void WithPanels(string panel, int rootDepth, int childDepth)
+    {
+        GameObject prefab = Prefab(panel);
+        if (prefab.GetComponent<UIPanel>() == null)
+        {
+            prefab.AddComponent<UIPanel>();
+            GameObject child = new GameObject("Anchor");
+            child.transform.parent = prefab.transform;
+            child.AddComponent<UIPanel>();
+        }
+        prefab.GetComponent<UIPanel>().depth = rootDepth;
+        prefab.transform.Find("Anchor").GetComponent<UIPanel>().depth = childDepth;
+    }
+
+    private static int Depth(string panel, string path = null)
+    {
+        UIPanelBase script = SingletonMono<GameUIManager>.Instance.GetWindow(panel);
+        return (path == null ? script.gameObject : script.transform.Find(path).gameObject).GetComponent<UIPanel>().depth;
+    }
+
     public void Dispose()
     {
+        if (_ui != null)
+        {
+            _ui.UnLoadAll(true);
+        }
+        Input.keysDown = new KeyCode[0];
         foreach (GameObject go in _made)
         {
             if (go != null)
@@ -98,5 +162,162 @@ public class UiTests : IDisposable
         UIActivityhelpView empty = Node(null, "Empty").AddComponent<UIActivityhelpView>();
         Assert.Null(empty.Anchor_desc_UILabel);
         Assert.Null(empty.UIActivityhelp_mask_UIBlankClose);
+    }
+
+    [Fact]
+    public void GameUIManager_ShowsEveryRegisteredPanelOnItsPlaceholderAtItsDepth_AndClosesIt()
+    {
+        GameUIManager ui = Ui();
+        PanelManager panels = SingletonMono<PanelManager>.Instance;
+        Transform camera = GameObject.Find("UI Root/Camera").transform;
+        int shown = 0;
+        foreach (FieldInfo field in typeof(UIName).GetFields(BindingFlags.Public | BindingFlags.Static))
+        {
+            string name = (string)field.GetValue(null);
+            if (!panels.IsPanelRegister(name))
+            {
+                continue;
+            }
+            PanelModule module = panels.GetPanleModuleData(name);
+            ui.ShowPanel(name);
+            Frames(1);
+
+            UIPanelBase script = ui.GetWindow(name);
+            Assert.True(script != null, name);
+            Assert.IsType(module._Component, script);
+            Assert.Same(camera, script.transform.parent);
+            Assert.Equal(name, script.name);
+            Assert.Equal(module._Depth, ui.LoadedPanel[name].depth);
+            // The two that show a given text close themselves when opened without it.
+            Assert.True(ui.IsActive(name) || name == "UIActivityhelp" || name == "UIWorldBuffBaiFangSuccess", name);
+            Assert.Equal(!panels.IsNoMask(name), script.transform.Find("maskpanel") != null);
+
+            ui.ClosePanel(name);
+            Assert.False(ui.IsActive(name), name);
+            shown++;
+        }
+        Assert.Equal(334, shown);
+        Assert.Equal(0, UITemplate.MaskPanelRefCount);
+    }
+
+    [Fact]
+    public void GameUIManager_ReshowsTheLoadedPanel_AndUnloadsIdleOnesButNotTheKeptOnes()
+    {
+        GameUIManager ui = Ui();
+        int cullingMask = Camera.main.cullingMask;
+
+        // UIBag shows a mask: it waits hidden behind it for a frame, with the scene camera off.
+        ui.ShowPanel("UIBag", 1);
+        Assert.False(ui.IsActive("UIBag"));
+        Assert.Equal(1, UITemplate.MaskPanelRefCount);
+        Frames(1);
+        UIPanelBase bag = ui.GetWindow("UIBag");
+        Assert.True(ui.IsActive("UIBag"));
+        Assert.Equal(0, UITemplate.MaskPanelRefCount);
+        Assert.Equal(cullingMask, Camera.main.cullingMask);
+
+        ui.ClosePanel("UIBag");
+        Assert.False(ui.IsActive("UIBag"));
+        ui.ShowPanel("UIBag");
+        Assert.True(ui.IsActive("UIBag"));
+        Assert.Same(bag, ui.GetWindow("UIBag"));
+
+        ui.ShowPanel("UILoading");
+        ui.ClosePanel("UILoading");
+        ui.ClosePanel("UIBag");
+        ui.UnLoadSpan = -1f;
+        Frames(1);
+        ui.UnLoadSpan = 10f;
+        Assert.Null(ui.GetWindow("UIBag"));
+        Assert.True(bag == null);
+        Assert.NotNull(ui.GetWindow("UILoading"));
+    }
+
+    [Fact]
+    public void GameUIManager_StacksPanelsWithinTheirDepthBand_AndAReshowGoesOnTop()
+    {
+        GameUIManager ui = Ui();
+        foreach (string panel in new[] { "UIBag", "UIChongZhiFanLi", "UIMainHud", "UIEquipList" })
+        {
+            WithPanels(panel, 0, 3);
+        }
+
+        ui.ShowPanel("UIBag");
+        ui.ShowPanel("UIMainHud");
+        ui.ShowPanel("UIEquipList");
+        Frames(1);
+        Assert.Equal(6001, Depth("UIBag"));
+        Assert.Equal(6004, Depth("UIBag", "Anchor"));
+        Assert.Equal(2001, Depth("UIMainHud"));
+        Assert.Equal(8001, Depth("UIEquipList"));
+
+        // The next panel of the band goes above the highest one in it (UIBag's child at 4).
+        ui.ShowPanel("UIChongZhiFanLi");
+        Assert.Equal(6005, Depth("UIChongZhiFanLi"));
+        Assert.Equal(6008, Depth("UIChongZhiFanLi", "Anchor"));
+
+        ui.ShowPanel("UIBag");
+        Frames(1);
+        Assert.Equal(6009, Depth("UIBag"));
+        Assert.Equal(6012, Depth("UIBag", "Anchor"));
+    }
+
+    [Fact]
+    public void Escape_ClosesTheTopWindow_UntilAScreenThatKeepsItStops()
+    {
+        GameUIManager ui = Ui();
+        SingletonMono<KeyDownClosePanel>.GetInstance();
+        ui.ShowPanel("UIMainHud");
+        ui.ShowPanel("UIBag");
+        Frames(1);
+        ui.ShowPanel("UIEquipList");
+        Frames(1);
+
+        Input.keysDown = new[] { KeyCode.Escape };
+        Frames(1);
+        Assert.False(ui.IsActive("UIEquipList"));
+        Assert.True(ui.IsActive("UIBag"));
+        Frames(1);
+        Assert.False(ui.IsActive("UIBag"));
+        Frames(1);
+        Assert.True(ui.IsActive("UIMainHud"));
+
+        Input.keysDown = new KeyCode[0];
+        ui.ShowPanel("UIBag");
+        ui.ShowPanel("UILoading");
+        Frames(1);
+        Input.keysDown = new[] { KeyCode.Escape };
+        Frames(2);
+        Assert.True(ui.IsActive("UIBag"));
+        Assert.True(ui.IsActive("UILoading"));
+    }
+
+    [Fact]
+    public void WorldBuffBaiFangSuccess_ShowsItsTwoLines_AndItsBoxClosesIt()
+    {
+        GameUIManager ui = Ui();
+        GameObject prefab = Prefab("UIWorldBuffBaiFangSuccess");
+        Node(prefab, "Anchor/box", typeof(UIEventListener));
+        Node(prefab, "Anchor/desc01", typeof(UILabel));
+        Node(prefab, "Anchor/desc02", typeof(UILabel));
+        try
+        {
+            ui.ShowPanel("UIWorldBuffBaiFangSuccess", "visited", "+10% food");
+            UIPanelBase panel = ui.GetWindow("UIWorldBuffBaiFangSuccess");
+            Assert.Equal("visited", panel.transform.Find("Anchor/desc01").GetComponent<UILabel>().text);
+            Assert.Equal("+10% food", panel.transform.Find("Anchor/desc02").GetComponent<UILabel>().text);
+
+            UIEventListener box = panel.transform.Find("Anchor/box").GetComponent<UIEventListener>();
+            box.onClick(box.gameObject);
+            Assert.False(ui.IsActive("UIWorldBuffBaiFangSuccess"));
+
+            // Without its two lines it closes at once.
+            ui.ShowPanel("UIWorldBuffBaiFangSuccess", "visited");
+            Assert.False(ui.IsActive("UIWorldBuffBaiFangSuccess"));
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(prefab.transform.Find("Anchor").gameObject);
+        }
     }
 }
