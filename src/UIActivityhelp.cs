@@ -44,7 +44,7 @@ public class UIActivityhelp : UIPanelBase
     public string GetDesc(string p)
     {
         string text = p.Replace("*", "\n");
-        text = text.Replace("n",string.Empty);         
+        text = text.Replace("\\n",string.Empty);         
         return text.ToString();
     }
   
