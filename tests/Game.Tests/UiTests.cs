@@ -83,19 +83,21 @@ public class UiTests : IDisposable
         return Resources.Load<GameObject>("prefab/" + panel);
     }
 
-    /// <summary>Gives the panel's placeholder prefab a root panel and a child panel at these depths.</summary>
-    private static void WithPanels(string panel, int rootDepth, int childDepth)
+    /// <summary>Gives the panel's placeholder prefab a root panel at depth 0 and a child panel at 3.</summary>
+    private static void WithPanels(string panel)
     {
         GameObject prefab = Prefab(panel);
-        if (prefab.GetComponent<UIPanel>() == null)
-        {
-            prefab.AddComponent<UIPanel>();
-            GameObject child = new GameObject("Anchor");
-            child.transform.parent = prefab.transform;
-            child.AddComponent<UIPanel>();
-        }
-        prefab.GetComponent<UIPanel>().depth = rootDepth;
-        prefab.transform.Find("Anchor").GetComponent<UIPanel>().depth = childDepth;
+        prefab.AddComponent<UIPanel>();
+        GameObject child = new GameObject("Anchor");
+        child.transform.parent = prefab.transform;
+        child.AddComponent<UIPanel>().depth = 3;
+    }
+
+    private static void WithoutPanels(string panel)
+    {
+        GameObject prefab = Prefab(panel);
+        UnityEngine.Object.DestroyImmediate(prefab.transform.Find("Anchor").gameObject);
+        UnityEngine.Object.DestroyImmediate(prefab.GetComponent<UIPanel>());
     }
 
     private static int Depth(string panel, string path = null)
@@ -237,29 +239,33 @@ public class UiTests : IDisposable
     public void GameUIManager_StacksPanelsWithinTheirDepthBand_AndAReshowGoesOnTop()
     {
         GameUIManager ui = Ui();
-        foreach (string panel in new[] { "UIBag", "UIChongZhiFanLi", "UIMainHud", "UIEquipList" })
+        string[] panels = { "UIBag", "UIChongZhiFanLi", "UIMainHud", "UIEquipList" };
+        Array.ForEach(panels, WithPanels);
+        try
         {
-            WithPanels(panel, 0, 3);
+            ui.ShowPanel("UIBag");
+            ui.ShowPanel("UIMainHud");
+            ui.ShowPanel("UIEquipList");
+            Frames(1);
+            Assert.Equal(6001, Depth("UIBag"));
+            Assert.Equal(6004, Depth("UIBag", "Anchor"));
+            Assert.Equal(2001, Depth("UIMainHud"));
+            Assert.Equal(8001, Depth("UIEquipList"));
+
+            // The next panel of the band goes above the highest one in it (UIBag's child at 4).
+            ui.ShowPanel("UIChongZhiFanLi");
+            Assert.Equal(6005, Depth("UIChongZhiFanLi"));
+            Assert.Equal(6008, Depth("UIChongZhiFanLi", "Anchor"));
+
+            ui.ShowPanel("UIBag");
+            Frames(1);
+            Assert.Equal(6009, Depth("UIBag"));
+            Assert.Equal(6012, Depth("UIBag", "Anchor"));
         }
-
-        ui.ShowPanel("UIBag");
-        ui.ShowPanel("UIMainHud");
-        ui.ShowPanel("UIEquipList");
-        Frames(1);
-        Assert.Equal(6001, Depth("UIBag"));
-        Assert.Equal(6004, Depth("UIBag", "Anchor"));
-        Assert.Equal(2001, Depth("UIMainHud"));
-        Assert.Equal(8001, Depth("UIEquipList"));
-
-        // The next panel of the band goes above the highest one in it (UIBag's child at 4).
-        ui.ShowPanel("UIChongZhiFanLi");
-        Assert.Equal(6005, Depth("UIChongZhiFanLi"));
-        Assert.Equal(6008, Depth("UIChongZhiFanLi", "Anchor"));
-
-        ui.ShowPanel("UIBag");
-        Frames(1);
-        Assert.Equal(6009, Depth("UIBag"));
-        Assert.Equal(6012, Depth("UIBag", "Anchor"));
+        finally
+        {
+            Array.ForEach(panels, WithoutPanels);
+        }
     }
 
     [Fact]
