@@ -1,3 +1,4 @@
+using PBClientClass;
 using UnityEngine;
 
 namespace Hotfix
@@ -54,6 +55,63 @@ namespace Hotfix
         }
 
         public static void ReloadConnectClear()
+        {
+        }
+    
+
+        // The battle replays. The game hands over the server's result and the map; the scripts
+        // place the map, give the commands to the replay, make both sides and start the fight.
+        // There is never a further replay queued, and the result screen is written to the log.
+        public static void ILCityDefendBattleManagerStartBattle(PBBattleDungeonResult pb, BattleMapInfo map)
+        {
+            CityDefendBattleManager.mCurrentMapInfo = map;
+            CityDefendBattleManager manager = CityDefendBattleManager.Instance;
+            manager.SetCommandPB(pb);
+            manager.GenerateMyTeam(pb);
+            manager.GenerateEnermyTeam(pb);
+            manager.IsFighting = true;
+        }
+
+        public static bool ILCityDefendBattleManagerCurIsAttackWall()
+        {
+            return false;
+        }
+
+        public static bool ILCityDefendBattleManagerGetNextReplay(bool next)
+        {
+            return false;
+        }
+
+        public static void OnTryOpenUIResult(PBBattleDungeonResult pb)
+        {
+            Debug.Log("Hotfix: city-defend result " + pb.result);
+        }
+
+        public static void ILCityDefendBattleManagerClear()
+        {
+        }
+
+        public static void ILCommonFiveBattleManagerStartBattle(PBBattleDungeonResult pb, BattleMapInfo map)
+        {
+            CommonFiveBattleManager.mCurrentMapInfo = map;
+            CommonFiveBattleManager manager = CommonFiveBattleManager.Instance;
+            manager.SetCommandPB(pb);
+            manager.GenerateMyTeam(pb);
+            manager.GenerateEnermyTeam(pb);
+            manager.IsFighting = true;
+        }
+
+        public static bool ILCommonFiveBattleManagerGetNextReplay(bool next)
+        {
+            return false;
+        }
+
+        public static void OnTryOpenPVEResult(PBBattleDungeonResult pb)
+        {
+            Debug.Log("Hotfix: five-hero result " + pb.result);
+        }
+
+        public static void ILCommonFiveBattleManagerClear()
         {
         }
     }
