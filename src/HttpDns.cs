@@ -17,14 +17,27 @@ public class HttpDns : Singleton<HttpDns>
     public bool UseHttpDns = false;
 
     /// <summary>
-    /// Trusts the server's certificate on a request made to an address from HTTP-DNS, where the
-    /// certificate names the domain and not the address.
+    /// Checks the server's certificate on a request made to an address from HTTP-DNS, where the
+    /// certificate names the domain and not the address: it must chain to a trusted root and be in
+    /// date; the name is not compared.
     /// </summary>
     public class CustomVerifier : BestHTTP.ICertificateVerifyer
     {
         public bool IsValid(Uri serverUri, X509Certificate[] certs)
         {
-            return certs != null && certs.Length > 0;
+            if (certs == null || certs.Length == 0)
+            {
+                return false;
+            }
+            using (X509Certificate2 leaf = new X509Certificate2(certs[0]))
+            using (X509Chain chain = new X509Chain())
+            {
+                for (int i = 1; i < certs.Length; i++)
+                {
+                    chain.ChainPolicy.ExtraStore.Add(new X509Certificate2(certs[i]));
+                }
+                return chain.Build(leaf);
+            }
         }
     }
 
