@@ -8,6 +8,26 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
+/// The start scene's objects that the panels hang under, made as the test assembly loads so that
+/// they stand before any test brings the panel manager into being, and kept for the whole run.
+/// </summary>
+internal static class StartScene
+{
+    [System.Runtime.CompilerServices.ModuleInitializer]
+    internal static void Make()
+    {
+        if (GameObject.Find("SingletonMono") == null)
+        {
+            new GameObject("SingletonMono");
+        }
+        GameObject uiCamera = new GameObject("Camera");
+        uiCamera.AddComponent<Camera>();
+        uiCamera.transform.parent = new GameObject("UI Root").transform;
+        new GameObject("HudText").transform.parent = uiCamera.transform;
+    }
+}
+
+/// <summary>
 /// The battle replays as the hot-fix scripts run them: a result the server would send, the entries
 /// the scripts call, the engine's frames, and the animator's calls of the state behaviours.
 /// </summary>
@@ -23,18 +43,6 @@ public class BattleTests : IDisposable
 
     public BattleTests()
     {
-        // The start scene's objects, kept for the whole run as the singletons under them are.
-        if (GameObject.Find("SingletonMono") == null)
-        {
-            new GameObject("SingletonMono");
-        }
-        if (GameObject.Find("UI Root") == null)
-        {
-            GameObject uiCamera = new GameObject("Camera");
-            uiCamera.AddComponent<Camera>();
-            uiCamera.transform.parent = new GameObject("UI Root").transform;
-            new GameObject("HudText").transform.parent = uiCamera.transform;
-        }
         SingletonMono<PanelManager>.GetInstance().RegisterScripts();
         string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "battle-tests")).FullName;
         File.Copy(Path.Combine(AppContext.BaseDirectory, ILDomainManager.HotfixDll), Path.Combine(dir, ILDomainManager.HotfixDll), true);
