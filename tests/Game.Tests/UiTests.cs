@@ -49,32 +49,17 @@ public class UiTests : IDisposable
     }
 
     /// <summary>
-    /// The start scene's objects that the panel system finds by name (the SingletonMono parent,
-    /// kept for the run; the UI Root with its camera, and the main camera), and the manager woken
-    /// on them with nothing loaded.
+    /// The manager on the start scene's objects (StartScene makes the SingletonMono parent and the
+    /// UI Root with its camera as the test assembly loads), with a main camera and nothing loaded.
     /// </summary>
     private GameUIManager Ui()
     {
-        if (GameObject.Find("SingletonMono") == null)
-        {
-            new GameObject("SingletonMono");
-        }
-        GameObject root = Node(null, "UI Root", typeof(UIRoot));
-        Node(root, "Camera", typeof(Camera));
-        Node(root, "Camera/HudText");
         GameObject main = Node(null, "Main Camera", typeof(Camera));
         main.tag = "MainCamera";
         SingletonMono<PanelManager>.Instance.RegisterScripts();
-        GameUIManager ui = SingletonMono<GameUIManager>.Instance;
-        // The manager finds the UI Root when it wakes; made before this scene (by another test), it
-        // wakes again here as it would in the start scene.
-        if ((UnityEngine.Object)typeof(GameUIManager).GetField("_NGUINode", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ui) != root.transform.Find("Camera").gameObject)
-        {
-            typeof(GameUIManager).GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ui, null);
-        }
-        ui.Clear();
-        _ui = ui;
-        return ui;
+        _ui = SingletonMono<GameUIManager>.Instance;
+        _ui.Clear();
+        return _ui;
     }
 
     /// <summary>The placeholder prefab that ResourceManager loads for the panel.</summary>
