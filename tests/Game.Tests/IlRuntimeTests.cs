@@ -124,6 +124,20 @@ public class IlRuntimeTests : IDisposable
     }
 
     [Fact]
+    public void AScriptsActionReachesABoundMethodAsItsCallbackType()
+    {
+        AppDomain domain = StartVM().ILAppDomain;
+        GameObject button = Make("Button");
+        GameObject clicked = null;
+        Action<GameObject> onClick = go => clicked = go;
+
+        Call(domain, typeof(UITools).GetMethod("AddOnclick", new[] { typeof(GameObject), typeof(UIEventListener.VoidDelegate) }), null, button, onClick);
+        button.GetComponent<UIEventListener>().onClick(button);
+
+        Assert.Same(button, clicked);
+    }
+
+    [Fact]
     public void UIListItemNewMakesARowFromAScriptType()
     {
         AppDomain domain = StartVM().ILAppDomain;
