@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using PBClientClass;
 using UnityEngine;
 
@@ -113,6 +114,13 @@ namespace Hotfix
 
         public static void ILCommonFiveBattleManagerClear()
         {
+        }
+
+        // The story progress goes to the server; there is none here, so the request is written to
+        // the log.
+        public static void SendSaveStory(List<int> finished)
+        {
+            Debug.Log("Hotfix: save story " + string.Join(",", finished));
         }
     }
 }

@@ -22,7 +22,9 @@ internal static class StartScene
         }
         GameObject uiCamera = new GameObject("Camera");
         uiCamera.AddComponent<Camera>();
-        uiCamera.transform.parent = new GameObject("UI Root").transform;
+        GameObject uiRoot = new GameObject("UI Root");
+        uiRoot.AddComponent<UIRoot>();
+        uiCamera.transform.parent = uiRoot.transform;
         new GameObject("HudText").transform.parent = uiCamera.transform;
     }
 }
