@@ -423,4 +423,42 @@ public class ScenesTests : IDisposable
     {
         return text.Split(part).Length - 1;
     }
+
+    [Fact]
+    public void AGuideArmyRunsToWhereTheGroundIsDoubleTapped()
+    {
+        Camera camera = MainCamera();
+        CameraTouch touch = camera.gameObject.AddComponent<CameraTouch>();
+        camera.transform.position = new Vector3(3, 10, 0);
+        camera.transform.rotation = Quaternion.Euler(90, 0, 0);
+        GameObject ground = Make("ground");
+        BoxCollider box = ground.AddComponent<BoxCollider>();
+        box.size = new Vector3(100, 1, 100);
+        box.center = new Vector3(0, -0.5f, 0);
+        GameObject army = Make("GuideWalk");
+        army.AddComponent<Animator>();
+        GuidePlayerControll player = army.AddComponent<GuidePlayerControll>();
+        player.army_guid = 8;
+        Frames(2);
+
+        // 3 units at the default 1.5 units a second: a 2 s run, ending on the tapped point.
+        Gesture tap = new Gesture { position = new Vector2(Screen.width / 2f, Screen.height / 2f) };
+        EasyTouch.Raise(EasyTouch.EvtType.On_DoubleTap, tap);
+        Frames(FramesFor(1f));
+        Assert.True(army.transform.position.x > 1 && army.transform.position.x < 2);
+        Assert.True(army.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("run"));
+        Frames(FramesFor(1f) + 1);
+        Near(new Vector3(3, 0.1f, 0), army.transform.position);
+        Assert.True(army.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("idle"));
+
+        // Switched off by the guide, a double tap moves nothing; a tap over the interface neither.
+        player.SetEnable(false);
+        camera.transform.position = new Vector3(-3, 10, 0);
+        EasyTouch.Raise(EasyTouch.EvtType.On_DoubleTap, tap);
+        player.SetEnable(true);
+        EasyTouch.Raise(EasyTouch.EvtType.On_DoubleTap, new Gesture { position = tap.position, isOverGui = true });
+        Frames(FramesFor(1f));
+        Near(new Vector3(3, 0.1f, 0), army.transform.position);
+        UnityEngine.Object.DestroyImmediate(touch);
+    }
 }
