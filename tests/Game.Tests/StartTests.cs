@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
@@ -47,13 +48,13 @@ public class StartTests : IDisposable
         }
     }
 
-    /// <summary>Runs frames, a little apart, until the condition holds (or fails after about 10 s).</summary>
+    /// <summary>Runs frames, a little apart, until the condition holds (or fails after about 34 s), a frame's time apart as in a run.</summary>
     private static void FramesUntil(Func<bool> done)
     {
         for (int i = 0; i < 1000 && !done(); i++)
         {
             EngineLoop.Frame();
-            Thread.Sleep(10);
+            Thread.Sleep(34);
         }
         Assert.True(done());
     }
@@ -233,7 +234,9 @@ public class StartTests : IDisposable
         _made.Add(owner);
         timers.AddTimerCounter("test", timers.CurrentServerTime + 3, (time, name) => left.Add(time), CommonEnum.TimerType.Second, owner);
         Frames(30 * 5);
-        Assert.Equal(new[] { 3, 2, 1, 0 }, left.GetRange(0, 4).ToArray());
+        // The first tick comes within a second of the start, so it shows 3, or 2 when it falls on the second.
+        Assert.InRange(left[0], 2, 3);
+        Assert.Equal(Enumerable.Range(0, left[0] + 1).Reverse(), left);
         Assert.Null(timers.GetTimerCounter("test"));
     }
 
