@@ -14,6 +14,7 @@ public class GameHelpDataProvider : Singleton<GameHelpDataProvider>
     /// <summary>
     /// Table assist: an Int32 count, then the rows. Clears first, so a reload replaces the table; a
     /// duplicate id makes Add throw, which is caught and logged, leaving the rows read before it.
+    /// The rows read are handed on to GameHelpManager.InitDatas.
     /// </summary>
     public void InitGameHelpData(MemoryStream ms)
     {
@@ -32,6 +33,18 @@ public class GameHelpDataProvider : Singleton<GameHelpDataProvider>
         {
             Debug.LogError(e);
         }
+
+        // The rows, grouped by their help group, go on to the help manager.
+        Dictionary<int, List<GameHelpData>> groups = new Dictionary<int, List<GameHelpData>>();
+        foreach (GameHelpData data in _GameHelpDatas.Values)
+        {
+            if (!groups.ContainsKey(data.typee))
+            {
+                groups.Add(data.typee, new List<GameHelpData>());
+            }
+            groups[data.typee].Add(data);
+        }
+        Singleton<GameHelpManager>.GetInstance().InitDatas(groups);
     }
 
     /// <summary>

@@ -160,6 +160,8 @@ public class GameHelpManager : PelneZo.Singleton<GameHelpManager>
             _List = new List<GameHelpTeamInfo>();
         }
         _List.Clear();
+        _SearchResultsDic.Clear();
+        SearchConnectUIDic.Clear();
 
         foreach (var item in dic.Keys)
         {

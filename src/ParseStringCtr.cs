@@ -144,8 +144,8 @@ public class ParseStringCtr
         s_TextBuilder_NoWithLine.Append(addTextChar.Substring(parsedIndex, addTextChar.Length - parsedIndex));
         addTextChar = s_TextBuilder_NoWithLine.ToString();
 
-        // The guid passed is the last role id parsed in the plain pass, or -1 when the text has no
-        // role tag.
-        return new ParseStringInfo(textWithLine, (int)guid2, addTextChar);
+        // The id passed is the last item id parsed in the plain pass, or -1 when the text has no
+        // item tag.
+        return new ParseStringInfo(textWithLine, guid, addTextChar);
     }
 }

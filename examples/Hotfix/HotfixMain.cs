@@ -122,5 +122,19 @@ namespace Hotfix
         {
             Debug.Log("Hotfix: save story " + string.Join(",", finished));
         }
+
+        // An item's icon description, from the item table (no icon when the table lacks the id).
+        public static ItemIconInfo ItemWrapGetItemIconInfo(int itemId)
+        {
+            ItemIconInfo info = new ItemIconInfo();
+            info._ItemID = itemId;
+            ItemData data = DaojuDataProvider.Instance.GetItemDataByID(itemId);
+            if (data != null)
+            {
+                info._Name = data.name;
+                info._Icon = data.icon;
+            }
+            return info;
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the NtUniSdk platform SDK's order record (NtOrderInfo), as the SDK reports an order
-// check. Billing is not here: no order is ever paid; the record is only read from the JSON it gets.
+// check. Billing is not here: no order is ever paid, so the status stays a failed check whatever the
+// JSON says; the ids and the error reason are read from the JSON it gets.
 using LitJson;
 
 namespace NtUniSdk.Unity3d
@@ -23,10 +24,6 @@ namespace NtUniSdk.Unity3d
             order.sdkOrderId = Text(json, "sdkOrderId");
             order.productId = Text(json, "productId");
             order.orderErrReason = Text(json, "orderErrReason");
-            if (json.ContainsKey("orderStatus") && json["orderStatus"].IsInt)
-            {
-                order.orderStatus = (OrderStatus)(int)json["orderStatus"];
-            }
             return order;
         }
 
