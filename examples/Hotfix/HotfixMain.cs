@@ -116,6 +116,40 @@ namespace Hotfix
         {
         }
 
+        // The world map. The army that the player picked (a click on its marker opens the world
+        // menu) is the current one; before that there is none. A move order goes to the game
+        // server; there is none here, so it is written to the log.
+        private static long sCurrentArmy = StringDefine.NoArmy;
+
+        public static long CurrentArmy()
+        {
+            return sCurrentArmy;
+        }
+
+        public static bool IsControllable(long guid)
+        {
+            return true;
+        }
+
+        public static Vector3 PlayerWorldPos()
+        {
+            return Vector3.zero;
+        }
+
+        public static void OpenWorldMenu(GameObject obj)
+        {
+            PlayerController army = obj.GetComponent<PlayerController>();
+            if (army != null)
+            {
+                sCurrentArmy = army.GetGuid();
+            }
+        }
+
+        public static void SendMoveArmy(long guid, Vector2 from, Vector2 to)
+        {
+            Debug.Log("Hotfix: move army " + guid + " from " + from + " to " + to);
+        }
+
         // The story progress goes to the server; there is none here, so the request is written to
         // the log.
         public static void SendSaveStory(List<int> finished)
