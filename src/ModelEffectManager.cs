@@ -9,13 +9,13 @@ using CommonEnum;
 /// </summary>
 public partial class ModelEffectManager : SingletonMono<ModelEffectManager>
 {
-    private const int ArmyModelNum = 4;         // 创建模型数量
-    private const int ArmyXiangBingModelNum = 1;// 创建模型数量
-    private GameObject _PatrolArmy;             // 《游行军回城》
-    public GameObject _BuildingSelectEffectObj;     // 玩家城内建筑选中特效
-    public GameObject _BuildingSelectEffectObjNode; // 玩家城内建筑选中特效挂点
-    public long _SelectBuildingGuid;                // 玩家城内建筑选中guid
-    public bool _LoadCityModelEffect;               // 城内设定的是否已经显示城内模型特效
+    private const int ArmyModelNum = 4;
+    private const int ArmyXiangBingModelNum = 1;
+    private GameObject _PatrolArmy;
+    public GameObject _BuildingSelectEffectObj;
+    public GameObject _BuildingSelectEffectObjNode;
+    public long _SelectBuildingGuid;
+    public bool _LoadCityModelEffect;
     public GameObject _BuildingGuideEffectObj;
     public long _GuideBuildingGuid;
     public GuideDetailInfo _GuideDetailInfo;
