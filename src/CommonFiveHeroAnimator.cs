@@ -407,7 +407,7 @@ public class CommonFiveSkill2State:CommonFiveStateMachine
                 effectBaoqi.transform.position = new Vector3(effectBaoqi.transform.position.x, 0.1f, effectBaoqi.transform.position.z);
                 effectBaoqi.transform.rotation = mHost.transform.rotation;
                 // mScaled limits the halving to the first effect spawned by this behaviour while
-                // quality is not Poor. For example, a startSize of 2 becomes 1, and later spawns
+                // quality is not Low. For example, a startSize of 2 becomes 1, and later spawns
                 // are left as they come.
                 if (!mScaled && PelneZo.Singleton<GameQualityManager>.Instance.GetQuality() != GameQualityManager.QualityLevel.Low)
                 {
