@@ -12,15 +12,5 @@ namespace DG.Tweening
             if (complete) t.Complete();
             t.active = false;
         }
-
-        public static void Complete(this Tween t)
-        {
-            if (t != null) t.Complete();
-        }
-
-        public static bool IsActive(this Tween t)
-        {
-            return t != null && t.active;
-        }
     }
 }

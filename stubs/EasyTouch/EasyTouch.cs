@@ -46,11 +46,6 @@ public class EasyTouch
         s_Enabled = enable;
     }
 
-    public static bool GetEnabled()
-    {
-        return s_Enabled;
-    }
-
     /// <summary>Raises the event with the gesture to its handlers, when the events are on.</summary>
     public static void Raise(EvtType evt, Gesture gesture)
     {

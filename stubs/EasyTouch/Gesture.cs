@@ -4,14 +4,9 @@ using UnityEngine;
 
 public class Gesture
 {
-    public int fingerIndex;
-    public int touchCount;
     public Vector2 startPosition;
     public Vector2 position;
     public Vector2 deltaPosition;
-    public float actionTime;
-    public float deltaTime;
-    public GameObject pickedObject;
     public bool isOverGui;
 
     /// <summary>Whether the gesture is over an interface object.</summary>

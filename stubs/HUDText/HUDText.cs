@@ -19,8 +19,6 @@ public class HUDText : MonoBehaviour
 
     readonly List<Entry> mList = new List<Entry>();
 
-    public bool isVisible { get { return mList.Count != 0; } }
-
     /// <summary>Shows the text (a number shows with its sign) in the colour for stayDuration seconds.</summary>
     public void Add(object obj, Color c, float stayDuration)
     {

@@ -24,11 +24,6 @@ public class BetterList<T> : IEnumerable<T>
         buffer[size++] = item;
     }
 
-    public bool Contains(T item)
-    {
-        return IndexOf(item) >= 0;
-    }
-
     public int IndexOf(T item)
     {
         return buffer == null ? -1 : System.Array.IndexOf(buffer, item, 0, size);
@@ -53,20 +48,6 @@ public class BetterList<T> : IEnumerable<T>
     public void Clear()
     {
         size = 0;
-    }
-
-    /// <summary>Empties the list and lets the buffer go.</summary>
-    public void Release()
-    {
-        size = 0;
-        buffer = null;
-    }
-
-    public T[] ToArray()
-    {
-        T[] copy = new T[size];
-        if (size > 0) System.Array.Copy(buffer, copy, size);
-        return copy;
     }
 
     public IEnumerator<T> GetEnumerator()

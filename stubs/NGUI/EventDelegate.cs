@@ -10,18 +10,7 @@ public class EventDelegate
 
     public bool oneShot = false;
 
-    public EventDelegate()
-    {
-    }
-
     public EventDelegate(Callback call)
-    {
-        mCallback = call;
-    }
-
-    public bool isValid { get { return mCallback != null; } }
-
-    public void Set(Callback call)
     {
         mCallback = call;
     }
@@ -56,26 +45,6 @@ public class EventDelegate
         }
     }
 
-    public static bool IsValid(List<EventDelegate> list)
-    {
-        if (list == null) return false;
-        foreach (EventDelegate del in list)
-        {
-            if (del != null && del.isValid) return true;
-        }
-        return false;
-    }
-
-    /// <summary>Makes the handler the list's only one.</summary>
-    public static EventDelegate Set(List<EventDelegate> list, Callback callback)
-    {
-        if (list == null) return null;
-        EventDelegate del = new EventDelegate(callback);
-        list.Clear();
-        list.Add(del);
-        return del;
-    }
-
     public static EventDelegate Add(List<EventDelegate> list, Callback callback)
     {
         return Add(list, callback, false);
@@ -93,11 +62,5 @@ public class EventDelegate
         del.oneShot = oneShot;
         list.Add(del);
         return del;
-    }
-
-    public static bool Remove(List<EventDelegate> list, Callback callback)
-    {
-        if (list == null) return false;
-        return list.RemoveAll(d => d != null && d.mCallback == callback) > 0;
     }
 }

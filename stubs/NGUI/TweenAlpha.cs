@@ -27,22 +27,4 @@ public class TweenAlpha : UITweener
     {
         value = Mathf.Lerp(from, to, factor);
     }
-
-    /// <summary>Fades the object from its alpha to the given one over the duration.</summary>
-    public static TweenAlpha Begin(GameObject go, float duration, float alpha)
-    {
-        TweenAlpha comp = UITweener.Begin<TweenAlpha>(go, duration);
-        comp.from = comp.value;
-        comp.to = alpha;
-        if (duration <= 0f)
-        {
-            comp.Sample(1f, true);
-            comp.enabled = false;
-        }
-        return comp;
-    }
-
-    public override void SetStartToCurrentValue() { from = value; }
-
-    public override void SetEndToCurrentValue() { to = value; }
 }

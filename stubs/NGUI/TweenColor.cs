@@ -41,8 +41,4 @@ public class TweenColor : UITweener
         }
         return comp;
     }
-
-    public override void SetStartToCurrentValue() { from = value; }
-
-    public override void SetEndToCurrentValue() { to = value; }
 }

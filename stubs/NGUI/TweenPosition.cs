@@ -42,8 +42,4 @@ public class TweenPosition : UITweener
         }
         return comp;
     }
-
-    public override void SetStartToCurrentValue() { from = value; }
-
-    public override void SetEndToCurrentValue() { to = value; }
 }

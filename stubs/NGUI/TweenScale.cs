@@ -30,8 +30,4 @@ public class TweenScale : UITweener
         }
         return comp;
     }
-
-    public override void SetStartToCurrentValue() { from = value; }
-
-    public override void SetEndToCurrentValue() { to = value; }
 }

@@ -1,5 +1,5 @@
 // Stand-in for NGUI's UIBasicSprite: the base of sprites and textures. Holds how the picture is
-// drawn (type, fill, flip) and its border.
+// drawn (type, fill amount) and its border.
 using UnityEngine;
 
 public abstract class UIBasicSprite : UIWidget
@@ -13,28 +13,8 @@ public abstract class UIBasicSprite : UIWidget
         Advanced,
     }
 
-    public enum FillDirection
-    {
-        Horizontal,
-        Vertical,
-        Radial90,
-        Radial180,
-        Radial360,
-    }
-
-    public enum Flip
-    {
-        Nothing,
-        Horizontally,
-        Vertically,
-        Both,
-    }
-
     [SerializeField] protected Type mType = Type.Simple;
-    [SerializeField] protected FillDirection mFillDirection = FillDirection.Radial360;
     [SerializeField] protected float mFillAmount = 1f;
-    [SerializeField] protected bool mInvert = false;
-    [SerializeField] protected Flip mFlip = Flip.Nothing;
 
     public virtual Type type
     {
@@ -42,28 +22,10 @@ public abstract class UIBasicSprite : UIWidget
         set { mType = value; }
     }
 
-    public FillDirection fillDirection
-    {
-        get { return mFillDirection; }
-        set { mFillDirection = value; }
-    }
-
     public float fillAmount
     {
         get { return mFillAmount; }
         set { mFillAmount = Mathf.Clamp01(value); }
-    }
-
-    public bool invert
-    {
-        get { return mInvert; }
-        set { mInvert = value; }
-    }
-
-    public Flip flip
-    {
-        get { return mFlip; }
-        set { mFlip = value; }
     }
 
     public virtual Vector4 border { get; set; }

@@ -7,11 +7,9 @@ public class UIButton : UIButtonColor
 {
     public static UIButton current;
 
-    public bool dragHighlight = false;
     public string hoverSprite;
     public string pressedSprite;
     public string disabledSprite;
-    public bool pixelSnap = false;
     public List<EventDelegate> onClick = new List<EventDelegate>();
 
     [System.NonSerialized] UISprite mSprite;
@@ -34,21 +32,6 @@ public class UIButton : UIButtonColor
             if (col != null) col.enabled = value;
             else enabled = value;
             SetState(value ? State.Normal : State.Disabled, false);
-        }
-    }
-
-    public string normalSprite
-    {
-        get
-        {
-            if (!mInitDone) OnInit();
-            return mNormalSprite;
-        }
-        set
-        {
-            if (!mInitDone) OnInit();
-            mNormalSprite = value;
-            if (mSprite != null && mState == State.Normal) mSprite.spriteName = value;
         }
     }
 

@@ -23,28 +23,6 @@ public class UIButtonColor : UIWidgetContainer
     protected UIWidget mWidget;
     protected State mState = State.Normal;
 
-    public State state
-    {
-        get { return mState; }
-        set { SetState(value, false); }
-    }
-
-    /// <summary>The target's colour in the normal state, as it was when first seen.</summary>
-    public Color defaultColor
-    {
-        get
-        {
-            if (!mInitDone) OnInit();
-            return mDefaultColor;
-        }
-        set
-        {
-            if (!mInitDone) OnInit();
-            mDefaultColor = value;
-            if (mState == State.Normal) ApplyColor(value, true);
-        }
-    }
-
     public virtual bool isEnabled
     {
         get { return enabled; }

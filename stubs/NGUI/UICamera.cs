@@ -36,13 +36,10 @@ public class UICamera : MonoBehaviour
     public class MouseOrTouch
     {
         public int touchID;
-        public KeyCode key = KeyCode.None;
         public Vector2 pos;
         public Vector2 lastPos;
         public Vector2 delta;
         public Vector2 totalDelta;
-        public Camera pressedCam;
-        public GameObject last;
         public GameObject current;
         public GameObject pressed;
         public GameObject dragged;
@@ -53,8 +50,6 @@ public class UICamera : MonoBehaviour
         public bool pressStarted = false;
         public bool dragStarted = false;
 
-        public float deltaTime { get { return Time.unscaledTime - pressTime; } }
-
         public bool isOverUI { get { return current != null && current != fallThrough; } }
     }
 
@@ -64,7 +59,6 @@ public class UICamera : MonoBehaviour
         public int fingerId;
         public Vector2 position;
         public Vector2 deltaPosition;
-        public int tapCount;
     }
 
     public delegate void OnScreenResize();

@@ -14,8 +14,6 @@ public class UICenterOnChild : MonoBehaviour
     UIScrollView mScrollView;
     GameObject mCenteredObject;
 
-    public GameObject centeredObject { get { return mCenteredObject; } }
-
     void Start()
     {
         Recenter();

@@ -7,8 +7,6 @@ public class UIDragDropItem : MonoBehaviour
 {
     protected bool mDragging = false;
 
-    public bool isDragging { get { return mDragging; } }
-
     void OnDragStart()
     {
         if (!enabled || mDragging) return;

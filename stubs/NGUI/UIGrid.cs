@@ -29,7 +29,6 @@ public class UIGrid : UIWidgetContainer
     public int maxPerLine = 0;
     public float cellWidth = 200f;
     public float cellHeight = 200f;
-    public bool animateSmoothly = false;
     public bool hideInactive = true;
     public bool keepWithinPanel = false;
     public OnReposition onReposition;
@@ -73,11 +72,6 @@ public class UIGrid : UIWidgetContainer
     {
         List<Transform> list = GetChildList();
         return index < list.Count ? list[index] : null;
-    }
-
-    public int GetIndex(Transform trans)
-    {
-        return GetChildList().IndexOf(trans);
     }
 
     protected virtual void Start()

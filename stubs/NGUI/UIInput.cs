@@ -1,6 +1,6 @@
 // Stand-in for NGUI's UIInput: a text field. Holds its value (cut at the character limit) and
-// shows it on its label, or the default text when empty; calls onChange when the value changes
-// and onSubmit when submitted. There is no keyboard here: the value is set by code.
+// shows it on its label, or the default text when empty; calls onChange when the value changes.
+// There is no keyboard here: the value is set by code.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -19,8 +19,6 @@ public class UIInput : MonoBehaviour
     public UILabel label;
     public InputType inputType = InputType.Standard;
     public int characterLimit = 0;
-    public bool hideInput = false;
-    public List<EventDelegate> onSubmit = new List<EventDelegate>();
     public List<EventDelegate> onChange = new List<EventDelegate>();
 
     [SerializeField] protected string mValue = "";
@@ -79,26 +77,6 @@ public class UIInput : MonoBehaviour
         {
             if (value) selection = this;
             else if (selection == this) selection = null;
-        }
-    }
-
-    public void RemoveFocus()
-    {
-        isSelected = false;
-    }
-
-    /// <summary>Calls the onSubmit handlers (UIInput.current is this input meanwhile).</summary>
-    public void Submit()
-    {
-        if (current != null) return;
-        current = this;
-        try
-        {
-            EventDelegate.Execute(onSubmit);
-        }
-        finally
-        {
-            current = null;
         }
     }
 

@@ -19,7 +19,6 @@ public class UIPlaySound : MonoBehaviour
     public AudioClip audioClip;
     public Trigger trigger = Trigger.OnClick;
     public float volume = 1f;
-    public float pitch = 1f;
 
     public int playCount { get; private set; }
 

@@ -17,8 +17,6 @@ public class UIProgressBar : UIWidgetContainer
     public static UIProgressBar current;
 
     public UIWidget foregroundWidget;
-    public UIWidget backgroundWidget;
-    public Transform thumb;
     public FillDirection fillDirection = FillDirection.LeftToRight;
     public int numberOfSteps = 0;
     public List<EventDelegate> onChange = new List<EventDelegate>();
@@ -52,20 +50,6 @@ public class UIProgressBar : UIWidgetContainer
                     current = null;
                 }
             }
-        }
-    }
-
-    public float alpha
-    {
-        get
-        {
-            if (foregroundWidget != null) return foregroundWidget.alpha;
-            return backgroundWidget != null ? backgroundWidget.alpha : 1f;
-        }
-        set
-        {
-            if (foregroundWidget != null) foregroundWidget.alpha = value;
-            if (backgroundWidget != null) backgroundWidget.alpha = value;
         }
     }
 

@@ -30,8 +30,6 @@ public class UIScrollView : MonoBehaviour
     public DragEffect dragEffect = DragEffect.MomentumAndSpring;
     public bool restrictWithinPanel = true;
     public bool disableDragIfFits = false;
-    public bool smoothDragStart = true;
-    public float momentumAmount = 35f;
     public UIWidget.Pivot contentPivot = UIWidget.Pivot.TopLeft;
     public Vector2 customMovement = new Vector2(1f, 0f);
     public UIProgressBar horizontalScrollBar;
@@ -39,7 +37,6 @@ public class UIScrollView : MonoBehaviour
 
     public OnDragNotification onDragStarted;
     public OnDragNotification onDragFinished;
-    public OnDragNotification onStoppedMoving;
 
     UIPanel mPanel;
     bool mPressed = false;
@@ -53,8 +50,6 @@ public class UIScrollView : MonoBehaviour
             return mPanel;
         }
     }
-
-    public bool isDragging { get { return mPressed && mDragStarted; } }
 
     /// <summary>The bounds of the widgets under the scroll view, in its own space.</summary>
     public virtual Bounds bounds
@@ -109,10 +104,6 @@ public class UIScrollView : MonoBehaviour
         list.Remove(this);
     }
 
-    public void InvalidateBounds()
-    {
-    }
-
     /// <summary>Moves the content by relative (in its parent's space) and the clip offset back by as much.</summary>
     public virtual void MoveRelative(Vector3 relative)
     {
@@ -122,13 +113,6 @@ public class UIScrollView : MonoBehaviour
         co.y -= relative.y;
         panel.clipOffset = co;
         UpdateScrollbars(false);
-    }
-
-    public void MoveAbsolute(Vector3 absolute)
-    {
-        Vector3 a = transform.InverseTransformPoint(absolute);
-        Vector3 b = transform.InverseTransformPoint(Vector3.zero);
-        MoveRelative(a - b);
     }
 
     /// <summary>Moves the content back inside the clipped area: at once, or by a spring.</summary>

@@ -2,9 +2,4 @@
 // progress bar's.
 public class UISlider : UIProgressBar
 {
-    public float sliderValue
-    {
-        get { return value; }
-        set { this.value = value; }
-    }
 }

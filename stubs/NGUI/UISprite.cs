@@ -10,6 +10,4 @@ public class UISprite : UIBasicSprite
         get { return mSpriteName; }
         set { mSpriteName = value; }
     }
-
-    public bool isValid { get { return !string.IsNullOrEmpty(mSpriteName); } }
 }

@@ -34,16 +34,6 @@ public class UITable : UIWidgetContainer
 
     protected bool mReposition = false;
 
-    public bool repositionNow
-    {
-        set
-        {
-            if (!value) return;
-            mReposition = true;
-            enabled = true;
-        }
-    }
-
     public List<Transform> GetChildList()
     {
         Transform myTrans = transform;

@@ -12,7 +12,6 @@ public class UIToggle : UIWidgetContainer
     public int group = 0;
     public UIWidget activeSprite;
     public bool startsActive = false;
-    public bool instantTween = false;
     public bool optionCanBeNone = false;
     public List<EventDelegate> onChange = new List<EventDelegate>();
 
@@ -27,22 +26,6 @@ public class UIToggle : UIWidgetContainer
             if (!mStarted) startsActive = value;
             else if (group == 0 || value || optionCanBeNone || !mIsActive) Set(value);
         }
-    }
-
-    public bool isChecked
-    {
-        get { return value; }
-        set { this.value = value; }
-    }
-
-    /// <summary>The checked toggle of the group, if any.</summary>
-    public static UIToggle GetActiveToggle(int group)
-    {
-        foreach (UIToggle t in list)
-        {
-            if (t != null && t.group == group && t.mIsActive) return t;
-        }
-        return null;
     }
 
     void OnEnable()

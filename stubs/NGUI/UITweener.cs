@@ -31,7 +31,6 @@ public abstract class UITweener : MonoBehaviour
     public bool ignoreTimeScale = true;
     public float delay = 0f;
     public float duration = 1f;
-    public int tweenGroup = 0;
     public List<EventDelegate> onFinished = new List<EventDelegate>();
 
     bool mStarted = false;
@@ -44,14 +43,6 @@ public abstract class UITweener : MonoBehaviour
     {
         get { return (duration > 0f ? 1f / duration : 1000f) * mDirection; }
     }
-
-    public float tweenFactor
-    {
-        get { return mFactor; }
-        set { mFactor = Mathf.Clamp01(value); }
-    }
-
-    public bool isForward { get { return mDirection > 0f; } }
 
     protected virtual void Start()
     {
@@ -107,32 +98,6 @@ public abstract class UITweener : MonoBehaviour
         else Sample(mFactor, false);
     }
 
-    public void SetOnFinished(EventDelegate.Callback del)
-    {
-        EventDelegate.Set(onFinished, del);
-    }
-
-    public void SetOnFinished(EventDelegate del)
-    {
-        onFinished.Clear();
-        onFinished.Add(del);
-    }
-
-    public void AddOnFinished(EventDelegate.Callback del)
-    {
-        EventDelegate.Add(onFinished, del);
-    }
-
-    public void AddOnFinished(EventDelegate del)
-    {
-        onFinished.Add(del);
-    }
-
-    public void RemoveOnFinished(EventDelegate del)
-    {
-        onFinished.Remove(del);
-    }
-
     /// <summary>Shows the tween at the factor, eased by its method.</summary>
     public void Sample(float factor, bool isFinished)
     {
@@ -168,42 +133,6 @@ public abstract class UITweener : MonoBehaviour
         return 7.5625f * val * val + 0.984375f;
     }
 
-    public void Play()
-    {
-        Play(true);
-    }
-
-    public void PlayForward()
-    {
-        Play(true);
-    }
-
-    public void PlayReverse()
-    {
-        Play(false);
-    }
-
-    /// <summary>Runs the tween forward (factor towards 1) or back (towards 0) from where it is.</summary>
-    public virtual void Play(bool forward)
-    {
-        mDirection = forward ? 1f : -1f;
-        enabled = true;
-    }
-
-    /// <summary>Goes back to the start of the direction it plays in, delay included.</summary>
-    public void ResetToBeginning()
-    {
-        mStarted = false;
-        mFactor = mDirection < 0f ? 1f : 0f;
-        Sample(mFactor, false);
-    }
-
-    public void Toggle()
-    {
-        mDirection = -mDirection;
-        enabled = true;
-    }
-
     protected abstract void OnUpdate(float factor, bool isFinished);
 
     /// <summary>The tween of that kind on the object (added when missing), set to run once
@@ -220,13 +149,5 @@ public abstract class UITweener : MonoBehaviour
         comp.style = Style.Once;
         comp.enabled = true;
         return comp;
-    }
-
-    public virtual void SetStartToCurrentValue()
-    {
-    }
-
-    public virtual void SetEndToCurrentValue()
-    {
     }
 }

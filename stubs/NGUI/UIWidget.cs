@@ -39,22 +39,6 @@ public class UIWidget : UIRect
         set { mColor.a = value; }
     }
 
-    /// <summary>The alpha as drawn: its own times its panel's.</summary>
-    public float finalAlpha
-    {
-        get
-        {
-            UIPanel p = panel != null ? panel : UIPanel.Find(transform);
-            return p != null ? mColor.a * p.alpha : mColor.a;
-        }
-    }
-
-    public Pivot pivot
-    {
-        get { return mPivot; }
-        set { mPivot = value; }
-    }
-
     public virtual int width
     {
         get { return mWidth; }
@@ -84,8 +68,6 @@ public class UIWidget : UIRect
         get { return mDepth; }
         set { mDepth = value; }
     }
-
-    public bool isVisible { get { return enabled && gameObject.activeInHierarchy && finalAlpha > 0.001f; } }
 
     void OnEnable()
     {

@@ -9,11 +9,6 @@ namespace UnityEngine
 
         public float length { get; set; }
 
-        public AnimationEvent[] events
-        {
-            get { return m_Events.ToArray(); }
-        }
-
         public void AddEvent(AnimationEvent evt)
         {
             m_Events.Add(evt);

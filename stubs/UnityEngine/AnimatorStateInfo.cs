@@ -21,10 +21,5 @@ namespace UnityEngine
         {
             get { return m_NormalizedTime; }
         }
-
-        public int shortNameHash
-        {
-            get { return Animator.StringToHash(m_Name ?? ""); }
-        }
     }
 }

@@ -22,14 +22,6 @@ namespace UnityEngine
             get { return m_IsDone; }
         }
 
-        /// <summary>0.9 while the operation waits for allowSceneActivation, 1 when done.</summary>
-        public float progress
-        {
-            get { return m_IsDone ? 1f : (Time.frameCount > m_StartFrame ? 0.9f : 0f); }
-        }
-
-        public int priority { get; set; }
-
         public bool allowSceneActivation { get; set; } = true;
 
         /// <summary>Completes the operation once a frame has passed and activation is allowed.</summary>

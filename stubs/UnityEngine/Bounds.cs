@@ -40,12 +40,6 @@ namespace UnityEngine
             get { return m_Center + m_Extents; }
         }
 
-        public bool Contains(Vector3 point)
-        {
-            Vector3 lo = min, hi = max;
-            return point.x >= lo.x && point.x <= hi.x && point.y >= lo.y && point.y <= hi.y && point.z >= lo.z && point.z <= hi.z;
-        }
-
         /// <summary>Grows the box to take in the point.</summary>
         public void Encapsulate(Vector3 point)
         {

@@ -56,11 +56,5 @@ namespace UnityEngine
         {
             SetVector(Shader.PropertyToID(name), value);
         }
-
-        public Vector4 GetVector(int nameID)
-        {
-            Vector4 value;
-            return m_Vectors.TryGetValue(nameID, out value) ? value : Vector4.zero;
-        }
     }
 }

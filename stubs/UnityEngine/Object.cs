@@ -86,11 +86,6 @@ namespace UnityEngine
             }
         }
 
-        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets)
-        {
-            DestroyImmediate(obj);
-        }
-
         /// <summary>Keeps the object's root (and so the object) when a level is loaded.</summary>
         public static void DontDestroyOnLoad(Object target)
         {

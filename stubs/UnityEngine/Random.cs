@@ -5,12 +5,6 @@ namespace UnityEngine
     {
         private static System.Random s_Random = new System.Random();
 
-        /// <summary>Sets the seed, so that the numbers that follow repeat.</summary>
-        public static void InitState(int seed)
-        {
-            s_Random = new System.Random(seed);
-        }
-
         /// <summary>A float in [min, max] (both ends included).</summary>
         public static float Range(float min, float max)
         {
@@ -21,11 +15,6 @@ namespace UnityEngine
         public static int Range(int min, int max)
         {
             return max > min ? s_Random.Next(min, max) : min;
-        }
-
-        public static float value
-        {
-            get { return (float)s_Random.NextDouble(); }
         }
     }
 }

@@ -21,20 +21,10 @@ namespace UnityEngine
         public float yMin { get { return System.Math.Min(y, y + height); } }
         public float yMax { get { return System.Math.Max(y, y + height); } }
 
-        public Vector2 center
-        {
-            get { return new Vector2(x + width / 2f, y + height / 2f); }
-        }
-
         /// <summary>True when the point's x and y lie inside (the lower edges included, the upper not).</summary>
         public bool Contains(Vector3 point)
         {
             return point.x >= xMin && point.x < xMax && point.y >= yMin && point.y < yMax;
-        }
-
-        public bool Contains(Vector2 point)
-        {
-            return Contains((Vector3)point);
         }
 
         public override string ToString()

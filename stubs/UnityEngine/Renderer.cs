@@ -7,8 +7,6 @@ namespace UnityEngine
         private Material[] m_SharedMaterials = new Material[0];
         private bool m_OwnMaterials;
 
-        public bool enabled { get; set; } = true;
-
         public int lightmapIndex { get; set; } = -1;
 
         public Vector4 lightmapScaleOffset { get; set; } = new Vector4(1, 1, 0, 0);

@@ -37,12 +37,6 @@ namespace UnityEngine
 
         public static int frameCount { get; private set; }
 
-        public static float timeScale
-        {
-            get { return s_TimeScale; }
-            set { s_TimeScale = value < 0f ? 0f : value; }
-        }
-
         internal static void Advance()
         {
             frameCount++;

@@ -88,11 +88,6 @@ namespace UnityEngine
             get { return rotation * Vector3.right; }
         }
 
-        public Vector3 up
-        {
-            get { return rotation * Vector3.up; }
-        }
-
         /// <summary>A point of this transform's space in world space.</summary>
         public Vector3 TransformPoint(Vector3 position)
         {
@@ -116,11 +111,6 @@ namespace UnityEngine
         public Vector3 TransformDirection(Vector3 direction)
         {
             return rotation * direction;
-        }
-
-        public Vector3 InverseTransformDirection(Vector3 direction)
-        {
-            return Quaternion.Inverse(rotation) * direction;
         }
 
         /// <summary>Moves along this transform's own axes.</summary>
@@ -197,18 +187,6 @@ namespace UnityEngine
         public Transform GetChild(int index)
         {
             return m_Children[index];
-        }
-
-        public bool IsChildOf(Transform parent)
-        {
-            for (Transform t = this; t != null; t = t.m_Parent)
-            {
-                if (t == parent)
-                {
-                    return true;
-                }
-            }
-            return false;
         }
 
         /// <summary>Finds a child by name, or a descendant by a path of names ("a/b/c"); inactive ones too.</summary>

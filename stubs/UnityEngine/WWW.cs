@@ -10,7 +10,7 @@ using System.Threading.Tasks;
 
 namespace UnityEngine
 {
-    public class WWW : CustomYieldInstruction, IDisposable
+    public class WWW : CustomYieldInstruction
     {
         private static readonly HttpClient s_Http = new HttpClient();
 
@@ -30,11 +30,6 @@ namespace UnityEngine
         public bool isDone
         {
             get { return m_Load.IsCompleted && Time.frameCount > m_StartFrame; }
-        }
-
-        public float progress
-        {
-            get { return isDone ? 1f : 0f; }
         }
 
         public override bool keepWaiting
@@ -69,10 +64,6 @@ namespace UnityEngine
                 int skip = data.Length >= 3 && data[0] == 0xEF && data[1] == 0xBB && data[2] == 0xBF ? 3 : 0;
                 return Encoding.UTF8.GetString(data, skip, data.Length - skip);
             }
-        }
-
-        public void Dispose()
-        {
         }
 
         private static Task<byte[]> Start(string url)
