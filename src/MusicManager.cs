@@ -28,12 +28,6 @@ public class MusicManager : SingletonMono<MusicManager>
         return mMusicVolume;
     }
 
-    /// <summary>The name of the music playing, or empty.</summary>
-    public string CurBacksound
-    {
-        get { return mCurBacksound; }
-    }
-
     /// <summary>Plays the music in a loop at the volume (of the music volume); the same piece goes on.</summary>
     public void PlayBacksound(string name, float volume)
     {
