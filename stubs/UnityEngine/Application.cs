@@ -126,9 +126,10 @@ namespace UnityEngine
         {
         }
 
+        /// <summary>No licence is held here: the check answers no.</summary>
         public static bool HasProLicense()
         {
-            return true;
+            return false;
         }
 
         public static AsyncOperation RequestUserAuthorization(UserAuthorization mode)
