@@ -16,10 +16,7 @@ internal static class StartScene
     [System.Runtime.CompilerServices.ModuleInitializer]
     internal static void Make()
     {
-        if (GameObject.Find("SingletonMono") == null)
-        {
-            new GameObject("SingletonMono");
-        }
+        TestScene.SingletonRoot();
         GameObject uiCamera = new GameObject("Camera");
         uiCamera.AddComponent<Camera>();
         GameObject uiRoot = new GameObject("UI Root");
@@ -33,12 +30,11 @@ internal static class StartScene
 /// The battle replays as the hot-fix scripts run them: a result the server would send, the entries
 /// the scripts call, the engine's frames, and the animator's calls of the state behaviours.
 /// </summary>
-public class BattleTests : IDisposable
+public class BattleTests : TestScene
 {
     private const int Leader = 101;
     private const int Soldier = 201;
 
-    private readonly List<GameObject> _made = new List<GameObject>();
     private readonly List<string> _events = new List<string>();
     private readonly StringWriter _log = new StringWriter();
     private readonly TextWriter _console = Console.Out;
@@ -46,11 +42,7 @@ public class BattleTests : IDisposable
     public BattleTests()
     {
         SingletonMono<PanelManager>.GetInstance().RegisterScripts();
-        string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "battle-tests")).FullName;
-        File.Copy(Path.Combine(AppContext.BaseDirectory, ILDomainManager.HotfixDll), Path.Combine(dir, ILDomainManager.HotfixDll), true);
-        Application.persistentDataPath = dir;
-        Singleton<ILDomainManager>.Instance.Reset();
-        Singleton<ILDomainManager>.Instance.StartVM();
+        StartVM("battle-tests");
 
         // A leader with its soldiers (move speed 5, range 10, attack speed 15), both one monster row.
         MemoryStream table = new MemoryStream();
@@ -73,7 +65,7 @@ public class BattleTests : IDisposable
         Console.SetOut(_log);
     }
 
-    public void Dispose()
+    public override void Dispose()
     {
         Console.SetOut(_console);
         foreach (GameEventID id in new[] { GameEventID.GECreateCityDefendHPBar, GameEventID.GECityDefendHPChange, GameEventID.GEPVEHPChange })
@@ -90,10 +82,7 @@ public class BattleTests : IDisposable
         }
         UnityEngine.Object.Destroy(CityDefendBattleManager.Instance.gameObject);
         UnityEngine.Object.Destroy(CommonFiveBattleManager.Instance.gameObject);
-        foreach (GameObject go in _made)
-        {
-            UnityEngine.Object.Destroy(go);
-        }
+        Clear(false);
         ObjectPoolManager.Release();
         EngineLoop.Frame();
         Singleton<ILDomainManager>.Instance.Reset();
@@ -152,13 +141,6 @@ public class BattleTests : IDisposable
     private static BattleMapInfo Map()
     {
         return new BattleMapInfo { id = 1, BattlePosX = 10, BattlePosZ = 8, MyDefault = new Vector3(0, 0, -20), EnermyDefault = new Vector3(0, 0, 20) };
-    }
-
-    private GameObject Make(string name)
-    {
-        GameObject go = new GameObject(name);
-        _made.Add(go);
-        return go;
     }
 
     /// <summary>Runs frames, with the event queue broadcast at each, as the start does.</summary>

@@ -1,75 +1,11 @@
-using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
 /// <summary>The engine stand-in as the game's scripts use it, run frame by frame.</summary>
-public class EngineTests : IDisposable
+public class EngineTests : TestScene
 {
-    private readonly List<GameObject> _made = new List<GameObject>();
-
-    private GameObject Make(string name, Transform parent = null)
-    {
-        GameObject go = new GameObject(name);
-        if (parent != null)
-        {
-            go.transform.parent = parent;
-        }
-        _made.Add(go);
-        return go;
-    }
-
-    /// <summary>The start scene's parent of the singletons, kept for the whole run.</summary>
-    private static void SingletonRoot()
-    {
-        if (GameObject.Find("SingletonMono") == null)
-        {
-            new GameObject("SingletonMono");
-        }
-    }
-
-    private static void Frames(int n)
-    {
-        for (int i = 0; i < n; i++)
-        {
-            EngineLoop.Frame();
-        }
-    }
-
-    private static int FramesFor(float seconds)
-    {
-        return (int)Math.Ceiling(seconds / EngineLoop.FrameSeconds) + 1;
-    }
-
-    /// <summary>Sets a serialized field as the editor would.</summary>
-    private static void SetField(object target, string field, object value)
-    {
-        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(target, value);
-    }
-
-    private static T GetField<T>(object target, string field)
-    {
-        return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(target);
-    }
-
-    private static void Near(Vector3 expected, Vector3 actual)
-    {
-        Assert.True((expected - actual).magnitude < 1e-3f, "expected " + expected + ", got " + actual);
-    }
-
-    public void Dispose()
-    {
-        foreach (GameObject go in _made)
-        {
-            if (go != null)
-            {
-                UnityEngine.Object.DestroyImmediate(go);
-            }
-        }
-    }
-
     private static IEnumerator Steps(List<string> log)
     {
         log.Add("begin");

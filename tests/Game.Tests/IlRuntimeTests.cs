@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using CommonLibrary;
@@ -12,38 +10,8 @@ using Xunit;
 using AppDomain = ILRuntime.Runtime.Enviorment.AppDomain;
 
 /// <summary>The script runtime as the game starts it (ILDomainManager.StartVM) and as the scripts reach the host through it.</summary>
-public class IlRuntimeTests : IDisposable
+public class IlRuntimeTests : TestScene
 {
-    private readonly List<GameObject> _made = new List<GameObject>();
-
-    private GameObject Make(string name, Transform parent = null)
-    {
-        GameObject go = new GameObject(name);
-        go.transform.parent = parent;
-        _made.Add(go);
-        return go;
-    }
-
-    public void Dispose()
-    {
-        foreach (GameObject go in _made)
-        {
-            UnityEngine.Object.DestroyImmediate(go);
-        }
-    }
-
-    /// <summary>Starts the VM as the Player's run does: Hotfix.dll in the persistent folder.</summary>
-    private static ILDomainManager StartVM()
-    {
-        string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ilruntime-tests")).FullName;
-        File.Copy(Path.Combine(AppContext.BaseDirectory, ILDomainManager.HotfixDll), Path.Combine(dir, ILDomainManager.HotfixDll), true);
-        Application.persistentDataPath = dir;
-        ILDomainManager manager = Singleton<ILDomainManager>.Instance;
-        manager.Reset();
-        manager.StartVM();
-        return manager;
-    }
-
     /// <summary>Calls a host method as a script does: through its registered redirection on the runtime's stack.</summary>
     private static object Call(AppDomain domain, MethodBase method, object instance, params object[] args)
     {
@@ -54,7 +22,7 @@ public class IlRuntimeTests : IDisposable
     [Fact]
     public void InvokeMainMethodCallsTheLoadedScriptsAndGivesNullForANameTheyLack()
     {
-        ILDomainManager manager = StartVM();
+        ILDomainManager manager = StartVM("ilruntime-tests");
 
         Assert.Equal(false, manager.InvokeMainMethod("IsGuide"));
         Assert.Equal(true, manager.InvokeMainMethod("RoleInfoIsNull"));
@@ -67,7 +35,7 @@ public class IlRuntimeTests : IDisposable
     [Fact]
     public void StartVMRegistersEveryBindingWithTheDomain()
     {
-        AppDomain domain = StartVM().ILAppDomain;
+        AppDomain domain = StartVM("ilruntime-tests").ILAppDomain;
         Assembly game = typeof(ILDomainManager).Assembly;
         Type[] bindings = game.GetTypes().Where(t => t.Namespace == "ILRuntime.Runtime.Generated" && t.GetMethod("Register") != null).ToArray();
 
@@ -82,7 +50,7 @@ public class IlRuntimeTests : IDisposable
     [Fact]
     public void RedirectionsRunOnTheStackWithTheirArgumentsAndGiveTheResultBack()
     {
-        AppDomain domain = StartVM().ILAppDomain;
+        AppDomain domain = StartVM("ilruntime-tests").ILAppDomain;
         GameObject root = Make("Root");
         GameObject child = Make("Child", root.transform);
 
@@ -126,7 +94,7 @@ public class IlRuntimeTests : IDisposable
     [Fact]
     public void AScriptsActionReachesABoundMethodAsItsCallbackType()
     {
-        AppDomain domain = StartVM().ILAppDomain;
+        AppDomain domain = StartVM("ilruntime-tests").ILAppDomain;
         GameObject button = Make("Button");
         GameObject clicked = null;
         Action<GameObject> onClick = go => clicked = go;
@@ -140,7 +108,7 @@ public class IlRuntimeTests : IDisposable
     [Fact]
     public void UIListItemNewMakesARowFromAScriptType()
     {
-        AppDomain domain = StartVM().ILAppDomain;
+        AppDomain domain = StartVM("ilruntime-tests").ILAppDomain;
         IType rowType = domain.GetType("Hotfix.ListRow");
         GameObject go = Make("Row");
 

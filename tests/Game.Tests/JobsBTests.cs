@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
-using System.Threading;
 using LitJson;
 using PelneZo;
 using UnityEngine;
@@ -15,9 +12,8 @@ using Xunit;
 /// The world-map entities, the release of asset bundles by the objects that hold them, and the
 /// patch from the update server, each through the entry that its caller uses.
 /// </summary>
-public class JobsBTests : IDisposable
+public class JobsBTests : TestScene
 {
-    private readonly List<GameObject> _made = new List<GameObject>();
     private readonly StringWriter _log = new StringWriter();
     private readonly TextWriter _console = Console.Out;
 
@@ -26,58 +22,16 @@ public class JobsBTests : IDisposable
         Console.SetOut(_log);
     }
 
-    public void Dispose()
+    public override void Dispose()
     {
         Console.SetOut(_console);
-        foreach (GameObject go in _made)
-        {
-            if (go != null)
-            {
-                UnityEngine.Object.DestroyImmediate(go);
-            }
-        }
-    }
-
-    private GameObject Make(string name, Transform parent = null)
-    {
-        GameObject go = new GameObject(name);
-        go.transform.parent = parent;
-        _made.Add(go);
-        return go;
-    }
-
-    private static void Frames(int n)
-    {
-        for (int i = 0; i < n; i++)
-        {
-            EngineLoop.Frame();
-        }
-    }
-
-    private static int FramesFor(float seconds)
-    {
-        return (int)Math.Ceiling(seconds / EngineLoop.FrameSeconds) + 1;
-    }
-
-    private static void Near(Vector3 expected, Vector3 actual)
-    {
-        Assert.True(Vector3.Distance(expected, actual) < 0.01f, "expected " + expected + ", got " + actual);
-    }
-
-    /// <summary>Calls a script's message as the engine does (by name, public or not).</summary>
-    private static void Message(Component target, string name, params object[] args)
-    {
-        target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(target, args);
+        base.Dispose();
     }
 
     [Fact]
     public void TheArmyMarkerRunsToItsPointAndADoubleTapOnTheGroundOrdersAMove()
     {
-        string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "jobs-b-tests")).FullName;
-        File.Copy(Path.Combine(AppContext.BaseDirectory, ILDomainManager.HotfixDll), Path.Combine(dir, ILDomainManager.HotfixDll), true);
-        Application.persistentDataPath = dir;
-        Singleton<ILDomainManager>.Instance.Reset();
-        Singleton<ILDomainManager>.Instance.StartVM();
+        StartVM("jobs-b-tests");
         // The main game, entered from the login with its loading panel up and the main city in.
         SingletonMono<PanelManager>.GetInstance().RegisterScripts();
         SingletonMono<GameUIManager>.Instance.ShowPanel(UIUtil.GetLoadingUIName());
@@ -106,7 +60,7 @@ public class JobsBTests : IDisposable
         Assert.InRange(army.transform.position.x, 1f, 2f);
         Assert.Empty(arrived);
         Frames(FramesFor(0.5f));
-        Near(new Vector3(3, 0, -4), army.transform.position);
+        Near(new Vector3(3, 0, -4), army.transform.position, 0.01f);
         Assert.Equal(new long[] { 7 }, arrived);
 
         // Until a click on the marker picks the army, a double tap is not its order.
@@ -123,7 +77,7 @@ public class JobsBTests : IDisposable
         Assert.Equal(2, _log.ToString().Split("Hotfix: move army").Length);
         player.SetPoint(new Vector3(4, 0, -4), true, 0.2f);
         Frames(FramesFor(0.3f));
-        Near(new Vector3(4, 0, -4), army.transform.position);
+        Near(new Vector3(4, 0, -4), army.transform.position, 0.01f);
         Assert.False(player.enabled);
 
         SingletonMono<GameSocketState>.Instance.CancelInvoke();
@@ -220,57 +174,6 @@ public class JobsBTests : IDisposable
         Assert.False(AssetBundleManager.IsLoaded(level));
     }
 
-    /// <summary>
-    /// An update server on this machine: it answers each path from the table (404 otherwise), and
-    /// goes down after the number of answers given.
-    /// </summary>
-    private sealed class UpdateServer : IDisposable
-    {
-        private readonly HttpListener _listener = new HttpListener();
-        public readonly string Url;
-        public readonly List<string> Asked = new List<string>();
-
-        public UpdateServer(Dictionary<string, byte[]> pages, int answers = int.MaxValue)
-        {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            Url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            _listener.Prefixes.Add(Url + "/");
-            _listener.Start();
-            new Thread(() =>
-            {
-                while (Asked.Count < answers)
-                {
-                    HttpListenerContext context;
-                    try
-                    {
-                        context = _listener.GetContext();
-                    }
-                    catch (Exception)
-                    {
-                        return;
-                    }
-                    string path = context.Request.Url.AbsolutePath;
-                    lock (Asked)
-                    {
-                        Asked.Add(path);
-                    }
-                    byte[] body;
-                    context.Response.StatusCode = pages.TryGetValue(path, out body) ? 200 : 404;
-                    context.Response.OutputStream.Write(body ?? new byte[0], 0, body == null ? 0 : body.Length);
-                    context.Response.Close();
-                }
-                _listener.Stop();
-            }) { IsBackground = true }.Start();
-        }
-
-        public void Dispose()
-        {
-            _listener.Stop();
-        }
-    }
-
     /// <summary>The package that the project ships (Assets/ beside Game.csproj).</summary>
     private static string ShippedPackage()
     {
@@ -331,7 +234,7 @@ public class JobsBTests : IDisposable
                 { "/filelist.json", Encoding.UTF8.GetBytes(JsonMapper.ToJson(list)) },
                 { "/defaultlang.conf", patched },
             };
-            using (UpdateServer server = new UpdateServer(pages))
+            using (LocalServer server = new LocalServer(pages))
             {
                 string log = RunPlayer(server.Url, Path.Combine(work, "a"));
                 Assert.Matches("state Patch(.|\n)*PatchManager: resources 1.0.1, 1 files patched(.|\n)*state GameStart", log);
@@ -340,7 +243,7 @@ public class JobsBTests : IDisposable
             }
 
             // A server that goes down after the config: the installed files stay and the game starts.
-            using (UpdateServer server = new UpdateServer(pages, 1))
+            using (LocalServer server = new LocalServer(pages, 1))
             {
                 string log = RunPlayer(server.Url, Path.Combine(work, "b"));
                 Assert.Contains("PatchManager: no file list from " + server.Url + "/filelist.json", log);

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using CommonEnum;
@@ -13,45 +12,21 @@ using Xunit;
 /// The language choice, chat and mail link markup, the game-help buttons and the platform SDK's
 /// callbacks, each through the entry that its caller uses.
 /// </summary>
-public class JobsTests : IDisposable
+public class JobsTests : TestScene
 {
     private readonly string _work = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "jobs-" + Guid.NewGuid())).FullName;
     private readonly string _persistent = Application.persistentDataPath;
-    private readonly List<GameObject> _made = new List<GameObject>();
 
     public JobsTests()
     {
         Application.persistentDataPath = _work;
     }
 
-    public void Dispose()
+    public override void Dispose()
     {
-        foreach (GameObject go in _made)
-        {
-            if (go != null)
-            {
-                UnityEngine.Object.DestroyImmediate(go);
-            }
-        }
+        base.Dispose();
         Singleton<ILDomainManager>.Instance.Reset();
         Application.persistentDataPath = _persistent;
-    }
-
-    private static void Frames(int n)
-    {
-        for (int i = 0; i < n; i++)
-        {
-            EngineLoop.Frame();
-        }
-    }
-
-    /// <summary>The scene camera, that a masked panel turns off while it loads.</summary>
-    private void MainCamera()
-    {
-        GameObject main = new GameObject("Main Camera");
-        main.AddComponent<Camera>();
-        main.tag = "MainCamera";
-        _made.Add(main);
     }
 
     /// <summary>A table as the config folder holds it: an Int32 count, then the rows.</summary>

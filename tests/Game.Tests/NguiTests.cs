@@ -1,46 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using DG.Tweening;
 using UnityEngine;
 using Xunit;
 
 /// <summary>The NGUI, DOTween and touch stand-ins as the game's interface scripts use them, run frame by frame.</summary>
-public class NguiTests : IDisposable
+public class NguiTests : TestScene
 {
-    private readonly List<GameObject> _made = new List<GameObject>();
-
-    private GameObject Make(string name, Transform parent = null)
-    {
-        GameObject go = new GameObject(name);
-        if (parent != null)
-        {
-            go.transform.parent = parent;
-        }
-        _made.Add(go);
-        return go;
-    }
-
-    private static void Frames(int n)
-    {
-        for (int i = 0; i < n; i++)
-        {
-            EngineLoop.Frame();
-        }
-    }
-
-    /// <summary>Sets a serialized field as the editor would.</summary>
-    private static void SetField(object target, string field, object value)
-    {
-        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(target, value);
-    }
-
-    /// <summary>Sends an engine message (a renderer's visibility) that has no device here.</summary>
-    private static void Message(MonoBehaviour target, string method)
-    {
-        target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, null);
-    }
-
     /// <summary>A press (delta zero), a move or a release of touch 1 over an object, as a finger would.</summary>
     private static void Touch(UICamera cam, GameObject over, bool press, Vector2 delta, bool release)
     {
@@ -51,18 +17,12 @@ public class NguiTests : IDisposable
         UICamera.currentTouch = null;
     }
 
-    public void Dispose()
+    public override void Dispose()
     {
         UICamera.RemoveTouch(1);
         UICamera.selectedObject = null;
         UICamera.hoveredObject = null;
-        foreach (GameObject go in _made)
-        {
-            if (go != null)
-            {
-                UnityEngine.Object.DestroyImmediate(go);
-            }
-        }
+        base.Dispose();
     }
 
     [Fact]

@@ -2,16 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using PelneZo;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
 /// <summary>Camera, films, story and guide, through the entries that the hot-fix scripts and the
 /// states call, run frame by frame.</summary>
-public class ScenesTests : IDisposable
+public class ScenesTests : TestScene
 {
-    private readonly List<GameObject> _made = new List<GameObject>();
-
     private const string MapConfig =
         "<battlemapconfig><MapElement><MapId>7</MapId><Name>pass</Name>" +
         "<CameraP>10,20,30</CameraP><CameraR>40,150,0</CameraR><MoveSpeed>1</MoveSpeed><DefaultSize>45</DefaultSize>" +
@@ -50,16 +47,6 @@ public class ScenesTests : IDisposable
         Console.SetOut(_log);
     }
 
-    /// <summary>The hot-fix scripts started as the GameStart state does.</summary>
-    private static void StartVM()
-    {
-        string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "scenes-tests")).FullName;
-        File.Copy(Path.Combine(AppContext.BaseDirectory, ILDomainManager.HotfixDll), Path.Combine(dir, ILDomainManager.HotfixDll), true);
-        Application.persistentDataPath = dir;
-        Singleton<ILDomainManager>.Instance.Reset();
-        Singleton<ILDomainManager>.Instance.StartVM();
-    }
-
     private static void Consts(params string[] pairs)
     {
         MemoryStream ms = new MemoryStream();
@@ -73,70 +60,10 @@ public class ScenesTests : IDisposable
         Singleton<ConstValueProvider>.Instance.InitConstData(ms);
     }
 
-    private GameObject Make(string name, Transform parent = null)
-    {
-        GameObject go = new GameObject(name);
-        if (parent != null)
-        {
-            go.transform.parent = parent;
-        }
-        _made.Add(go);
-        return go;
-    }
-
-    /// <summary>The scene's main camera: the one there is, or a new one.</summary>
-    private Camera MainCamera()
-    {
-        if (Camera.main != null)
-        {
-            return Camera.main;
-        }
-        GameObject go = Make("Main Camera");
-        go.tag = "MainCamera";
-        return go.AddComponent<Camera>();
-    }
-
-    private static void SingletonRoot()
-    {
-        if (GameObject.Find("SingletonMono") == null)
-        {
-            new GameObject("SingletonMono");
-        }
-    }
-
-    private static void Frames(int n)
-    {
-        for (int i = 0; i < n; i++)
-        {
-            EngineLoop.Frame();
-        }
-    }
-
-    private static int FramesFor(float seconds)
-    {
-        return (int)Math.Ceiling(seconds / EngineLoop.FrameSeconds) + 1;
-    }
-
-    private static void Near(Vector3 expected, Vector3 actual)
-    {
-        Assert.True((expected - actual).magnitude < 1e-3f, "expected " + expected + ", got " + actual);
-    }
-
-    private static void SetField(object target, string field, object value)
-    {
-        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(target, value);
-    }
-
-    public void Dispose()
+    public override void Dispose()
     {
         Console.SetOut(_console);
-        foreach (GameObject go in _made)
-        {
-            if (go != null)
-            {
-                UnityEngine.Object.DestroyImmediate(go);
-            }
-        }
+        base.Dispose();
     }
 
     [Fact]
@@ -374,7 +301,7 @@ public class ScenesTests : IDisposable
     [Fact]
     public void StoriesAreGroupedByTheirFirstLineAndAFinishedOneIsSavedOnce()
     {
-        StartVM();
+        StartVM("scenes-tests");
         Consts("QuestStoryList", "3001");
         MemoryStream ms = new MemoryStream();
         BinaryWriter bw = new BinaryWriter(ms);

@@ -5,113 +5,21 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Text;
-using System.Threading;
 using PelneZo;
 using PelneZo.GameEvent;
 using UnityEngine;
 using Xunit;
 
 /// <summary>The start (GameStart to the Login state) and the network and platform glue, through the game's code.</summary>
-public class StartTests : IDisposable
+public class StartTests : TestScene
 {
-    private readonly List<GameObject> _made = new List<GameObject>();
     private readonly string _work = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "start-" + Guid.NewGuid())).FullName;
 
     public StartTests()
     {
         Application.persistentDataPath = _work;
-        // The start scene's parent of the singletons, kept for the whole run.
-        if (GameObject.Find("SingletonMono") == null)
-        {
-            new GameObject("SingletonMono");
-        }
+        SingletonRoot();
         SingletonMono<AssetLoadPath>.Instance.InitPath();
-    }
-
-    public void Dispose()
-    {
-        foreach (GameObject go in _made)
-        {
-            if (go != null)
-            {
-                UnityEngine.Object.DestroyImmediate(go);
-            }
-        }
-    }
-
-    private static void Frames(int n)
-    {
-        for (int i = 0; i < n; i++)
-        {
-            EngineLoop.Frame();
-        }
-    }
-
-    /// <summary>Runs frames, a little apart, until the condition holds (or fails after about 34 s), a frame's time apart as in a run.</summary>
-    private static void FramesUntil(Func<bool> done)
-    {
-        for (int i = 0; i < 1000 && !done(); i++)
-        {
-            EngineLoop.Frame();
-            Thread.Sleep(34);
-        }
-        Assert.True(done());
-    }
-
-    /// <summary>A web server on this machine that answers each path from the table (404 otherwise).</summary>
-    private sealed class LocalServer : IDisposable
-    {
-        private readonly HttpListener _listener = new HttpListener();
-        public readonly string Url;
-        public readonly List<string> Asked = new List<string>();
-
-        public LocalServer(Dictionary<string, string> pages)
-        {
-            int port = FreePort();
-            Url = "http://127.0.0.1:" + port;
-            _listener.Prefixes.Add(Url + "/");
-            _listener.Start();
-            new Thread(() =>
-            {
-                while (_listener.IsListening)
-                {
-                    HttpListenerContext context;
-                    try
-                    {
-                        context = _listener.GetContext();
-                    }
-                    catch (Exception)
-                    {
-                        return;
-                    }
-                    string path = context.Request.Url.AbsolutePath;
-                    lock (Asked)
-                    {
-                        Asked.Add(path);
-                    }
-                    string body;
-                    context.Response.StatusCode = pages.TryGetValue(path, out body) ? 200 : 404;
-                    byte[] bytes = Encoding.UTF8.GetBytes(body ?? "");
-                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                    context.Response.Close();
-                }
-            }) { IsBackground = true }.Start();
-        }
-
-        public void Dispose()
-        {
-            _listener.Stop();
-        }
-    }
-
-    private static int FreePort()
-    {
-        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        return port;
     }
 
     [Fact]

@@ -1,14 +1,12 @@
 using System;
-using System.Collections.Generic;
 using System.Reflection;
 using PelneZo;
 using UnityEngine;
 using Xunit;
 
 /// <summary>The panel system, its widgets and the view binders, through the game's own code.</summary>
-public class UiTests : IDisposable
+public class UiTests : TestScene
 {
-    private readonly List<GameObject> _made = new List<GameObject>();
     private GameUIManager _ui;
 
     /// <summary>An object at path under root (made with the nodes on the way), or a new root.</summary>
@@ -17,8 +15,7 @@ public class UiTests : IDisposable
         GameObject node = root;
         if (root == null)
         {
-            node = new GameObject(path);
-            _made.Add(node);
+            node = Make(path);
         }
         else
         {
@@ -40,22 +37,13 @@ public class UiTests : IDisposable
         return node;
     }
 
-    private static void Frames(int n)
-    {
-        for (int i = 0; i < n; i++)
-        {
-            EngineLoop.Frame();
-        }
-    }
-
     /// <summary>
     /// The manager on the start scene's objects (StartScene makes the SingletonMono parent and the
     /// UI Root with its camera as the test assembly loads), with a main camera and nothing loaded.
     /// </summary>
     private GameUIManager Ui()
     {
-        GameObject main = Node(null, "Main Camera", typeof(Camera));
-        main.tag = "MainCamera";
+        MainCamera();
         SingletonMono<PanelManager>.Instance.RegisterScripts();
         _ui = SingletonMono<GameUIManager>.Instance;
         _ui.Clear();
@@ -91,20 +79,14 @@ public class UiTests : IDisposable
         return (path == null ? script.gameObject : script.transform.Find(path).gameObject).GetComponent<UIPanel>().depth;
     }
 
-    public void Dispose()
+    public override void Dispose()
     {
         if (_ui != null)
         {
             _ui.UnLoadAll(true);
         }
         Input.keysDown = new KeyCode[0];
-        foreach (GameObject go in _made)
-        {
-            if (go != null)
-            {
-                UnityEngine.Object.DestroyImmediate(go);
-            }
-        }
+        base.Dispose();
     }
 
     [Fact]

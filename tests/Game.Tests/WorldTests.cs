@@ -7,28 +7,12 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>The world map and main city jobs, through the game's own loaders and managers.</summary>
-public class WorldTests : IDisposable
+public class WorldTests : TestScene
 {
-    private readonly List<GameObject> _made = new List<GameObject>();
-
-    public void Dispose()
+    public override void Dispose()
     {
-        foreach (GameObject go in _made)
-        {
-            if (go != null)
-            {
-                UnityEngine.Object.Destroy(go);
-            }
-        }
+        Clear(false);
         EngineLoop.Frame();
-    }
-
-    private static void SingletonRoot()
-    {
-        if (GameObject.Find("SingletonMono") == null)
-        {
-            new GameObject("SingletonMono");
-        }
     }
 
     /// <summary>mappoint.asset: int32 count; per triangle six int16 corners and a type byte.</summary>
@@ -99,14 +83,6 @@ public class WorldTests : IDisposable
             w.Write((int)r[4]);
         }
         return ms.ToArray();
-    }
-
-    private static void Frames(int n)
-    {
-        for (int i = 0; i < n; i++)
-        {
-            EngineLoop.Frame();
-        }
     }
 
     [Fact]
