@@ -1,8 +1,6 @@
 using PelneZo;
-using System;
 using System.Collections.Generic;
 using System.IO;
-using UnityEngine;
 
 /// <summary>
 /// Items (item), speed-up items (timespeed) and usable props (useprops) by id.
@@ -15,40 +13,17 @@ public class DaojuDataProvider : Singleton<DaojuDataProvider>
 
     public void InitItemData(MemoryStream ms)
     {
-        Load(ms, _ItemDatas, ItemData.Deserialize, data => data.id);
+        TableLoader.Load(ms, _ItemDatas, ItemData.Deserialize, data => data.id);
     }
 
     public void InitTimespeedData(MemoryStream ms)
     {
-        Load(ms, _TimespeedDatas, TimespeedData.Deserialize, data => data.id);
+        TableLoader.Load(ms, _TimespeedDatas, TimespeedData.Deserialize, data => data.id);
     }
 
     public void InitUsepropsData(MemoryStream ms)
     {
-        Load(ms, _UsepropsDatas, UsepropsData.Deserialize, data => data.id);
-    }
-
-    /// <summary>
-    /// Each table is an Int32 count, then the rows. Clears first, so a reload replaces the table; a
-    /// duplicate id makes Add throw, which is caught and logged, leaving the rows read before it.
-    /// </summary>
-    private static void Load<T>(MemoryStream ms, Dictionary<int, T> datas, Func<BinaryReader, T> read, Func<T, int> key)
-    {
-        try
-        {
-            datas.Clear();
-            BinaryReader binaryReader = new BinaryReader(ms);
-            int num = binaryReader.ReadInt32();
-            for (int i = 0; i < num; i++)
-            {
-                T data = read(binaryReader);
-                datas.Add(key(data), data);
-            }
-        }
-        catch (Exception e)
-        {
-            Debug.LogError(e);
-        }
+        TableLoader.Load(ms, _UsepropsDatas, UsepropsData.Deserialize, data => data.id);
     }
 
     public ItemData GetItemDataByID(int id)

@@ -1,8 +1,6 @@
 using PelneZo;
-using System;
 using System.Collections.Generic;
 using System.IO;
-using UnityEngine;
 
 /// <summary>
 /// The world-map building tables (cities, outposts, gathering points ...), one per kind, by config id.
@@ -28,105 +26,82 @@ public class WorldMapDataProvider : Singleton<WorldMapDataProvider>
 
     public void InitNPCCityData(MemoryStream ms)
     {
-        Load(ms, _NPCCityDatas, NPCCityData.Deserialize, data => data.id);
+        TableLoader.Load(ms, _NPCCityDatas, NPCCityData.Deserialize, data => data.id);
     }
 
     public void InitNpcMainCityData(MemoryStream ms)
     {
-        Load(ms, _NpcMainCityDatas, NpcMainCityData.Deserialize, data => data.id);
+        TableLoader.Load(ms, _NpcMainCityDatas, NpcMainCityData.Deserialize, data => data.id);
     }
 
     public void InitNpcTouShiData(MemoryStream ms)
     {
-        Load(ms, _NpcTouShiDatas, NpcTouShiData.Deserialize, data => data.id);
+        TableLoader.Load(ms, _NpcTouShiDatas, NpcTouShiData.Deserialize, data => data.id);
     }
 
     public void InitLiangtingData(MemoryStream ms)
     {
-        Load(ms, _LiangtingDatas, LiangtingData.Deserialize, data => data.id);
+        TableLoader.Load(ms, _LiangtingDatas, LiangtingData.Deserialize, data => data.id);
     }
 
     public void InitBaifangData(MemoryStream ms)
     {
-        Load(ms, _BaifangDatas, BaifangData.Deserialize, data => data.id);
+        TableLoader.Load(ms, _BaifangDatas, BaifangData.Deserialize, data => data.id);
     }
 
     public void InitYedianData(MemoryStream ms)
     {
-        Load(ms, _YedianDatas, YedianData.Deserialize, data => data.id);
+        TableLoader.Load(ms, _YedianDatas, YedianData.Deserialize, data => data.id);
     }
 
     public void InitCaijiData(MemoryStream ms)
     {
-        Load(ms, _CaijiDatas, CaijiData.Deserialize, data => data.id);
+        TableLoader.Load(ms, _CaijiDatas, CaijiData.Deserialize, data => data.id);
     }
 
     public void InitWorldPVEData(MemoryStream ms)
     {
-        Load(ms, _WorldPVEDatas, WorldPVEData.Deserialize, data => data.id);
+        TableLoader.Load(ms, _WorldPVEDatas, WorldPVEData.Deserialize, data => data.id);
     }
 
     public void InitDuihuanData(MemoryStream ms)
     {
-        Load(ms, _DuihuanDatas, DuihuanData.Deserialize, data => data.id);
+        TableLoader.Load(ms, _DuihuanDatas, DuihuanData.Deserialize, data => data.id);
     }
 
     public void InitShandongData(MemoryStream ms)
     {
-        Load(ms, _ShandongDatas, ShandongData.Deserialize, data => data.id);
+        TableLoader.Load(ms, _ShandongDatas, ShandongData.Deserialize, data => data.id);
     }
 
     public void InitRockData(MemoryStream ms)
     {
-        Load(ms, _RockDatas, RockData.Deserialize, data => data.id);
+        TableLoader.Load(ms, _RockDatas, RockData.Deserialize, data => data.id);
     }
 
     public void InitJudianData(MemoryStream ms)
     {
-        Load(ms, _JudianDatas, JudianData.Deserialize, data => data.id);
+        TableLoader.Load(ms, _JudianDatas, JudianData.Deserialize, data => data.id);
     }
 
     public void InitTransferPointData(MemoryStream ms)
     {
-        Load(ms, _TransferPointDatas, TransferPointData.Deserialize, data => data.id);
+        TableLoader.Load(ms, _TransferPointDatas, TransferPointData.Deserialize, data => data.id);
     }
 
     public void InitBuffBuildingData(MemoryStream ms)
     {
-        Load(ms, _BuffBuildingDatas, BuffBuildingData.Deserialize, data => data.id);
+        TableLoader.Load(ms, _BuffBuildingDatas, BuffBuildingData.Deserialize, data => data.id);
     }
 
     public void InitTradeData(MemoryStream ms)
     {
-        Load(ms, _TradeDatas, TradeData.Deserialize, data => data.id);
+        TableLoader.Load(ms, _TradeDatas, TradeData.Deserialize, data => data.id);
     }
 
     public void InitYingdiData(MemoryStream ms)
     {
-        Load(ms, _YingdiDatas, YingdiData.Deserialize, data => data.id);
-    }
-
-    /// <summary>
-    /// Each table is an Int32 count, then the rows. Clears first, so a reload replaces the table; a
-    /// duplicate id makes Add throw, which is caught and logged, leaving the rows read before it.
-    /// </summary>
-    private static void Load<T>(MemoryStream ms, Dictionary<int, T> datas, Func<BinaryReader, T> read, Func<T, int> key)
-    {
-        try
-        {
-            datas.Clear();
-            BinaryReader binaryReader = new BinaryReader(ms);
-            int num = binaryReader.ReadInt32();
-            for (int i = 0; i < num; i++)
-            {
-                T data = read(binaryReader);
-                datas.Add(key(data), data);
-            }
-        }
-        catch (Exception e)
-        {
-            Debug.LogError(e);
-        }
+        TableLoader.Load(ms, _YingdiDatas, YingdiData.Deserialize, data => data.id);
     }
 
     public NPCCityData GetNPCCityDataByID(int id)
