@@ -4,8 +4,9 @@ using UnityEngine;
 
 /// <summary>
 /// Keeps the asset bundles that are loaded, with the assets read from each and a count of the users
-/// of each bundle. The art is not in the project: an asset read from a bundle is the blank
-/// placeholder that Resources gives for its path.
+/// of each bundle. The art is not in the project: an asset read from a bundle is the one that
+/// Resources holds under its path, whatever type is asked for (a bundle's asset is found by its
+/// name), or else the blank placeholder of that type that Resources gives.
 /// </summary>
 public class AssetBundleManager
 {
@@ -45,7 +46,8 @@ public class AssetBundleManager
         UnityEngine.Object asset;
         if (!bundle.Assets.TryGetValue(key, out asset) || asset == null)
         {
-            asset = Resources.Load(AssetPath(abName, assetName), type);
+            string path = AssetPath(abName, assetName);
+            asset = Resources.Held(path, typeof(UnityEngine.Object)) ?? Resources.Load(path, type);
             bundle.Assets[key] = asset;
         }
         return asset;

@@ -1,5 +1,5 @@
-// Stand-in for Unity's UnityEngine.AnimatorOverrideController: a controller that swaps clips of
-// another by name.
+// Stand-in for Unity's UnityEngine.AnimatorOverrideController: a controller that hands on the states of
+// another and swaps their clips by name.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -23,6 +23,17 @@ namespace UnityEngine
         public override AnimationClip[] animationClips
         {
             get { return runtimeAnimatorController != null ? runtimeAnimatorController.animationClips : new AnimationClip[0]; }
+        }
+
+        internal override RuntimeAnimatorController Source
+        {
+            get { return runtimeAnimatorController != null ? runtimeAnimatorController.Source : null; }
+        }
+
+        internal override AnimationClip Clip(State state)
+        {
+            AnimationClip clip = runtimeAnimatorController.Clip(state);
+            return (clip != null ? this[clip.name] : null) ?? clip;
         }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for Unity's player loop: the host (Player, or a test) calls Frame() once a frame. A frame
 // advances Time, completes operations that were pending, gives new scripts Start, then runs Update,
-// the due Invoke calls, the coroutines, the walking NavMeshAgents, LateUpdate, the coroutines waiting for the end of the frame,
+// the due Invoke calls, the coroutines, the walking NavMeshAgents, the Animators, LateUpdate, the coroutines waiting for the end of the frame,
 // and the destroys that are due.
 using System;
 using System.Collections.Generic;
@@ -25,6 +25,7 @@ namespace UnityEngine
         private static readonly List<DelayedCall> s_Invokes = new List<DelayedCall>();
         private static readonly List<AsyncOperation> s_Operations = new List<AsyncOperation>();
         private static readonly List<NavMeshAgent> s_Agents = new List<NavMeshAgent>();
+        private static readonly List<Animator> s_Animators = new List<Animator>();
         private static readonly List<Tuple<Object, double>> s_Destroys = new List<Tuple<Object, double>>();
 
         public static void Frame()
@@ -54,6 +55,13 @@ namespace UnityEngine
             RunInvokes();
             RunCoroutines(false);
             s_Agents.RemoveAll(agent => !agent.Step());
+            foreach (Animator animator in s_Animators.ToArray())
+            {
+                if (!animator.Step())
+                {
+                    s_Animators.Remove(animator);
+                }
+            }
             SendToStarted("LateUpdate");
             RunCoroutines(true);
             RunDestroys();
@@ -154,6 +162,14 @@ namespace UnityEngine
             if (!s_Agents.Contains(agent))
             {
                 s_Agents.Add(agent);
+            }
+        }
+
+        internal static void AddAnimator(Animator animator)
+        {
+            if (!s_Animators.Contains(animator))
+            {
+                s_Animators.Add(animator);
             }
         }
 

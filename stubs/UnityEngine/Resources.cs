@@ -1,6 +1,7 @@
 // Stand-in for Unity's UnityEngine.Resources: the assets built into the app. They are art that is not
 // in the project, so a load gives a blank placeholder named after the asset (for a prefab, an empty
-// GameObject that is not in the scene until it is instantiated), the same one for the same path.
+// GameObject that is not in the scene until it is instantiated), held under its path: a later load of
+// that path and type gives the same one.
 using System;
 using System.Collections.Generic;
 
@@ -8,7 +9,7 @@ namespace UnityEngine
 {
     public sealed class Resources
     {
-        private static readonly Dictionary<string, Object> s_Loaded = new Dictionary<string, Object>();
+        private static readonly Dictionary<string, List<Object>> s_Held = new Dictionary<string, List<Object>>();
 
         public static Object Load(string path)
         {
@@ -26,14 +27,24 @@ namespace UnityEngine
             {
                 return null;
             }
-            string key = systemTypeInstance.FullName + ":" + path;
-            Object asset;
-            if (!s_Loaded.TryGetValue(key, out asset) || asset == null)
+            Object asset = Held(path, systemTypeInstance);
+            if (asset == null)
             {
                 asset = Placeholder(path, systemTypeInstance);
-                s_Loaded[key] = asset;
+                s_Held[path].Add(asset);
             }
             return asset;
+        }
+
+        /// <summary>The asset held under the path that is of the type (of any type for Object), or null.</summary>
+        internal static Object Held(string path, Type type)
+        {
+            List<Object> held;
+            if (!s_Held.TryGetValue(path, out held))
+            {
+                s_Held[path] = held = new List<Object>();
+            }
+            return held.Find(asset => asset != null && type.IsInstanceOfType(asset));
         }
 
         /// <summary>A blank asset of the type asked for, named after the last part of the path.</summary>

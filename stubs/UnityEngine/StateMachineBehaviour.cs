@@ -1,5 +1,5 @@
 // Stand-in for Unity's UnityEngine.StateMachineBehaviour: a script on an animator state; the Animator
-// stand-in calls its state callbacks when a state is played.
+// stand-in calls its state callbacks as it runs its controller.
 namespace UnityEngine
 {
     public abstract class StateMachineBehaviour : ScriptableObject

@@ -28,12 +28,16 @@ internal static class StartScene
 
 /// <summary>
 /// The battle replays as the hot-fix scripts run them: a result the server would send, the entries
-/// the scripts call, the engine's frames, and the animator's calls of the state behaviours.
+/// the scripts call, and the engine's frames, in which the models' animators run the units' states.
 /// </summary>
 public class BattleTests : TestScene
 {
     private const int Leader = 101;
     private const int Soldier = 201;
+
+    private static readonly string[] States = { "idle", "run", "attack", "skill1", "skill2", "death" };
+    private static readonly Type[] CityDefend = { typeof(CityDefendIdleState), typeof(CityDefendRunState), typeof(CityDefendAttackState), typeof(CityDefendSkill1State), typeof(CityDefendSkill2State), typeof(CityDefendDeathState) };
+    private static readonly Type[] Five = { typeof(CommonFiveIdleState), typeof(CommonFiveRunState), typeof(CommonFiveAttackState), typeof(CommonFiveSkill1State), typeof(CommonFiveSkill2State), typeof(CommonFiveDeathState) };
 
     private readonly List<string> _events = new List<string>();
     private readonly StringWriter _log = new StringWriter();
@@ -54,15 +58,53 @@ public class BattleTests : TestScene
         table.Position = 0;
         PVEDataProvider.Instance.InitMonsterData(table);
 
-        // The models carry their animator, as the art does.
-        Resources.Load<GameObject>("heromodel/battle_leader").AddComponent<Animator>();
-        Resources.Load<GameObject>("heromodel/low_battle_soldier").AddComponent<Animator>();
+        // The art: the models carry their animator, and the animator controllers hold the game's
+        // states (the soldiers' one serves both replays).
+        foreach (string model in new[] { "heromodel/battle_leader", "heromodel/low_battle_soldier" })
+        {
+            GameObject prefab = Resources.Load<GameObject>(model);
+            if (prefab.GetComponent<Animator>() == null)
+            {
+                prefab.AddComponent<Animator>();
+            }
+        }
+        Controller("citydefendac", CityDefend);
+        Controller("fiveac", Five);
+        Controller("soldierac", CityDefend, Five);
 
         foreach (GameEventID id in new[] { GameEventID.GECreateCityDefendHPBar, GameEventID.GECityDefendHPChange, GameEventID.GEPVEHPChange })
         {
             ClientEventManager.Instance.RegisterEventFunction(id, Record);
         }
         Console.SetOut(_log);
+    }
+
+    /// <summary>
+    /// An animator controller as the art holds it: the states idle (the default), run, attack,
+    /// skill1, skill2 and death (1 s clips), each with one behaviour of each kind of state class
+    /// given, and the transitions on the parameter that the models' ChangeState sets.
+    /// </summary>
+    private static void Controller(string name, params Type[][] kinds)
+    {
+        RuntimeAnimatorController controller = Resources.Load<RuntimeAnimatorController>("animator/" + name);
+        if (controller.animationClips.Length > 0)
+        {
+            return;
+        }
+        for (int i = 0; i < States.Length; i++)
+        {
+            controller.AddState(States[i], new AnimationClip { name = States[i], length = 1f }, Array.ConvertAll(kinds, kind => (StateMachineBehaviour)Activator.CreateInstance(kind[i])));
+        }
+        string state = BattleDefaults.AnimatorState;
+        controller.AddTransition("idle", "run", state, (int)BattleDefaults.StateChangeType.IdelToRun);
+        controller.AddTransition("run", "idle", state, (int)BattleDefaults.StateChangeType.RunToIdel);
+        controller.AddTransition("idle", "attack", state, (int)BattleDefaults.StateChangeType.IdelToAttack);
+        controller.AddTransition("attack", "idle", state, (int)BattleDefaults.StateChangeType.AttackToIdel);
+        controller.AddTransition("skill1", "idle", state, (int)BattleDefaults.StateChangeType.Idle);
+        controller.AddTransition("skill2", "idle", state, (int)BattleDefaults.StateChangeType.Idle);
+        controller.AddTransition(null, "skill1", state, (int)BattleDefaults.StateChangeType.Skill1);
+        controller.AddTransition(null, "skill2", state, (int)BattleDefaults.StateChangeType.Skill2);
+        controller.AddTransition(null, "death", state, (int)BattleDefaults.StateChangeType.Death);
     }
 
     public override void Dispose()
@@ -143,22 +185,20 @@ public class BattleTests : TestScene
         return new BattleMapInfo { id = 1, BattlePosX = 10, BattlePosZ = 8, MyDefault = new Vector3(0, 0, -20), EnermyDefault = new Vector3(0, 0, 20) };
     }
 
-    /// <summary>Runs frames, with the event queue broadcast at each, as the start does.</summary>
-    private static void Frames(float seconds)
+    /// <summary>
+    /// Runs frames, with the event queue broadcast at each as the start does, until the condition
+    /// holds (it must within the seconds given); gives the seconds run.
+    /// </summary>
+    private static float Until(Func<bool> done, float seconds)
     {
-        for (int i = 0; i < (int)Math.Ceiling(seconds / EngineLoop.FrameSeconds) + 1; i++)
+        int frames = 0;
+        for (; frames < FramesFor(seconds) && !done(); frames++)
         {
             EngineLoop.Frame();
             ClientEventManager.Instance.OnUpdate();
         }
-    }
-
-    /// <summary>The animator entering a state: the behaviour is bound to the model and called.</summary>
-    private static void Enter<T>(T state, MonoBehaviour model, string stateName) where T : StateMachineBehaviour
-    {
-        Animator animator = model.GetComponent<Animator>();
-        animator.Play(stateName);
-        state.OnStateEnter(animator, animator.GetCurrentAnimatorStateInfo(0), 0);
+        Assert.True(done());
+        return frames * EngineLoop.FrameSeconds;
     }
 
     [Fact]
@@ -182,7 +222,7 @@ public class BattleTests : TestScene
         // The entry copies the result before the scripts start the replay, which drops action 11
         // from its copy only.
         Make("BattleEnter").AddComponent<BattleEnterController>().StartCityDefend(pb, Map());
-        Frames(0.1f);
+        Until(() => CityDefendBattleManager.Instance.mCommands != null, 0.1f);
 
         PBBattleDungeonResult played = CityDefendBattleManager.Instance.mCommands;
         Assert.NotSame(pb, played);
@@ -194,6 +234,7 @@ public class BattleTests : TestScene
     [Fact]
     public void CityDefendReplayRunsToItsResult()
     {
+        // The scene: the wall in three parts and the arrow tower.
         GameObject wall = Make("WallObj");
         wall.transform.position = new Vector3(0, 0, 30);
         Make("WallObj1").transform.position = new Vector3(-40, 0, 30);
@@ -201,74 +242,69 @@ public class BattleTests : TestScene
         GameObject tower = Make("Jianta");
         tower.AddComponent<CityDefendJiantaBuilding>().mJiantaObj = tower;
 
-        // The tower shoots my squad, my squad hits the wall, then the spikes finish my squad.
-        PBBattleDungeonResult pb = Result(2, Command(53, 3, 0, 300), Command(0, 8, 0, 250, 40), Command(54, 3, 0, 700));
+        // The tower shoots my first squad, which then hits the wall; my second squad's arrows end
+        // the enemy's squad.
+        PBBattleDungeonResult pb = Result(1, Command(53, 3, 0, 300), Command(0, 8, 0, 250, 40), Command(1, 3, 9, 500));
+        pb.self.battle_items.Add(Item(1, 800));
         Make("BattleEnter").AddComponent<BattleEnterController>().StartCityDefend(pb, Map());
-        Frames(0.1f);
-
         CityDefendBattleManager manager = CityDefendBattleManager.Instance;
-        Assert.True(manager.IsFighting);
-        Assert.True(manager.isMyArmyFinishInit() && manager.IsEnermyArmyFinishInit());
-        CityDefendTeamInfo mine = manager.GetTeamByIndex(0);
-        Assert.Equal(new Vector3(-10, 0, -20), mine.basePos);
-        Assert.Equal(5f, mine.moveSpeed);
-        Assert.Equal(1.5f, mine.attackSpeed);
+        Until(() => manager.IsFighting && manager.isMyArmyFinishInit() && manager.IsEnermyArmyFinishInit(), 0.2f);
+        CityDefendTeamInfo first = manager.GetTeamByIndex(0);
+        CityDefendTeamInfo second = manager.GetTeamByIndex(1);
+        CityDefendTeamInfo theirs = manager.GetTeamByIndex(9);
+        Assert.Equal(new Vector3(-10, 0, -20), first.basePos);
+        Assert.Equal(5f, first.moveSpeed);
+        Assert.Equal(1.5f, first.attackSpeed);
         Assert.Contains("bar 51 100", _events);
-        Assert.Contains("bar 0 1000", _events);
+        Assert.Contains("bar 1 800", _events);
         Assert.Contains("bar 9 500", _events);
 
         // The tower waits out its 2 s cooldown; the damage shows 0.3 s after the volley.
-        Frames(2.5f);
-        Assert.Equal(700, mine.currentNum);
+        float took = Until(() => first.currentNum == 700, 3f);
+        Assert.True(took > 2f, "tower after " + took);
         Assert.Contains("hp 0 700", _events);
 
-        // My squad's attack state runs its wall hit.
-        Assert.Same(wall, manager.GetAttackTarget(0));
-        CityDefendAttackState attack = ScriptableObject.CreateInstance<CityDefendAttackState>();
-        attack.mHost = mine.heroObj;
-        Enter(attack, mine.heroObj, "attack");
-        Assert.Equal(40, wall.GetComponent<CityDefendWallBuilding>().HP);
-
-        Frames(1f);
-        Assert.Equal(0, mine.currentNum);
+        // The squads run to the wall; my first squad's attack state runs its wall hit.
+        Until(() => wall.GetComponent<CityDefendWallBuilding>().HP == 40, 15f);
         Assert.Contains("hp 51 40", _events);
-        Assert.Contains("hp 0 0", _events);
+        Assert.True(Vector3.Distance(first.heroObj.transform.position, wall.transform.position) < 10f);
+
+        // Then my second squad's attack plays its arrows, and the enemy's squad falls.
+        Until(() => theirs.currentNum == 0, 10f);
+        Assert.Contains("hp 9 0", _events);
+        Assert.Equal(800, second.currentNum);
         Assert.False(manager.IsFighting);
         Assert.DoesNotContain("city-defend result", _log.ToString());
 
-        // The result screen is asked for 4 s after the end, so the last numbers can be seen.
-        Frames(4f);
-        Assert.Contains("Hotfix: city-defend result 2", _log.ToString());
+        // The result screen is asked for 4 s after the end, so the last numbers can be seen; by
+        // then the fallen squad's death state has hidden it.
+        Until(() => _log.ToString().Contains("Hotfix: city-defend result 1"), 4.2f);
+        Assert.False(theirs.heroObj.gameObject.activeSelf);
+        Assert.True(first.heroObj.gameObject.activeSelf);
     }
 
     [Fact]
     public void FiveHeroReplayRunsToItsResult()
     {
-        // The replay applies action 9 itself; action 3 is the enemy squad's attack state's.
+        // The replay applies action 9 itself; action 3 is played by the enemy squad's attack state.
         PBBattleDungeonResult pb = Result(2, Command(0, 9, 9, 200), Command(9, 3, 0, 400), Command(0, 9, 9, 300));
         Make("BattleEnter").AddComponent<BattleEnterController>().StartBattle(pb, Map());
         CommonFiveBattleManager manager = CommonFiveBattleManager.Instance;
-        Frames(0.1f);
-        Assert.True(manager.IsFighting);
+        Until(() => manager.IsFighting && manager.isMyArmyFinishInit() && manager.IsEnermyArmyFinishInit(), 1f);
         CommonFiveTeamInfo mine = manager.mMyTeam[0];
         CommonFiveTeamInfo theirs = manager.mEnermyTeam[0];
         Assert.Equal(new Vector3(-10, 0, 20), theirs.basePos);
 
-        Frames(0.5f);
-        Assert.Equal(300, theirs.currentNum);
+        Until(() => theirs.currentNum == 300, 0.5f);
         Assert.Contains("pve 9 300", _events);
 
-        CommonFiveAttackState attack = ScriptableObject.CreateInstance<CommonFiveAttackState>();
-        attack.mHost = theirs.heroObj;
-        Enter(attack, theirs.heroObj, "attack");
-        Frames(0.5f);
-        Assert.Equal(600, mine.currentNum);
-        Assert.Equal(0, theirs.currentNum);
+        Until(() => mine.currentNum == 600, 15f);
         Assert.Contains("pve 0 600", _events);
+        Until(() => theirs.currentNum == 0, 1f);
         Assert.Contains("pve 9 0", _events);
         Assert.False(manager.IsFighting);
 
-        Frames(4f);
-        Assert.Contains("Hotfix: five-hero result 2", _log.ToString());
+        Until(() => _log.ToString().Contains("Hotfix: five-hero result 2"), 4.2f);
+        Assert.False(theirs.heroObj.gameObject.activeSelf);
     }
 }
