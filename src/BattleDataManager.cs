@@ -30,6 +30,19 @@ public partial class BattleDataManager : Singleton<BattleDataManager>
         return null;
     }
 
+    /// <summary>The first map of that Name (a scene's, such as the world's); null when none has it.</summary>
+    public BattleMapInfo GetMapInfoByName(string name)
+    {
+        foreach (BattleMapInfo info in _MapInfo.Values)
+        {
+            if (info.name == name)
+            {
+                return info;
+            }
+        }
+        return null;
+    }
+
     void LoadMapXml(string text)
     {
         Mono.Xml.SecurityParser sp = new Mono.Xml.SecurityParser();

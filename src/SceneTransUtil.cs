@@ -34,11 +34,15 @@ public class SceneTransUtil : SingletonMono<SceneTransUtil>
         });
     }
 
-    /// <summary>Goes to the world map with the view on the tile (x, y).</summary>
+    /// <summary>
+    /// Goes to the world map with the view on the tile (x, y). The world camera's preset comes
+    /// first: its field gives the tile bounds that SetWoldPos checks.
+    /// </summary>
     public static void Change2WorldPos(int x, int y, CommonDelegate.VoidDelegate callback)
     {
         Instance.EnterScene(WorldScene, () =>
         {
+            CameraTouch.SetWorldSceneCameraPos(Vector3.zero);
             CameraTouch.SetWoldPos(x, y);
             if (callback != null)
             {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using PBClientClass;
+using PelneZo;
 using UnityEngine;
 
 namespace Hotfix
@@ -7,7 +8,8 @@ namespace Hotfix
     /// <summary>
     /// The hot-fix scripts' main class: the game calls these by name through
     /// ILDomainManager.InvokeMainMethod. Before a player has signed in there is no role, no server
-    /// and no guide, and that is what they answer.
+    /// and no guide, and that is what they answer; what the game asks of the player is answered
+    /// as for a new player who has just signed in.
     /// </summary>
     public static class HotfixMain
     {
@@ -58,7 +60,106 @@ namespace Hotfix
         public static void ReloadConnectClear()
         {
         }
-    
+
+        // The heartbeat goes to the game server; there is none here, so it is written to the log.
+        // After the missed ones the reconnect prompt opens.
+        public static void SendKeepingAlive()
+        {
+            Debug.Log("Hotfix: keeping alive");
+        }
+
+        public static void ShowUIReloadConnectConfirm()
+        {
+            SingletonMono<GameUIManager>.Instance.ShowPanel(UIName.UIReloadConnectConfirm);
+        }
+
+        // The player who has just signed in: server time in this machine's time zone, a new
+        // player's city (main building level 1, every building opens), no guild, no camp, no item,
+        // no task finished, no bonus, idle armies; no id and no server opening time from a server.
+        public static int GetTimeZone()
+        {
+            return (int)System.TimeZoneInfo.Local.GetUtcOffset(System.DateTime.UtcNow).TotalSeconds;
+        }
+
+        public static long GetPlayerId()
+        {
+            return 0;
+        }
+
+        public static int OpenServerTime()
+        {
+            return 0;
+        }
+
+        public static int GetMainBuildingLevel()
+        {
+            return 1;
+        }
+
+        public static bool BuildingCanOpen(CommonEnum.BuildingType type, bool showTip)
+        {
+            return true;
+        }
+
+        public static bool ShowVitalityAnimation()
+        {
+            return false;
+        }
+
+        public static bool HaveGuild()
+        {
+            return false;
+        }
+
+        public static bool GuildManagerIsMember(long guid)
+        {
+            return false;
+        }
+
+        public static int GetMyCamp()
+        {
+            return (int)CommonEnum.Camp.NONE;
+        }
+
+        public static long GetItemNum(int itemId)
+        {
+            return 0;
+        }
+
+        public static bool CheckTasksIsFinished(List<TaskData> tasks)
+        {
+            return false;
+        }
+
+        public static int GetPropertyMaxNum(int baseNum, CommonEnum.PropertyType type)
+        {
+            return baseNum;
+        }
+
+        public static int GetArmyControlStatus(long guid)
+        {
+            return (int)CommonEnum.ArmyControlStatus.Idle;
+        }
+
+        public static int GetNpcCityStatusConfigId(long guid)
+        {
+            return 0;
+        }
+
+        // An item's type, from the item table (Unknown when the table lacks the id).
+        public static int ItemWrapGetItemTypeByID(int itemId)
+        {
+            ItemData data = DaojuDataProvider.Instance.GetItemDataByID(itemId);
+            return data == null ? (int)CommonEnum.ItemType.Unknown : data.type;
+        }
+
+        // The world map is the map config's map named after the world scene (none: 0).
+        public static int GetWorldSceneMapId()
+        {
+            BattleMapInfo map = Singleton<BattleDataManager>.Instance.GetMapInfoByName(SceneTransUtil.WorldScene);
+            return map == null ? 0 : map.id;
+        }
+
 
         // The battle replays. The game hands over the server's result and the map; the scripts
         // place the map, give the commands to the replay, make both sides and start the fight.

@@ -95,10 +95,13 @@ public class StartTests : TestScene
     }
 
     [Fact]
-    public void MissedHeartbeatsCloseTheSocketAndAnswersKeepItOpen()
+    public void MissedHeartbeatsCloseTheSocketAndOpenTheReconnectPromptAndAnswersKeepItOpen()
     {
         TcpListener server = new TcpListener(IPAddress.Loopback, 0);
         server.Start();
+        StartVM("start-tests");
+        SingletonMono<PanelManager>.Instance.RegisterScripts();
+        GameUIManager ui = SingletonMono<GameUIManager>.Instance;
         try
         {
             Singleton<GameStateMachine>.Instance.ChangeState(GameStateType.ChrCreate);
@@ -115,8 +118,10 @@ public class StartTests : TestScene
 
             Frames(30 * 4);
             Assert.True(SocketManager.Instance.IsConnceted);
+            Assert.False(ui.IsActive("UIReloadConnectConfirm"));
             Frames(30 * 2);
             Assert.False(SocketManager.Instance.IsConnceted);
+            Assert.True(ui.IsActive("UIReloadConnectConfirm"));
 
             // Without a connection the next beat gives up at once.
             heartbeat.Begin(0f, 1f);
@@ -129,6 +134,8 @@ public class StartTests : TestScene
             server.Stop();
             SocketManager.Instance.Close();
             Singleton<GameStateMachine>.DestroyInstance();
+            ui.UnLoadAll(true);
+            Singleton<ILDomainManager>.Instance.Reset();
         }
     }
 

@@ -122,6 +122,47 @@ public class WorldTests : TestScene
         SceneTransUtil.CurrentScene = string.Empty;
     }
 
+    [Fact]
+    public void TheWorldEntryPutsTheCameraOnTheTileWithinTheWorldMapsFieldAndStreamsTheBlocks()
+    {
+        StartVM("world-tests");
+        SingletonRoot();
+        Camera camera = MainCamera();
+        // The objects standing now outlive the level load, as the start scene's do; the camera
+        // stands for the world scene's own.
+        foreach (Transform t in UnityEngine.Object.FindObjectsOfType<Transform>())
+        {
+            if (t.parent == null)
+            {
+                UnityEngine.Object.DontDestroyOnLoad(t);
+            }
+        }
+        Singleton<BattleDataManager>.Instance.LoadBattleMapData("<battlemapconfig>" +
+            "<MapElement><MapId>7</MapId><Name>pass</Name><Field>40,80,140,220,0,10,-10,-40</Field></MapElement>" +
+            "<MapElement><MapId>3</MapId><Name>World</Name><CameraP>0,40,30</CameraP><CameraR>50,180,0</CameraR>" +
+            "<Field>40,80,140,220,0,300,-300,-40</Field></MapElement></battlemapconfig>");
+        MapSplitLoader.Instance.LoadMapConfig(Blocks(
+            new object[] { 50, 50, "dikuai_near", MapManager.MapGroundType.NormalMap, 1 },
+            new object[] { 400, 50, "dikuai_far", MapManager.MapGroundType.NormalMap, 3 }));
+
+        bool entered = false;
+        SceneTransUtil.Change2WorldPos(120, 60, () => entered = true);
+        Frames(3);
+        Assert.True(entered);
+        Assert.Equal("World", SceneTransUtil.CurrentScene);
+        Near(new Vector3(120, 40, -30), camera.transform.position);
+        Assert.Equal(new Vector2(120, 60), WorldMapRayPosition.CurrentXY);
+        Assert.NotNull(GameObject.Find("dikuai_near"));
+        Assert.Null(GameObject.Find("dikuai_far"));
+
+        _made.Add(GameObject.Find("dikuai_near"));
+        _made.Add(GameObject.Find("World"));
+        MapSplitLoader.Instance.Clear();
+        SceneTransUtil.Instance.Clear();
+        WorldMapRayPosition.CurrentXY = Vector2.zero;
+        Singleton<ILDomainManager>.Instance.Reset();
+    }
+
     private const string ModelEffectXml =
         "<root>" +
         "<ModelEffect><Id>5</Id>" +
