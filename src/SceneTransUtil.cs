@@ -63,9 +63,12 @@ public class SceneTransUtil : SingletonMono<SceneTransUtil>
             }
             return;
         }
+        // The loading screen covers the change until the scene is in.
+        SingletonMono<GameUIManager>.Instance.ShowPanel(UIUtil.GetLoadingUIName());
         SingletonMono<ResourceManager>.Instance.LoadLevelCall("scene/" + scene, scene, () =>
         {
             CurrentScene = scene;
+            SingletonMono<GameUIManager>.Instance.ClosePanel(UIUtil.GetLoadingUIName());
             if (callback != null)
             {
                 callback();

@@ -40,7 +40,8 @@ public class TimerManager : SingletonMono<TimerManager>
         get
         {
             // Stamp 1000 set at realtime 5.2 reads 1003 at realtime 8.9, because floor(3.7) is 3.
-            return _ServerInitTimeStamp + Mathf.FloorToInt(Time.realtimeSinceStartup - _TimeStampInitTime);
+            // Without a stamp it reads 0 (unset).
+            return _ServerInitTimeStamp == 0 ? 0 : _ServerInitTimeStamp + Mathf.FloorToInt(Time.realtimeSinceStartup - _TimeStampInitTime);
         }
     }
 

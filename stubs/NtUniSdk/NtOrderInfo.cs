@@ -1,6 +1,6 @@
 // Stand-in for the NtUniSdk platform SDK's order record (NtOrderInfo), as the SDK reports an order
-// check. Billing is not here: no order is ever paid, so the status stays a failed check whatever the
-// JSON says; the ids and the error reason are read from the JSON it gets.
+// check. Billing is not here: nothing in a run reports an order. The status, the ids and the error
+// reason are read from the JSON it gets; an order without a status stays a failed check (unpaid).
 using LitJson;
 
 namespace NtUniSdk.Unity3d
@@ -24,6 +24,10 @@ namespace NtUniSdk.Unity3d
             order.sdkOrderId = Text(json, "sdkOrderId");
             order.productId = Text(json, "productId");
             order.orderErrReason = Text(json, "orderErrReason");
+            if (json.ContainsKey("orderStatus") && json["orderStatus"] != null && json["orderStatus"].IsInt)
+            {
+                order.orderStatus = (OrderStatus)(int)json["orderStatus"];
+            }
             return order;
         }
 

@@ -132,21 +132,14 @@ public class JobsTests : TestScene
     }
 
     [Fact]
-    public void TheSdkSignInIsKeptAnOrderIsNeverPaidAndSignOutReloads()
+    public void TheSdkSignInIsKeptAPaidOrderIsPaidOneWithoutStatusIsNotAndSignOutReloads()
     {
         SingletonMono<PanelManager>.Instance.RegisterScripts();
         MainCamera();
         GameStateMachine machine = Singleton<GameStateMachine>.Instance;
         SdkCallbackManager sdk = SingletonMono<SdkCallbackManager>.Instance;
         string[] props = { "UIN", "SESSION", "SAUTH_JSON", "UDID" };
-        // The objects standing now outlive the reload's level load, as the start scene's do.
-        foreach (Transform t in UnityEngine.Object.FindObjectsOfType<Transform>())
-        {
-            if (t.parent == null)
-            {
-                UnityEngine.Object.DontDestroyOnLoad(t);
-            }
-        }
+        KeepThroughLevelLoads();
         try
         {
             machine.ChangeState(GameStateType.Login);
@@ -161,8 +154,11 @@ public class JobsTests : TestScene
             Assert.Equal(GameStateType.Login, machine.CurrentState);
 
             machine.ChangeState(GameStateType.Guide);
-            sdk.OnOrderCheck(0, JsonMapper.ToObject("{\"orderId\":\"o1\",\"productId\":\"gems_60\",\"orderStatus\":1}"));
+            // This test's own order reports: one without a status is unpaid, a paid one is paid.
+            sdk.OnOrderCheck(0, JsonMapper.ToObject("{\"orderId\":\"o1\",\"productId\":\"gems_60\"}"));
             Assert.False(sdk.mIsPaySuccess);
+            sdk.OnOrderCheck(0, JsonMapper.ToObject("{\"orderId\":\"o2\",\"productId\":\"gems_60\",\"orderStatus\":1}"));
+            Assert.True(sdk.mIsPaySuccess);
 
             sdk.OnLogoutDone(0, string.Empty);
             Assert.Equal(string.Empty, sdk.mSession);
@@ -178,6 +174,7 @@ public class JobsTests : TestScene
                 SdkU3d.setPropStr(prop, string.Empty);
             }
             GameStart.CanLogout = false;
+            sdk.mIsPaySuccess = false;
             SingletonMono<GameUIManager>.Instance.UnLoadAll(true);
             Singleton<GameStateMachine>.DestroyInstance();
         }

@@ -149,27 +149,76 @@ public class StartTests : TestScene
     }
 
     [Fact]
-    public void NoticeListIsFetchedAndParsed()
+    public void AtLoginAnUnsetClockReadsThisMachinesTimeAndTheNoticesAreFilteredAgainstIt()
     {
-        string notices = "<Announcement>" +
-            "<Data id=\"2\" button=\"OK\" title=\"Open\" content=\"a*b#c\" starttime=\"0\" closetime=\"0\"/>" +
-            "<Data id=\"3\" title=\"Old\" content=\"x\" starttime=\"1\" closetime=\"2\"/>" +
-            "<Other/></Announcement>";
-        using (LocalServer server = new LocalServer(new Dictionary<string, string> { { "/", notices } }))
+        SingletonMono<PanelManager>.Instance.RegisterScripts();
+        MainCamera();
+        TimerManager timers = SingletonMono<TimerManager>.Instance;
+        // No server stamp, and more than a second since the start.
+        timers.Clear();
+        Frames(FramesFor(1f));
+        try
         {
-            Singleton<AssetCoreManager>.Instance.InitVersionInfo("{\"UpdateServer\":\"" + server.Url + "\"}");
-            Singleton<TimerManager>.Instance.InitServerTimeByStamp(0);
-            bool finished = false;
-            AnnouncementManager announcements = SingletonMono<AnnouncementManager>.Instance;
-            announcements.StartGetAnnounce(() => finished = true);
-            FramesUntil(() => finished);
+            Singleton<GameStateMachine>.Instance.ChangeState(GameStateType.Login);
+            int now = (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            Assert.InRange(timers.CurrentServerTime, now - 2, now + 1);
 
-            List<AnnouncementInfo> all = announcements.GetInfos(false);
-            Assert.Equal(2, all.Count);
-            Assert.Equal(new[] { "a\nb", "c" }, all[0].mContexts.ToArray());
-            Assert.Equal("OK", all[0].mButtonStr);
-            AnnouncementInfo active = Assert.Single(announcements.GetInfos(true));
-            Assert.Equal(2, active.mId);
+            string notices = "<Announcement>" +
+                "<Data id=\"2\" button=\"OK\" title=\"Open\" content=\"a*b#c\" starttime=\"0\" closetime=\"0\"/>" +
+                "<Data id=\"3\" title=\"Old\" content=\"x\" starttime=\"1\" closetime=\"2\"/>" +
+                "<Data id=\"4\" title=\"Began an hour ago\" content=\"x\" starttime=\"" + (now - 3600) + "\" closetime=\"" + (now + 3600) + "\"/>" +
+                "<Data id=\"5\" title=\"Ended an hour ago\" content=\"x\" starttime=\"" + (now - 7200) + "\" closetime=\"" + (now - 3600) + "\"/>" +
+                "<Other/></Announcement>";
+            using (LocalServer server = new LocalServer(new Dictionary<string, string> { { "/", notices } }))
+            {
+                Singleton<AssetCoreManager>.Instance.InitVersionInfo("{\"UpdateServer\":\"" + server.Url + "\"}");
+                bool finished = false;
+                AnnouncementManager announcements = SingletonMono<AnnouncementManager>.Instance;
+                announcements.StartGetAnnounce(() => finished = true);
+                FramesUntil(() => finished);
+
+                List<AnnouncementInfo> all = announcements.GetInfos(false);
+                Assert.Equal(4, all.Count);
+                Assert.Equal(new[] { "a\nb", "c" }, all[0].mContexts.ToArray());
+                Assert.Equal("OK", all[0].mButtonStr);
+                Assert.Equal(new[] { 2, 4 }, announcements.GetInfos(true).Select(info => info.mId));
+                Assert.True(all[3].GetIsFinished());
+            }
+        }
+        finally
+        {
+            GameStart.CanLogout = false;
+            SingletonMono<GameUIManager>.Instance.UnLoadAll(true);
+            Singleton<GameStateMachine>.DestroyInstance();
+        }
+    }
+
+    [Fact]
+    public void MainGameClosesTheLoginPanelOnceTheSceneChangesLoadingScreenHasCome()
+    {
+        StartVM("start-tests");
+        SingletonMono<PanelManager>.Instance.RegisterScripts();
+        MainCamera();
+        GameUIManager ui = SingletonMono<GameUIManager>.Instance;
+        KeepThroughLevelLoads();
+        try
+        {
+            UIUtil.ShowMainLogin();
+            Singleton<GameStateMachine>.Instance.ChangeState(GameStateType.MainGame);
+            Assert.True(ui.IsActive(UIUtil.GetLoadingUIName()));
+            Frames(3);
+            Assert.Equal(SceneTransUtil.MainCityScene, SceneTransUtil.CurrentScene);
+            Assert.False(ui.IsActive(UIUtil.GetLoadingUIName()));
+            Assert.False(ui.IsActive("UIMainLogin"));
+        }
+        finally
+        {
+            _made.Add(GameObject.Find(SceneTransUtil.MainCityScene));
+            SingletonMono<GameSocketState>.Instance.CancelInvoke();
+            ui.UnLoadAll(true);
+            Singleton<GameStateMachine>.DestroyInstance();
+            SceneTransUtil.CurrentScene = string.Empty;
+            Singleton<ILDomainManager>.Instance.Reset();
         }
     }
 

@@ -73,6 +73,18 @@ public abstract class TestScene : IDisposable
         }
     }
 
+    /// <summary>The objects standing now outlive a level load, as the start scene's do.</summary>
+    protected static void KeepThroughLevelLoads()
+    {
+        foreach (Transform t in UnityEngine.Object.FindObjectsOfType<Transform>())
+        {
+            if (t.parent == null)
+            {
+                UnityEngine.Object.DontDestroyOnLoad(t);
+            }
+        }
+    }
+
     protected static void Frames(int n)
     {
         for (int i = 0; i < n; i++)

@@ -157,8 +157,8 @@ public class UiTests : TestScene
             Assert.Same(camera, script.transform.parent);
             Assert.Equal(name, script.name);
             Assert.Equal(module._Depth, ui.LoadedPanel[name].depth);
-            // The two that show a given text close themselves when opened without it.
-            Assert.True(ui.IsActive(name) || name == "UIActivityhelp" || name == "UIWorldBuffBaiFangSuccess", name);
+            // The three that show a given text close themselves when opened without it.
+            Assert.True(ui.IsActive(name) || name == "UIActivityhelp" || name == "UIWorldBuffBaiFangSuccess" || name == "UIConfirm", name);
             Assert.Equal(!panels.IsNoMask(name), script.transform.Find("maskpanel") != null);
 
             ui.ClosePanel(name);
@@ -291,6 +291,54 @@ public class UiTests : TestScene
         finally
         {
             UnityEngine.Object.DestroyImmediate(prefab.transform.Find("Anchor").gameObject);
+        }
+    }
+
+    [Fact]
+    public void Confirm_ShowsItsTexts_CancelOnlyWhenAsked_AndAKicksOkReloadsToLogin()
+    {
+        GameUIManager ui = Ui();
+        GameObject prefab = Prefab("UIConfirm");
+        Node(prefab, "Anchor/content", typeof(UILabel));
+        Node(prefab, "Anchor/queren_btn", typeof(UIButton));
+        Node(prefab, "Anchor/queren_btn/Label", typeof(UILabel)).GetComponent<UILabel>().text = "OK";
+        Node(prefab, "Anchor/quxiao_btn", typeof(UIButton));
+        Node(prefab, "Anchor/quxiao_btn/Label", typeof(UILabel));
+        GameStateMachine machine = Singleton<GameStateMachine>.Instance;
+        KeepThroughLevelLoads();
+        try
+        {
+            bool cancelled = false;
+            UIUtil.ShowConfirm(null, () => cancelled = true, "Leave?", "Yes", "No", NGUIText.Alignment.Left, true);
+            Frames(1);
+            Transform box = ui.GetWindow("UIConfirm").transform;
+            UILabel content = box.Find("Anchor/content").GetComponent<UILabel>();
+            Assert.Equal("Leave?", content.text);
+            Assert.Equal(NGUIText.Alignment.Left, content.alignment);
+            Assert.Equal("Yes", box.Find("Anchor/queren_btn/Label").GetComponent<UILabel>().text);
+            Assert.Equal("No", box.Find("Anchor/quxiao_btn/Label").GetComponent<UILabel>().text);
+            UICamera.Notify(box.Find("Anchor/quxiao_btn").gameObject, "OnClick", null);
+            Assert.True(cancelled);
+            Assert.False(ui.IsActive("UIConfirm"));
+
+            // A kick asks with the kick text, the usual ok text and no cancel; ok reloads to Login.
+            SingletonMono<GameSocketState>.Instance.KickByOther(null);
+            Frames(1);
+            Assert.Equal(Singleton<StringManager>.Instance.GetValue("kickbyother"), content.text);
+            Assert.Equal("OK", box.Find("Anchor/queren_btn/Label").GetComponent<UILabel>().text);
+            Assert.False(box.Find("Anchor/quxiao_btn").gameObject.activeSelf);
+            UICamera.Notify(box.Find("Anchor/queren_btn").gameObject, "OnClick", null);
+            Assert.Equal(GameStateType.Reload, machine.CurrentState);
+            Frames(3);
+            Assert.Equal(GameStateType.Login, machine.CurrentState);
+            _made.Add(GameObject.Find("GameClear"));
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(prefab.transform.Find("Anchor").gameObject);
+            GameStart.CanLogout = false;
+            SingletonMono<GameSocketState>.Instance.CancelInvoke();
+            Singleton<GameStateMachine>.DestroyInstance();
         }
     }
 }
