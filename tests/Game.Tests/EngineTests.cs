@@ -239,13 +239,7 @@ public class EngineTests : TestScene
     [Fact]
     public void DontDestoryObjectKeepsItsTreeThroughALevelLoad()
     {
-        foreach (Transform t in UnityEngine.Object.FindObjectsOfType<Transform>())
-        {
-            if (t.parent == null)
-            {
-                UnityEngine.Object.DontDestroyOnLoad(t);
-            }
-        }
+        KeepThroughLevelLoads();
         GameObject kept = Make("kept");
         kept.AddComponent<DontDestoryObject>();
         GameObject child = Make("child", kept.transform);

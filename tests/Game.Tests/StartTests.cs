@@ -100,6 +100,7 @@ public class StartTests : TestScene
         TcpListener server = new TcpListener(IPAddress.Loopback, 0);
         server.Start();
         StartVM("start-tests");
+        MainCamera();
         SingletonMono<PanelManager>.Instance.RegisterScripts();
         GameUIManager ui = SingletonMono<GameUIManager>.Instance;
         try

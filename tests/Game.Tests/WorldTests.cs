@@ -128,15 +128,8 @@ public class WorldTests : TestScene
         StartVM("world-tests");
         SingletonRoot();
         Camera camera = MainCamera();
-        // The objects standing now outlive the level load, as the start scene's do; the camera
-        // stands for the world scene's own.
-        foreach (Transform t in UnityEngine.Object.FindObjectsOfType<Transform>())
-        {
-            if (t.parent == null)
-            {
-                UnityEngine.Object.DontDestroyOnLoad(t);
-            }
-        }
+        // The camera stands for the world scene's own.
+        KeepThroughLevelLoads();
         Singleton<BattleDataManager>.Instance.LoadBattleMapData("<battlemapconfig>" +
             "<MapElement><MapId>7</MapId><Name>pass</Name><Field>40,80,140,220,0,10,-10,-40</Field></MapElement>" +
             "<MapElement><MapId>3</MapId><Name>World</Name><CameraP>0,40,30</CameraP><CameraR>50,180,0</CameraR>" +
