@@ -96,6 +96,33 @@ namespace Hotfix
             return 1;
         }
 
+        public static int PlayerLevel()
+        {
+            return 1;
+        }
+
+        // The lord chosen at the character's making: the first one.
+        public static int GetPlayerHead()
+        {
+            return (int)CommonEnum.ChengZhu.caocao;
+        }
+
+        public static bool IsMyPalyerHero(int heroId)
+        {
+            return false;
+        }
+
+        public static float GetPlayerAddPropsPercentById(CommonEnum.PropertyType type)
+        {
+            return 0f;
+        }
+
+        // The player's city on the world map: no server has placed it.
+        public static Vector2 WorldPos()
+        {
+            return Vector2.zero;
+        }
+
         public static bool BuildingCanOpen(CommonEnum.BuildingType type, bool showTip)
         {
             return true;
