@@ -31,6 +31,8 @@ public static class Program
         new[] { "3DUICamera", "Camera", "DontDestoryObject" },
         new[] { "Main Camera", "Camera", "CameraTouch" },
         new[] { "GameStart", "DontDestoryObject", "GameStart" },
+        new[] { "LoginMoviePlayer", "DontDestoryObject", "LoginMoviePlayer" },
+        new[] { "LoginMoviePlayer/quard", "MediaPlayerCtrl" },
     };
 
     public static int Main(string[] args)

@@ -230,11 +230,12 @@ public class ScenesTests : TestScene
     {
         Camera camera = MainCamera();
         camera.gameObject.AddComponent<CameraTouch>();
+        // The start movie as the art gives it: its script, and on the child "quard" the video with its file.
         GameObject prefab = Resources.Load<GameObject>("prefab/StartMoviePlayer");
         if (prefab.GetComponent<StartMoviePlayer>() == null)
         {
             GameObject quard = new GameObject("quard");
-            quard.AddComponent<MediaPlayerCtrl>();
+            quard.AddComponent<MediaPlayerCtrl>().m_strFileName = "start.mp4";
             quard.transform.parent = prefab.transform;
             prefab.AddComponent<StartMoviePlayer>();
         }
@@ -248,6 +249,10 @@ public class ScenesTests : TestScene
         Assert.Same(SingletonMono<GameUIManager>.Instance.uiRoot.transform, player.transform.parent);
         Frames(1);
         Assert.False(SingletonMono<GameUIManager>.Instance.IsActive("UIFilm"));
+        Assert.Equal(0, ended);
+        // No decoder plays the video: it ends by itself on the next frame, and the end callback runs once.
+        Frames(1);
+        Assert.Equal(1, ended);
         Frames(FramesFor(10f));
         Assert.True(SingletonMono<GameUIManager>.Instance.IsActive("UIFilm"));
 
@@ -256,15 +261,42 @@ public class ScenesTests : TestScene
         Frames(10);
         Near(before, camera.transform.position);
 
-        MediaPlayerCtrl video = player.GetComponentInChildren<MediaPlayerCtrl>();
-        video.OnEnd();
-        video.OnVideoError(MediaPlayerCtrl.MEDIAPLAYER_ERROR.MEDIA_ERROR_UNKNOWN, MediaPlayerCtrl.MEDIAPLAYER_ERROR.MEDIA_ERROR_UNKNOWN);
         Assert.Equal(1, ended);
 
         Singleton<GameStateMachine>.Instance.ChangeState(GameStateType.Guide);
         Frames(1);
         Assert.True(player == null);
         SingletonMono<GameUIManager>.Instance.UnLoadAll(true);
+    }
+
+    [Fact]
+    public void TheLoginMovieGoesOnWithoutADecoderAndTheMainGameRemovesIt()
+    {
+        // The login movie as the start scene holds it, its video on the child "quard".
+        GameObject login = Make("LoginMoviePlayer");
+        LoginMoviePlayer movie = login.AddComponent<LoginMoviePlayer>();
+        Make("quard", login.transform).AddComponent<MediaPlayerCtrl>();
+        int ready = 0;
+        movie.OnReadPlay = () => ready++;
+        Frames(FramesFor(7.6f));
+        Assert.Equal(0, ready);
+        // After 7.6 s the second video is loaded; it cannot be decoded, and the ready callback runs.
+        Frames(2);
+        Assert.Equal(1, ready);
+
+        // The main game, entered from the login with its loading panel up and the main city in.
+        MainCamera();
+        SingletonMono<PanelManager>.Instance.RegisterScripts();
+        SingletonMono<GameUIManager>.Instance.ShowPanel(UIUtil.GetLoadingUIName());
+        SceneTransUtil.CurrentScene = SceneTransUtil.MainCityScene;
+        Singleton<GameStateMachine>.Instance.ChangeState(GameStateType.MainGame);
+        Frames(1);
+        Assert.True(login == null);
+
+        SingletonMono<GameSocketState>.Instance.CancelInvoke();
+        SingletonMono<GameUIManager>.Instance.UnLoadAll(true);
+        Singleton<GameStateMachine>.DestroyInstance();
+        SceneTransUtil.CurrentScene = string.Empty;
     }
 
     [Fact]
