@@ -1,3 +1,4 @@
+using System.Collections;
 using PelneZo;
 using UnityEngine;
 
@@ -69,6 +70,16 @@ public class SceneTransUtil : SingletonMono<SceneTransUtil>
         }
         // The loading screen covers the change until the scene is in.
         SingletonMono<GameUIManager>.Instance.ShowPanel(UIUtil.GetLoadingUIName());
+        StartCoroutine(LoadWhenCovered(scene, callback));
+    }
+
+    /// <summary>Loads the scene once the loading screen is up, so that it is never closed before it has come.</summary>
+    private IEnumerator LoadWhenCovered(string scene, CommonDelegate.VoidDelegate callback)
+    {
+        while (!SingletonMono<GameUIManager>.Instance.IsActive(UIUtil.GetLoadingUIName()))
+        {
+            yield return null;
+        }
         SingletonMono<ResourceManager>.Instance.LoadLevelCall("scene/" + scene, scene, () =>
         {
             CurrentScene = scene;

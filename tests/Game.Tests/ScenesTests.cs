@@ -290,8 +290,7 @@ public class ScenesTests : TestScene
         SingletonMono<GameUIManager>.Instance.ShowPanel(UIUtil.GetLoadingUIName());
         SceneTransUtil.CurrentScene = SceneTransUtil.MainCityScene;
         Singleton<GameStateMachine>.Instance.ChangeState(GameStateType.MainGame);
-        Frames(1);
-        Assert.True(login == null);
+        FramesUntil(() => login == null);
 
         SingletonMono<GameSocketState>.Instance.CancelInvoke();
         SingletonMono<GameUIManager>.Instance.UnLoadAll(true);

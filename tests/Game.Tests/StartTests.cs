@@ -213,10 +213,10 @@ public class StartTests : TestScene
         {
             UIUtil.ShowMainLogin();
             Singleton<GameStateMachine>.Instance.ChangeState(GameStateType.MainGame);
-            Assert.True(ui.IsActive(UIUtil.GetLoadingUIName()));
-            Frames(3);
+            FramesUntil(() => ui.IsActive(UIUtil.GetLoadingUIName()));
+            Assert.NotEqual(SceneTransUtil.MainCityScene, SceneTransUtil.CurrentScene);
+            FramesUntil(() => !ui.IsActive(UIUtil.GetLoadingUIName()));
             Assert.Equal(SceneTransUtil.MainCityScene, SceneTransUtil.CurrentScene);
-            Assert.False(ui.IsActive(UIUtil.GetLoadingUIName()));
             Assert.False(ui.IsActive("UIMainLogin"));
         }
         finally

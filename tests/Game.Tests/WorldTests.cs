@@ -127,6 +127,7 @@ public class WorldTests : TestScene
     {
         StartVM("world-tests");
         SingletonRoot();
+        SingletonMono<PanelManager>.Instance.RegisterScripts();
         Camera camera = MainCamera();
         // The camera stands for the world scene's own.
         KeepThroughLevelLoads();
@@ -140,8 +141,7 @@ public class WorldTests : TestScene
 
         bool entered = false;
         SceneTransUtil.Change2WorldPos(120, 60, () => entered = true);
-        Frames(3);
-        Assert.True(entered);
+        FramesUntil(() => entered);
         Assert.Equal("World", SceneTransUtil.CurrentScene);
         Near(new Vector3(120, 40, -30), camera.transform.position);
         Assert.Equal(new Vector2(120, 60), WorldMapRayPosition.CurrentXY);
@@ -152,6 +152,7 @@ public class WorldTests : TestScene
         _made.Add(GameObject.Find("World"));
         MapSplitLoader.Instance.Clear();
         SceneTransUtil.Instance.Clear();
+        SingletonMono<GameUIManager>.Instance.UnLoadAll(true);
         WorldMapRayPosition.CurrentXY = Vector2.zero;
         Singleton<ILDomainManager>.Instance.Reset();
     }
