@@ -31,7 +31,12 @@ namespace UnityEngine
             if (asset == null)
             {
                 asset = Placeholder(path, systemTypeInstance);
-                s_Held[path].Add(asset);
+                List<Object> held;
+                if (!s_Held.TryGetValue(path, out held))
+                {
+                    s_Held[path] = held = new List<Object>();
+                }
+                held.Add(asset);
             }
             return asset;
         }
@@ -40,11 +45,7 @@ namespace UnityEngine
         internal static Object Held(string path, Type type)
         {
             List<Object> held;
-            if (!s_Held.TryGetValue(path, out held))
-            {
-                s_Held[path] = held = new List<Object>();
-            }
-            return held.Find(asset => asset != null && type.IsInstanceOfType(asset));
+            return s_Held.TryGetValue(path, out held) ? held.Find(asset => asset != null && type.IsInstanceOfType(asset)) : null;
         }
 
         /// <summary>A blank asset of the type asked for, named after the last part of the path.</summary>
