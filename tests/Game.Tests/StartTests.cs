@@ -277,6 +277,8 @@ public class StartTests : TestScene
             Assert.Contains("ILDomainManager: VM started with Hotfix.HotfixMain", log);
             Assert.Contains("Hotfix: config loaded", log);
             Assert.Matches("reached Login at frame [0-9]+; open panels: .*UIMainLogin.*UIKoreaTerms", log);
+            // The shipped tables load with no throw (allevent holds speak's quest story).
+            Assert.DoesNotContain("Exception", log);
         }
         Assert.True(File.Exists(Path.Combine(work, "conf", "gameconfig")));
     }
