@@ -1,7 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Loads a named movie and places itself under the UI root.
+/// Loads a named movie and places itself under the UI root; the video plays on the child "quard".
+/// The callback that SetMovie gives runs once when the video ends or fails to play.
 /// </summary>
 public class FilmMovie : MonoBehaviour
 {
@@ -11,11 +12,19 @@ public class FilmMovie : MonoBehaviour
 
     private string mCurName = string.Empty;
 
+    private MediaPlayerCtrl mMediaPlayer;
+
     public void Init()
     {
         if (mbInit) return;
 
         mbInit = true;
+        mMediaPlayer = ObjectCommon.GetChildComponent<MediaPlayerCtrl>(gameObject, "quard");
+        if (mMediaPlayer != null)
+        {
+            mMediaPlayer.OnEnd += OnVideoEnd;
+            mMediaPlayer.OnVideoError += OnVideoError;
+        }
     }
 
     public void SetMovie(string moviename, CommonDelegate.VoidDelegate func)
@@ -49,7 +58,22 @@ public class FilmMovie : MonoBehaviour
 
     private void RecvLoad(object obj)
     {
+        if (mMediaPlayer != null)
+            mMediaPlayer.Load(obj as string);
+    }
 
+    private void OnVideoError(MediaPlayerCtrl.MEDIAPLAYER_ERROR errorCode, MediaPlayerCtrl.MEDIAPLAYER_ERROR errorCodeExtra)
+    {
+        OnVideoEnd();
+    }
+
+    // The callback is cleared as it runs, so it runs once however the video ends.
+    private void OnVideoEnd()
+    {
+        CommonDelegate.VoidDelegate func = mFunc;
+        mFunc = null;
+        if (func != null)
+            func();
     }
 
 }

@@ -200,6 +200,33 @@ public class ScenesTests : TestScene
     }
 
     [Fact]
+    public void AFilmsMovieStepEndsWhenItsVideoEndsAndTheFilmGoesOnByItself()
+    {
+        // The film movie as the art gives it: its script, and on the child "quard" the video.
+        GameObject prefab = Resources.Load<GameObject>("prefab/filmmovie");
+        if (prefab.GetComponent<FilmMovie>() == null)
+        {
+            new GameObject("quard").AddComponent<MediaPlayerCtrl>().transform.parent = prefab.transform;
+            prefab.AddComponent<FilmMovie>();
+        }
+        FilmManager films = SingletonMono<FilmManager>.Instance;
+        films.InitData("<film><FilmData filmname=\"cg\"><A type=\"movie\" action=\"1\" name=\"cg.mp4\"/>" +
+            "<A type=\"remove\" action=\"2\" resid=\"maincamera\"/></FilmData></film>");
+        int ended = 0;
+        FilmCtrl.Instance.PlayFilm("cg", () => ended++);
+        FilmMovie movie = UnityEngine.Object.FindObjectOfType<FilmMovie>();
+        CommonDelegate.VoidDelegate finish = GetField<CommonDelegate.VoidDelegate>(movie, "mFunc");
+        int calls = 0;
+        SetField(movie, "mFunc", (CommonDelegate.VoidDelegate)(() => { calls++; finish(); }));
+
+        // No decoder plays the video: it ends, and the film goes on to its next step and its end.
+        FramesUntil(() => ended == 1);
+        Assert.Equal(1, calls);
+        Assert.True(movie == null);
+        Assert.False(FilmCtrl.Instance.IsPlaying);
+    }
+
+    [Fact]
     public void SkippingAFilmEndsItAndRemovesWhatItBroughtIn()
     {
         MainCamera();
