@@ -49,6 +49,8 @@ public class CameraPushDriver : PelneZo.SingletonMono<CameraPushDriver>
         mPathTime = pathTime;
         mPathSpeed = pathSpeed;
         mDel = dels;
+        mCurrentIndex = 0;
+        mDeltatime = 0;
     }
 
     /// <summary>
