@@ -79,6 +79,16 @@ public class CameraTouch : MonoBehaviour
     /// registration per component lifetime.
     /// </summary>
     protected void OnEnable() { 
+        EasyTouch.On_TouchStart         -= On_TouchStart;
+        EasyTouch.On_Swipe              -= On_Swipe;
+        EasyTouch.On_Drag               -= On_Drag;
+        EasyTouch.On_SimpleTap          -= On_SimpleTap;
+        EasyTouch.On_LongTapStart       -= On_LongTapStart;
+        EasyTouch.On_SwipeStart         -= OnSwipeStart;
+        EasyTouch.On_SwipeEnd           -= On_SwipeEnd;
+        EasyTouch.On_DoubleTap          -= On_DoubleTap;
+        EasyTouch.On_DragStart          -= OnDragStart;
+        EasyTouch.On_DragEnd            -= On_DragEnd;
         EasyTouch.On_TouchStart         += On_TouchStart;
         EasyTouch.On_Swipe              += On_Swipe;
         EasyTouch.On_Drag               += On_Drag;
