@@ -385,7 +385,7 @@ public class CityDefendBattleManager : MonoBehaviour
             else if (mCommands.commands[i].action == (int)BattleDefaults.BattleActionCode.HITWALL)
             {
                 var info = GetTeamByIndex(index);
-                if (info == null)
+                if (info == null || mWall == null)
                 {
                     return null;
                 }
