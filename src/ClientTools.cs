@@ -509,16 +509,16 @@ public class ClientTools
 
 		int s = (int)timeSpan.TotalDays;
 		s = s < 0 ? 0 : s;
-		if (timeSpan.Days > 1)
+		if (timeSpan.Days >= 1)
 		{
 			_TimeStrBuilder.Append(s + day);
 		}
-		else if (timeSpan.Hours > 1 && timeSpan.Days < 1)
+		else if (timeSpan.Hours >= 1 && timeSpan.Days < 1)
 		{
 			s = timeSpan.Hours < 0 ? 0 : timeSpan.Hours;
 			_TimeStrBuilder.Append(s + hour);
 		}
-		else if (timeSpan.Hours < 1 && timeSpan.Days < 1 && timeSpan.Minutes > 1)
+		else if (timeSpan.Hours < 1 && timeSpan.Days < 1 && timeSpan.Minutes >= 1)
 		{
 			s = timeSpan.Minutes < 0 ? 0 : timeSpan.Minutes;
 			_TimeStrBuilder.Append(s + minute);
@@ -640,16 +640,16 @@ public class ClientTools
 		int s = (int)timeSpan.TotalDays;
 		s = s < 0 ? 0 : s;
 
-		if (timeSpan.Days > 1)
+		if (timeSpan.Days >= 1)
 		{
 			_TimeStrBuilder.Append(s + day);
 		}
-		else if (timeSpan.Hours > 1 && timeSpan.Days < 1)
+		else if (timeSpan.Hours >= 1 && timeSpan.Days < 1)
 		{
 			s = timeSpan.Hours < 0 ? 0 : timeSpan.Hours;
 			_TimeStrBuilder.Append(s + hour);
 		}
-		else if (timeSpan.Hours < 1 && timeSpan.Days < 1 && timeSpan.Minutes > 1)
+		else if (timeSpan.Hours < 1 && timeSpan.Days < 1 && timeSpan.Minutes >= 1)
 		{
 			s = timeSpan.Minutes < 0 ? 0 : timeSpan.Minutes;
 			_TimeStrBuilder.Append(s + minute);
@@ -2641,13 +2641,13 @@ public class ClientTools
 		{
 			timeHour = string.Format("0{0}",dtStart.Hour);
 		}
-		if (dtStart.Second >= 10)
+		if (dtStart.Minute >= 10)
 		{
-			timeSecond = dtStart.Second.ToString();
+			timeSecond = dtStart.Minute.ToString();
 		}
 		else
 		{
-			timeSecond = string.Format("0{0}",dtStart.Second);
+			timeSecond = string.Format("0{0}",dtStart.Minute);
 		}
 		return string.Format("{0}/{1}/{2} {3}:{4}", dtStart.Year, 
 			dtStart.Month, dtStart.Day, timeHour, timeSecond);
