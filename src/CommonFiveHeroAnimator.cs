@@ -38,7 +38,7 @@ public class CommonFiveIdleState:CommonFiveStateMachine
 		
 		// The cache only takes the new target in the else branch, so a new target that is farther
 		// away never replaces a closer cached one that still has soldiers.
-		if( mCacheTarget != null && mCacheTarget != target 
+		if( mCacheTarget != null && target != null && mCacheTarget != target 
 			&& Vector3.Distance( animator.transform.position, target.transform.position ) > Vector3.Distance( animator.transform.position, mCacheTarget.transform.position )
 			&& mCacheTarget.Host.currentNum > 0 )
 		{
