@@ -360,6 +360,7 @@ public class FilmArmyAction : FilmBaseData
 
         mObj = new GameObject();
         mObj.name = mResId;
+        int slot = 0;
         for (int i = 0; i < mDatas.Count; i++)
         {
             FilmArmyData data = mDatas[i];
@@ -367,7 +368,7 @@ public class FilmArmyAction : FilmBaseData
                 continue;
             // Each callback needs its own copy of the index; the loop variable is shared by all
             // closures.
-            int tmp = i;
+            int tmp = slot++;
             SingletonMono<ResourceManager>.GetInstance().LoadHero(data.GetModle(), data.GetActions(), (GameObject obj) =>
                 {
                     if (obj != null)
@@ -388,6 +389,8 @@ public class FilmArmyAction : FilmBaseData
                 }
                 );
         }
+        if (mInits.Count == 0)
+            JudgeFinished();
     }
 
     /// <summary>
