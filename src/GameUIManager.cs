@@ -209,6 +209,9 @@ public class GameUIManager : SingletonMono<GameUIManager>
                     target.transform.localPosition += Vector3.one;
                     followtarget.transform.position = target.transform.position;
                     follow.target = followtarget.transform;
+                    while (hud != null)
+                        yield return null;
+                    GameObject.Destroy(followtarget);
                 }
                 else
                 {
