@@ -1080,16 +1080,16 @@ public class HerolevelInfo
         addnum = onTryAddExp(addnum, exp);
         // When the simulation ends exactly at the cap, onTryGetMaxLevelNeedExp loops over no
         // levels and returns 0. The count therefore always comes from the real state: remaining
-        // exp to the cap divided by exp, plus one. n / exp is integer division before Ceil, so n =
-        // 250 and exp = 100 gives 2 + 1 = 3. An exp of 0 throws DivideByZeroException here.
+        // exp to the cap divided by exp, rounded up, so n = 250 and exp = 100 gives 3 and n = 200
+        // gives 2. An exp of 0 throws DivideByZeroException here.
         if (tryLevel == max)
         {
             int i = onTryGetMaxLevelNeedExp();
             if (i <= 0)
             {
                 int n = GetMaxLevelNeedExp();
-                int j = (int)UnityEngine.Mathf.Ceil(n / exp);
-                return j + 1;
+                int j = n / exp + (n % exp > 0 ? 1 : 0);
+                return j;
             }
             else
                 return addnum;
