@@ -120,9 +120,10 @@ public class ShangpinItemDataStruct
         {
             data = new ShangpinItemDataStruct();
             int id = 0;
-            int num = 0;
-            // Only whole counts parse here; a value like "1.5" leaves every field at 0.
-            if (int.TryParse(arr[0], out id) && int.TryParse(arr[1], out num))
+            float num = 0;
+            // The count may have a fractional part, such as "1.5". A field that fails to parse
+            // leaves every field at 0.
+            if (int.TryParse(arr[0], out id) && float.TryParse(arr[1], out num))
             {
                 data.Init(id, num);
             }
