@@ -464,16 +464,16 @@ public partial class ModelEffectManager : SingletonMono<ModelEffectManager>{
             {
                 yield break;
             }
-            //动效菜单Id没有变化，但状态发生变化，则先删除旧建筑的模型动效
-            else if (_BuildingModelEffectInfos[info.buildGuid].modelEffectInfoId == info.data.model_effect &&
-                _BuildingModelEffectInfos[info.buildGuid].state != info.buildingState)
+            //动效菜单Id或状态发生变化，则先删除旧建筑的模型动效
+            else
             {
-                // Same set but a new state: the objects made for the old state are destroyed
-                // before the new state's objects are spawned.
+                // A new set or a new state: the objects made before are destroyed before the
+                // new objects are spawned.
                 for (int i = 0; i < _BuildingModelEffectInfos[info.buildGuid].Objs.Count; i++)
                 {
                     Destroy(_BuildingModelEffectInfos[info.buildGuid].Objs[i]);
                 }
+                _BuildingModelEffectInfos[info.buildGuid].Objs.Clear();
             }
         }
 
@@ -1343,7 +1343,7 @@ public partial class ModelEffectManager : SingletonMono<ModelEffectManager>{
             return;
 
         _GuideDetailInfo = guideDetailInfo;
-        StartCoroutine(PlayerBuildingGuideEffect(guideDetailInfo));
+        StartCoroutine("PlayerBuildingGuideEffect", guideDetailInfo);
     }
 
     void StarBuildingGuide(BuildingInfo info)
