@@ -122,10 +122,10 @@ public class NPC3DName : NGUINameCulling
                 var flaglan = (flagid == 1 || flagid == 2 || flagid == 4 || flagid == 13);
                 var flaghuang = (flagid == 3 || flagid == 10 || flagid == 14);
                 var flaghong = (flagid == 5 || flagid == 7 || flagid == 8 || flagid == 9 || flagid == 11 || flagid == 12);
-                UITools.setActive(mFlagHong, flaglv);
-                UITools.setActive(mFlagLv, flaglan);
+                UITools.setActive(mFlagHong, flaghong);
+                UITools.setActive(mFlagLv, flaglv);
                 UITools.setActive(mFlagHuang, flaghuang);
-                UITools.setActive(mFlagLan, flaghong);
+                UITools.setActive(mFlagLan, flaglan);
             }
         }
         UITools.SetLabText(mTextLabel, OwnerName);
