@@ -308,7 +308,7 @@ public class PanelManager : SingletonMono<PanelManager>
         _PanelScripts.Add("UIPlayerUnion", new PanelModule("UIPlayerUnion", 7000, typeof(UIPlayerUnion), true));
         _PanelScripts.Add("UINpcCityBuff", new PanelModule("UINpcCityBuff", 8000, typeof(UINpcCityBuff), false));
         _PanelScripts.Add("UIUnion", new PanelModule("UIUnion", 5000, typeof(UIUnion), true));
-        _PanelScripts.Add("UIUnionTask", new PanelModule("UIUnion", 5000, typeof(UIUnionTask), false));
+        _PanelScripts.Add("UIUnionTask", new PanelModule("UIUnionTask", 5000, typeof(UIUnionTask), false));
         _PanelScripts.Add("UIUnionMail", new PanelModule("UIUnionMail", 6000, typeof(UIUnionMail), false));
         _PanelScripts.Add("UIUnionList", new PanelModule("UIUnionList", 7000, typeof(UIUnionList), true));
         _PanelScripts.Add("UIRegisterUnion", new PanelModule("UIRegisterUnion", 8000, typeof(UIRegisterUnion), true));
