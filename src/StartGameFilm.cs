@@ -61,6 +61,7 @@ public class StartGameFilm : PelneZo.SingletonMono<StartGameFilm>
             {
                 // A failed load still fires the end callback, so whoever waits on the movie
                 // carries on.
+                PlayExit();
                 if (VideoEndDel != null)
                 {
                     VideoEndDel();
