@@ -38,7 +38,7 @@ public class TalentSkillDataProvider : Singleton<TalentSkillDataProvider>
                     list.Add(talentSkillData);
                     _TalentSkillDatas.Add(talentSkillData.id, list);
                 }
-                else
+                else if (talentSkillData != null)
                 {
 
                     _TalentSkillDatas[talentSkillData.id].Add(talentSkillData);
