@@ -211,6 +211,7 @@ public class TimerManager : SingletonMono<TimerManager>
             temp._Del += del;
             temp._Type = type;
             temp._DelObj = obj;
+            _WaitingForRemove.Remove(temp);
         }
         else
         {
