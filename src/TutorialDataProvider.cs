@@ -88,6 +88,7 @@ public class HistoryDataProvider : Singleton<HistoryDataProvider>
         try
         {
             _HistoryChapterDataList.Clear();
+            _HistorySplendorDataList.Clear();
             BinaryReader br = new BinaryReader(ms);
             // The table starts with an Int32 row count, followed by that many rows.
             int count = br.ReadInt32();
