@@ -41,6 +41,8 @@ public class UIActivityRankingView : MonoBehaviour
   public Transform item_hero_Transform;
   public UITexture hero_heroIcon_UITexture;
   public UISprite hero_heroFrame_UISprite;
+  public UITexture item_hero_heroIcon_UITexture;
+  public UISprite item_hero_heroFrame_UISprite;
   /// <summary>
   /// The click area carries a widget, a collider, a button and a drag forwarder on one object. NGUI
   /// routes touches through the collider, and the drag forwarder passes drags on the row to the
@@ -178,8 +180,8 @@ public class UIActivityRankingView : MonoBehaviour
 	      this.item_rank_UILabel = ObjectCommon.GetChildComponent<UILabel>(this.gameObject, "Anchor/Scrollview/scrollview/Grid/item/rank", false); 
 	      this.item_rank_icon_UISprite = ObjectCommon.GetChildComponent<UISprite>(this.gameObject, "Anchor/Scrollview/scrollview/Grid/item/rank_icon", false); 
 	      this.item_hero_Transform = ObjectCommon.GetChildComponent<Transform>(this.gameObject, "Anchor/Scrollview/scrollview/Grid/item/hero", false); 
-	      this.hero_heroIcon_UITexture = ObjectCommon.GetChildComponent<UITexture>(this.gameObject, "Anchor/Scrollview/scrollview/Grid/item/hero/heroIcon", false); 
-	      this.hero_heroFrame_UISprite = ObjectCommon.GetChildComponent<UISprite>(this.gameObject, "Anchor/Scrollview/scrollview/Grid/item/hero/heroFrame", false); 
+	      this.item_hero_heroIcon_UITexture = ObjectCommon.GetChildComponent<UITexture>(this.gameObject, "Anchor/Scrollview/scrollview/Grid/item/hero/heroIcon", false); 
+	      this.item_hero_heroFrame_UISprite = ObjectCommon.GetChildComponent<UISprite>(this.gameObject, "Anchor/Scrollview/scrollview/Grid/item/hero/heroFrame", false); 
 	      this.item_clickItem_UIWidget = ObjectCommon.GetChildComponent<UIWidget>(this.gameObject, "Anchor/Scrollview/scrollview/Grid/item/clickItem", false); 
 	      // Four lookups query the same clickItem path, one for each component type. If one of
 	      // these components is removed from the prefab, only that field is affected.
