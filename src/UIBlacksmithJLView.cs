@@ -41,6 +41,7 @@ public Transform btns_nullpanel_jinglian_nullpanel_Transform;
 public UILabel jinglian_nullpanel_time_nullpanel_UILabel;
 public Animator time_nullpanel_jlicon_Animator;
 public UISprite jlicon_icon2_UISprite;
+public UISprite jlicon_nullpanel_icon2_UISprite;
 public UIButton jinglian_nullpanel_btn_jinglian_nullpanel_UIButton;
 public UIPlaySound jinglian_nullpanel_btn_jinglian_nullpanel_UIPlaySound;
 public BoxCollider jinglian_nullpanel_btn_jinglian_nullpanel_BoxCollider;
@@ -149,7 +150,7 @@ public virtual void Awake() {
 		btns_nullpanel_jinglian_nullpanel_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject,"nullpanel/btns_nullpanel/jinglian_nullpanel");
 		jinglian_nullpanel_time_nullpanel_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject,"nullpanel/btns_nullpanel/jinglian_nullpanel/time_nullpanel");
 		time_nullpanel_jlicon_Animator = ObjectCommon.GetChildComponent<Animator>(gameObject,"nullpanel/btns_nullpanel/jinglian_nullpanel/time_nullpanel/jlicon");
-		jlicon_icon2_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject,"nullpanel/btns_nullpanel/jinglian_nullpanel/time_nullpanel/jlicon/icon2");
+		jlicon_nullpanel_icon2_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject,"nullpanel/btns_nullpanel/jinglian_nullpanel/time_nullpanel/jlicon/icon2");
 		jinglian_nullpanel_btn_jinglian_nullpanel_UIButton = ObjectCommon.GetChildComponent<UIButton>(gameObject,"nullpanel/btns_nullpanel/jinglian_nullpanel/btn_jinglian_nullpanel");
 		jinglian_nullpanel_btn_jinglian_nullpanel_UIPlaySound = ObjectCommon.GetChildComponent<UIPlaySound>(gameObject,"nullpanel/btns_nullpanel/jinglian_nullpanel/btn_jinglian_nullpanel");
 		jinglian_nullpanel_btn_jinglian_nullpanel_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject,"nullpanel/btns_nullpanel/jinglian_nullpanel/btn_jinglian_nullpanel");
