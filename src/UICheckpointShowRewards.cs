@@ -39,9 +39,12 @@ public class UICheckpointShowRewards : UIPanelBase
         }
         this._ItemIconInfos.Clear();
 
-        // A first parameter of another type yields null, which OnFillItems turns into an empty
-        // list.
-        this._ItemIconInfos = paramsList[0] as List<ItemIconInfo>;
+        // A first parameter of another type yields null, which leaves the list empty.
+        List<ItemIconInfo> infos = paramsList[0] as List<ItemIconInfo>;
+        if (infos != null)
+        {
+            this._ItemIconInfos.AddRange(infos);
+        }
 
         this.OnFillItems();
     }
