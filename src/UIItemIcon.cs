@@ -188,7 +188,7 @@ public class UIItemIcon : MonoBehaviour
         UITools.ClearSprite(_IconFrame);
         _ItemClickFunction = null;
         _IconInfo = null;
-        _NamePos = Vector3.zero;
+        _Name.gameObject.transform.localPosition = _NamePos;
         UITools.setColorToLable(_Name, 255f, 255f, 255f, 255f);
         UITools.setActive(_HeroSoul, false);
     }
