@@ -915,8 +915,8 @@ public class UIListView : MonoBehaviour
 
         int count = mChildren.Count;
         // The pool is aimed to end at the target. With 10 views and index 25, it covers 16 to 25.
-        int minIndex = (index - count < 1) ? 0 : index - count + 1;
-        int maxIndex = (minIndex == 0) ? count : index;        
+        int minIndex = (index - count + 1 < 1) ? 0 : index - count + 1;
+        int maxIndex = (minIndex == 0) ? count - 1 : index;        
 
         mScrollView.UpdateScrollbars(false);
 
@@ -1392,7 +1392,7 @@ public class UIListView : MonoBehaviour
             }
             else
             {
-                result.y -= (mRowCount <= 1 ? itemSize : itemWidth);
+                result.y -= itemSize;
             }
         }
         return result;
