@@ -77,10 +77,13 @@ public class UIMailTextView : MonoBehaviour
     public Transform best_item_Transform;
     public UILabel item_lab01_UILabel;
     public UILabel item_lab02_UILabel;
+    public UILabel best_item_lab01_UILabel;
+    public UILabel best_item_lab02_UILabel;
     public BoxCollider item_Slider_BoxCollider;
     public UISlider item_Slider_UISlider;
     public UISprite Slider_Foreground_UISprite;
     public UISprite item_line_UISprite;
+    public UISprite best_item_line_UISprite;
     public UISprite best_bg_UISprite;
     public UIWidget best_Container_UIWidget;
     public Transform best_hero_Transform;
@@ -245,14 +248,14 @@ public class UIMailTextView : MonoBehaviour
         // best/item holds two text labels, a slider and a divider line, the shape of one stat row
         // on the best page.
         best_item_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/content/ScrollView/best/item", false);
-        item_lab01_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/content/ScrollView/best/item/lab01", false);
-        item_lab02_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/content/ScrollView/best/item/lab02", false);
+        best_item_lab01_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/content/ScrollView/best/item/lab01", false);
+        best_item_lab02_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/content/ScrollView/best/item/lab02", false);
         item_Slider_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(gameObject, "Anchor/content/ScrollView/best/item/Slider", false);
         // The slider's own collider is fetched separately. The collider and the slider both sit on
         // the Slider node.
         item_Slider_UISlider = ObjectCommon.GetChildComponent<UISlider>(gameObject, "Anchor/content/ScrollView/best/item/Slider", false);
         Slider_Foreground_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/content/ScrollView/best/item/Slider/Foreground", false);
-        item_line_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/content/ScrollView/best/item/line", false);
+        best_item_line_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/content/ScrollView/best/item/line", false);
         best_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/content/ScrollView/best/bg", false);
         best_Container_UIWidget = ObjectCommon.GetChildComponent<UIWidget>(gameObject, "Anchor/content/ScrollView/best/Container", false);
         // The hero portrait is a background sprite plus a texture, so the portrait image is set on
