@@ -657,6 +657,11 @@ public class UITalkPanelView : MonoBehaviour
         content_bg_other_record_Transform = ObjectCommon.GetChildComponent<Transform>(this.gameObject,"Anchor/talkItems/ScrollView/grid/item/content_bg_other/record");
         record_iconother_UISprite = ObjectCommon.GetChildComponent<UISprite>(this.gameObject,"Anchor/talkItems/ScrollView/grid/item/content_bg_other/record/iconother");
         record_iconother_UISpriteAnimation = ObjectCommon.GetChildComponent<UISpriteAnimation>(this.gameObject,"Anchor/talkItems/ScrollView/grid/item/content_bg_other/record/iconother");
+        record_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(this.gameObject,"Anchor/talkItems/ScrollView/grid/item/content_bg_other/record/record_bg");
+        record_bg_BoxCollider = ObjectCommon.GetChildComponent<BoxCollider>(this.gameObject,"Anchor/talkItems/ScrollView/grid/item/content_bg_other/record/record_bg");
+        record_bg_UIEventListener = ObjectCommon.GetChildComponent<UIEventListener>(this.gameObject,"Anchor/talkItems/ScrollView/grid/item/content_bg_other/record/record_bg");
+        record_bg_UIDragScrollView = ObjectCommon.GetChildComponent<UIDragScrollView>(this.gameObject,"Anchor/talkItems/ScrollView/grid/item/content_bg_other/record/record_bg");
+        record_recordTime_UILabel = ObjectCommon.GetChildComponent<UILabel>(this.gameObject,"Anchor/talkItems/ScrollView/grid/item/content_bg_other/record/record_recordTime");
         // This content_bg branch has record/iconself with a UISpriteAnimation, but no jiantou
         // sprite lookup beyond jiantou2 and no record_bg.
         item_content_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(this.gameObject,"Anchor/talkItems/ScrollView/grid/item/content_bg");
