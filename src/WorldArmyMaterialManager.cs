@@ -54,12 +54,13 @@ public class WorldArmyMaterialManager : SingletonMono<WorldArmyMaterialManager>
             flagAbName = string.Format("heromodel/{0}", _ArmyAssetNames[i]);
             flagAssetName = _ArmyAssetNames[i];
             loadfinish = false;
+            Camp camp = _Camp[i];
             StartCoroutine(ResourceManager.Instance.Load<Material>(flagAbName, flagAssetName, gameObject, delegate(Object mat)
             {
                 loadfinish = true;
                 // Keeps the first material added for a camp.
-                if (!_ArmyMaterials.ContainsKey(_Camp[i]))
-                    _ArmyMaterials.Add(_Camp[i], mat as Material);
+                if (!_ArmyMaterials.ContainsKey(camp))
+                    _ArmyMaterials.Add(camp, mat as Material);
             }, false));
 
             // Waits until the current load finishes or 300 frames pass, then moves on regardless.
