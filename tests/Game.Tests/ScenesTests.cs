@@ -94,6 +94,30 @@ public class ScenesTests : TestScene
     }
 
     [Fact]
+    public void ACameraPushStartedAfterAnotherHasEndedPlaysFromItsFirstPoint()
+    {
+        SingletonRoot();
+        Camera camera = MainCamera();
+        PelneZo.Singleton<BattleDataManager>.Instance.LoadBattleMapData(MapConfig);
+        BattleMapInfo info = PelneZo.Singleton<BattleDataManager>.Instance.GetMapInfoByID(7);
+        CameraPushDriver driver = PelneZo.SingletonMono<CameraPushDriver>.Instance;
+        Assert.True(driver.StartPushDriver(info.PathPoints, info.PathRotate, info.PathTime, info.PathSpeed, null, 0));
+        Frames(FramesFor(1f) + 1);
+        Assert.False(driver.IsRunning);
+
+        // The same path back, without force: it runs from its first leg to its last point.
+        List<Vector3> back = new List<Vector3>(info.PathPoints);
+        back.Reverse();
+        List<int> legs = new List<int>();
+        var dels = new List<CommonDelegate.VoidDelegate> { () => legs.Add(0), () => legs.Add(1) };
+        Assert.True(driver.StartPushDriver(back, info.PathRotate, info.PathTime, info.PathSpeed, dels, 0));
+        Frames(FramesFor(1f));
+        Assert.Equal(new List<int> { 0, 1 }, legs);
+        Near(new Vector3(0, 10, 0), camera.transform.position);
+        driver.Reset();
+    }
+
+    [Fact]
     public void GuideSceneLightmapsAreSetAndPrefabsGetTheirsBack()
     {
         GameObject building = Make("building");
