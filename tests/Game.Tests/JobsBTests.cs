@@ -147,6 +147,42 @@ public class JobsBTests : TestScene
     }
 
     [Fact]
+    public void AnNpcCityPlateShowsTheFlagEffectOfTheFlagsColour()
+    {
+        // The plate as the art gives it: the flag with one effect for each colour.
+        GameObject prefab = null;
+        ClientTools.AddNpc3DName(obj => prefab = obj as GameObject);
+        string[] colours = { "qizi_lv", "qizi_lan", "qizi_huang", "qizi_hong" };
+        if (prefab.transform.Find("owner/flag/effect") == null)
+        {
+            GameObject owner = new GameObject("owner");
+            owner.transform.parent = prefab.transform;
+            GameObject flag = new GameObject("flag");
+            flag.transform.parent = owner.transform;
+            flag.AddComponent<UISprite>();
+            GameObject effect = new GameObject("effect");
+            effect.transform.parent = flag.transform;
+            foreach (string colour in colours)
+            {
+                new GameObject(colour).transform.parent = effect.transform;
+            }
+        }
+        GameObject plate = UnityEngine.Object.Instantiate(prefab);
+        _made.Add(plate);
+        NPC3DName name = plate.GetComponent<NPC3DName>();
+        name.Init();
+        Func<bool[]> shown = () => Array.ConvertAll(colours, colour => plate.transform.Find("owner/flag/effect/" + colour).gameObject.activeSelf);
+
+        // Flag 6 is green, 1 blue and 5 red.
+        name.SetOwner("guild", "owner", "6*1");
+        Assert.Equal(new[] { true, false, false, false }, shown());
+        name.SetOwner("guild", "owner", "1*1");
+        Assert.Equal(new[] { false, true, false, false }, shown());
+        name.SetOwner("guild", "owner", "5*1");
+        Assert.Equal(new[] { false, false, false, true }, shown());
+    }
+
+    [Fact]
     public void ABundleIsUnloadedWhenTheLastObjectHoldingItIsDestroyed()
     {
         // Two flags take the same material as the patrols do, each watcher holding its load.
