@@ -157,6 +157,28 @@ public class StartTests : TestScene
     }
 
     [Fact]
+    public void ACountdownRestartedAtItsEndRunsToItsNewEnd()
+    {
+        TimerManager timers = SingletonMono<TimerManager>.Instance;
+        timers.InitServerTimeByStamp(0);
+        bool restarted = false, endedAgain = false;
+        GameObject owner = new GameObject("restarting");
+        _made.Add(owner);
+        timers.AddTimerCounter("again", timers.CurrentServerTime + 1, (time, name) =>
+        {
+            if (!restarted)
+            {
+                restarted = true;
+                timers.AddTimerCounter(name, timers.CurrentServerTime + 2, (t, n) => endedAgain = true, CommonEnum.TimerType.End, owner);
+            }
+        }, CommonEnum.TimerType.End, owner);
+        Frames(30 * 5);
+        Assert.True(restarted);
+        Assert.True(endedAgain);
+        Assert.Null(timers.GetTimerCounter("again"));
+    }
+
+    [Fact]
     public void AtLoginAnUnsetClockReadsThisMachinesTimeAndTheNoticesAreFilteredAgainstIt()
     {
         SingletonMono<PanelManager>.Instance.RegisterScripts();
