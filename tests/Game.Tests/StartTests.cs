@@ -179,6 +179,18 @@ public class StartTests : TestScene
     }
 
     [Fact]
+    public void ACountdownOfAWholeDayHourOrMinuteShowsThatUnit()
+    {
+        StringManager strings = Singleton<StringManager>.Instance;
+        foreach (Func<TimeSpan, string> text in new Func<TimeSpan, string>[] { ClientTools.GetTimeSpanFunds, ClientTools.GetTimeSpanStr_string })
+        {
+            Assert.StartsWith("1" + strings.GetValue("day"), text(new TimeSpan(1, 6, 0, 0)));
+            Assert.StartsWith("1" + strings.GetValue("hour"), text(new TimeSpan(1, 10, 0)));
+            Assert.StartsWith("1" + strings.GetValue("minute"), text(new TimeSpan(0, 1, 0)));
+        }
+    }
+
+    [Fact]
     public void AtLoginAnUnsetClockReadsThisMachinesTimeAndTheNoticesAreFilteredAgainstIt()
     {
         SingletonMono<PanelManager>.Instance.RegisterScripts();
