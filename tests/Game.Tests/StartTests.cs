@@ -191,6 +191,22 @@ public class StartTests : TestScene
     }
 
     [Fact]
+    public void ADateShowsItsHourAndMinute()
+    {
+        StartVM("start-tests");
+        try
+        {
+            // 2017-07-14 02:40:45 UTC: its minute is not its second in any time zone.
+            long stamp = 1500000045;
+            Assert.EndsWith(":" + ClientTools.GetDateTime(stamp).Minute.ToString("00"), ClientTools.GetTimeDataText(stamp));
+        }
+        finally
+        {
+            Singleton<ILDomainManager>.Instance.Reset();
+        }
+    }
+
+    [Fact]
     public void AtLoginAnUnsetClockReadsThisMachinesTimeAndTheNoticesAreFilteredAgainstIt()
     {
         SingletonMono<PanelManager>.Instance.RegisterScripts();
