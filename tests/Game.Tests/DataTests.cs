@@ -132,6 +132,36 @@ public class DataTests
         Assert.Equal("a,b", consts.GetValueEx("WorldAudioRes", "a,b"));
     }
 
+    [Fact]
+    public void ExpItemsUpToTheCapAreCountedToTheLastOneNeeded()
+    {
+        HeroData lord = new HeroData { id = 1, camp = (int)CommonEnum.HeroCampType.MainPlayer };
+        foreach (System.Reflection.FieldInfo field in typeof(HeroData).GetFields())
+        {
+            if (field.FieldType == typeof(string))
+                field.SetValue(lord, "");
+        }
+        MemoryStream consts = new MemoryStream();
+        BinaryWriter bw = new BinaryWriter(consts);
+        bw.Write(1);
+        bw.Write("hero_max_level"); bw.Write("3");
+        consts.Position = 0;
+        HeroDataProvider.Instance.InitHeroData(Table(1, lord));
+        HeroDataProvider.Instance.InitHeroLevelData(Table(2, new HeroLevelData { hero_id = 1, level = 1, exp = 100, property = "" }, new HeroLevelData { hero_id = 1, level = 2, exp = 100, property = "" }));
+        ConstValueProvider.Instance.InitConstData(consts);
+        try
+        {
+            // 200 exp to the cap at 100 an item: 2 of the 5 offered.
+            Assert.Equal(2, new HerolevelInfo(1, 1, 0).GeTrytCanAddExpNumByInfo(5, 100));
+        }
+        finally
+        {
+            HeroDataProvider.Instance.InitHeroData(Table(0));
+            HeroDataProvider.Instance.InitHeroLevelData(Table(0));
+            ConstValueProvider.Instance.InitConstData(Table(0));
+        }
+    }
+
     static string AssetsDir()
     {
         string dir = System.AppContext.BaseDirectory;
