@@ -224,6 +224,22 @@ public class ScenesTests : TestScene
     }
 
     [Fact]
+    public void AFilmsArmyStepWithNoUnitsInTheArmyTableEndsAndTheFilmGoesOn()
+    {
+        SingletonRoot();
+        FilmManager films = SingletonMono<FilmManager>.Instance;
+        films.InitArmy(ArmyXml);
+        films.InitData("<film><FilmData filmname=\"lost\"><A type=\"army\" action=\"1\" armyid=\"a9\" resid=\"r9\"/>" +
+            "<A type=\"active\" action=\"2\" resid=\"r9\" active=\"0\"/></FilmData></film>");
+        int ended = 0;
+        FilmCtrl.Instance.PlayFilm("lost", () => ended++);
+
+        Frames(3);
+        Assert.Equal(1, ended);
+        Assert.False(FilmCtrl.Instance.IsPlaying);
+    }
+
+    [Fact]
     public void AFilmsMovieStepEndsWhenItsVideoEndsAndTheFilmGoesOnByItself()
     {
         // The film movie as the art gives it: its script, and on the child "quard" the video.
