@@ -241,6 +241,40 @@ public class WorldTests : TestScene
         manager.Clear();
     }
 
+    [Fact]
+    public void UpgradedBuildingSwapsTheModelsOfItsOldSetForTheNewOnes()
+    {
+        SingletonRoot();
+        GameObject buildNode = new GameObject("BuildNode");
+        _made.Add(buildNode);
+        buildNode.tag = "BuildNode";
+        MainSceneBuild scene = buildNode.AddComponent<MainSceneBuild>();
+        GameObject zhudian = new GameObject("zhudian");
+        zhudian.transform.SetParent(buildNode.transform);
+        scene.Zhudian = zhudian;
+
+        ModelEffectManager manager = ModelEffectManager.Instance;
+        manager.Init("<root><ModelEffect><Id>5</Id><Idle><BuildingModel name=\"jianzhu_yan\"/></Idle></ModelEffect>" +
+            "<ModelEffect><Id>6</Id><Idle><BuildingModel name=\"jianzhu_da\"/></Idle></ModelEffect></root>");
+        BuildingInfo info = new BuildingInfo();
+        info.buildGuid = 78;
+        info.buildingType = BuildingType.MainBuilding;
+        info.buildingState = BuildingState.Idle;
+        info.data = new BuildingInfoData();
+        info.data.model_effect = 5;
+        manager.CreateModelEffect(info);
+        Frames(3);
+        GameObject old = Assert.Single(manager._BuildingModelEffectInfos[78].Objs);
+
+        // The upgrade brings the next level's set, in the same state.
+        info.data.model_effect = 6;
+        manager.CreateModelEffect(info);
+        Frames(3);
+        Assert.True(old == null);
+        Assert.StartsWith("jianzhu_da", Assert.Single(manager._BuildingModelEffectInfos[78].Objs).name);
+        manager.Clear();
+    }
+
     private static MemoryStream Table(int count, Action<BinaryWriter> rows)
     {
         MemoryStream ms = new MemoryStream();
