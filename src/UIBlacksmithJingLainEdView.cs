@@ -124,6 +124,7 @@ public class UIBlacksmithJingLainEdView : MonoBehaviour {
 	 public UILabel jinglian_nullpanel_time_nullpanel_UILabel;
 	 public Animator time_nullpanel_jlicon_Animator;
 	 public UISprite jlicon_icon2_UISprite;
+	 public UISprite jlicon_nullpanel_icon2_UISprite;
 	 public UIButton jinglian_nullpanel_btn_jinglian_nullpanel_UIButton;
 	 public UIPlaySound jinglian_nullpanel_btn_jinglian_nullpanel_UIPlaySound;
 	 public BoxCollider jinglian_nullpanel_btn_jinglian_nullpanel_BoxCollider;
@@ -305,7 +306,7 @@ public class UIBlacksmithJingLainEdView : MonoBehaviour {
 		// Animators are fetched from jlicon nodes nested under the time labels. Each of the three
 		// button groups has its own.
 		time_nullpanel_jlicon_Animator = ObjectCommon.GetChildComponent< Animator >(gameObject, "Anchor/UIBlacksmithJingLain/UIBlacksmithJL/nullpanel/btns_nullpanel/jinglian_nullpanel/time_nullpanel/jlicon");
-		jlicon_icon2_UISprite = ObjectCommon.GetChildComponent< UISprite >(gameObject, "Anchor/UIBlacksmithJingLain/UIBlacksmithJL/nullpanel/btns_nullpanel/jinglian_nullpanel/time_nullpanel/jlicon/icon2");
+		jlicon_nullpanel_icon2_UISprite = ObjectCommon.GetChildComponent< UISprite >(gameObject, "Anchor/UIBlacksmithJingLain/UIBlacksmithJL/nullpanel/btns_nullpanel/jinglian_nullpanel/time_nullpanel/jlicon/icon2");
 		jinglian_nullpanel_btn_jinglian_nullpanel_UIButton = ObjectCommon.GetChildComponent< UIButton >(gameObject, "Anchor/UIBlacksmithJingLain/UIBlacksmithJL/nullpanel/btns_nullpanel/jinglian_nullpanel/btn_jinglian_nullpanel");
 		jinglian_nullpanel_btn_jinglian_nullpanel_UIPlaySound = ObjectCommon.GetChildComponent< UIPlaySound >(gameObject, "Anchor/UIBlacksmithJingLain/UIBlacksmithJL/nullpanel/btns_nullpanel/jinglian_nullpanel/btn_jinglian_nullpanel");
 		jinglian_nullpanel_btn_jinglian_nullpanel_BoxCollider = ObjectCommon.GetChildComponent< BoxCollider >(gameObject, "Anchor/UIBlacksmithJingLain/UIBlacksmithJL/nullpanel/btns_nullpanel/jinglian_nullpanel/btn_jinglian_nullpanel");
