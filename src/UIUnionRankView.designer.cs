@@ -123,6 +123,8 @@ public class UIUnionRankView : MonoBehaviour
 	public Transform UIUnionRankItem_hero_Transform;
 	public UITexture hero_heroIcon_UITexture;
 	public UISprite hero_heroFrame_UISprite;
+	public UITexture UIUnionRankItem_hero_heroIcon_UITexture;
+	public UISprite UIUnionRankItem_hero_heroFrame_UISprite;
 	public UITexture UIUnionRankItem_bg_UITexture;
 	public UISprite bg_select_UISprite;
 	public UISprite select_1_UISprite;
@@ -272,8 +274,8 @@ public class UIUnionRankView : MonoBehaviour
 		UIUnionRankItem_rank_UILabel = ObjectCommon.GetChildComponent<UILabel>(this.gameObject, "Anchor/panel/scrollview/Grid/UIUnionRankItem/rank", false);
 		UIUnionRankItem_rank_icon_UISprite = ObjectCommon.GetChildComponent<UISprite>(this.gameObject, "Anchor/panel/scrollview/Grid/UIUnionRankItem/rank_icon", false);
 		UIUnionRankItem_hero_Transform = ObjectCommon.GetChildComponent<Transform>(this.gameObject, "Anchor/panel/scrollview/Grid/UIUnionRankItem/hero", false);
-		hero_heroIcon_UITexture = ObjectCommon.GetChildComponent<UITexture>(this.gameObject, "Anchor/panel/scrollview/Grid/UIUnionRankItem/hero/heroIcon", false);
-		hero_heroFrame_UISprite = ObjectCommon.GetChildComponent<UISprite>(this.gameObject, "Anchor/panel/scrollview/Grid/UIUnionRankItem/hero/heroFrame", false);
+		UIUnionRankItem_hero_heroIcon_UITexture = ObjectCommon.GetChildComponent<UITexture>(this.gameObject, "Anchor/panel/scrollview/Grid/UIUnionRankItem/hero/heroIcon", false);
+		UIUnionRankItem_hero_heroFrame_UISprite = ObjectCommon.GetChildComponent<UISprite>(this.gameObject, "Anchor/panel/scrollview/Grid/UIUnionRankItem/hero/heroFrame", false);
 		UIUnionRankItem_bg_UITexture = ObjectCommon.GetChildComponent<UITexture>(this.gameObject, "Anchor/panel/scrollview/Grid/UIUnionRankItem/bg", false);
 		bg_select_UISprite = ObjectCommon.GetChildComponent<UISprite>(this.gameObject, "Anchor/panel/scrollview/Grid/UIUnionRankItem/bg/select", false);
 		select_1_UISprite = ObjectCommon.GetChildComponent<UISprite>(this.gameObject, "Anchor/panel/scrollview/Grid/UIUnionRankItem/bg/select/1", false);
