@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using PelneZo;
 using UnityEngine;
@@ -290,6 +292,48 @@ public class UiTests : TestScene
         }
         finally
         {
+            UnityEngine.Object.DestroyImmediate(prefab.transform.Find("Anchor").gameObject);
+        }
+    }
+
+    [Fact]
+    public void CheckpointShowRewards_ShowsTheSameRewardsWhenOpenedAgainWithTheirList()
+    {
+        GameUIManager ui = Ui();
+        // The template panel's item icon with the parts that the art gives it.
+        UIItemIcon icon = Node(Prefab("UITemplate"), "UIItemIcon", typeof(UIItemIcon)).GetComponent<UIItemIcon>();
+        SetField(icon, "_Name", Node(icon.gameObject, "name", typeof(UILabel)).GetComponent<UILabel>());
+        SetField(icon, "_Num", Node(icon.gameObject, "num", typeof(UILabel)).GetComponent<UILabel>());
+        SetField(icon, "_Icon", Node(icon.gameObject, "icon", typeof(UITexture)).GetComponent<UITexture>());
+        SetField(icon, "_IconFrame", Node(icon.gameObject, "frame", typeof(UISprite)).GetComponent<UISprite>());
+        GameObject prefab = Prefab("UICheckpointShowRewards");
+        Node(prefab, "Anchor/ScrollView", typeof(UIPanel), typeof(UIScrollView));
+        Node(prefab, "Anchor/ScrollView/Grid", typeof(UIGrid));
+        Node(prefab, "Anchor/ScrollView/Grid/item");
+        List<ItemIconInfo> rewards = new List<ItemIconInfo>
+        {
+            new ItemIconInfo { _Icon = "icon_sword", _Num = 2 },
+            new ItemIconInfo { _Icon = "icon_bow", _Num = 5 },
+        };
+        Func<string[]> shown = () => ui.GetWindow("UICheckpointShowRewards").GetComponentsInChildren<UIItemIcon>()
+            .Select(row => row.transform.Find("icon").GetComponent<UITexture>().mainTexture.name + " x" + row.transform.Find("num").GetComponent<UILabel>().text)
+            .ToArray();
+        try
+        {
+            ui.ShowPanel("UITemplate");
+            ui.ShowPanel("UICheckpointShowRewards", rewards);
+            Frames(1);
+            Assert.Equal(new[] { "icon_sword x2", "icon_bow x5" }, shown());
+
+            ui.ClosePanel("UICheckpointShowRewards");
+            ui.ShowPanel("UICheckpointShowRewards", rewards);
+            Frames(1);
+            Assert.Equal(new[] { "icon_sword x2", "icon_bow x5" }, shown());
+            Assert.Equal(2, rewards.Count);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(icon.gameObject);
             UnityEngine.Object.DestroyImmediate(prefab.transform.Find("Anchor").gameObject);
         }
     }
