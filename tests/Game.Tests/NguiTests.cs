@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using CommonLibrary;
 using DG.Tweening;
 using UnityEngine;
 using Xunit;
@@ -94,6 +95,39 @@ public class NguiTests : TestScene
         Touch(cam, rows[0], false, Vector2.zero, true);
         view.MoveRelative(new Vector3(0f, 1f, 0f));
         Assert.False(rows[0].activeSelf);
+    }
+
+    /// <summary>A row of a list, as the scripts give one.</summary>
+    private sealed class ListRow : UIListItem
+    {
+        public override void OnInitItem()
+        {
+        }
+    }
+
+    [Fact]
+    public void UIListView_MoveToEndBringsTheLastRowOfAGridToTheBottomOfTheClippedArea()
+    {
+        GameObject scroll = Make("Scroll View");
+        UIPanel panel = scroll.AddComponent<UIPanel>();
+        panel.clipping = UIDrawCall.Clipping.SoftClip;
+        panel.baseClipRegion = new Vector4(0f, 0f, 600f, 300f);
+        UIScrollView view = scroll.AddComponent<UIScrollView>();
+        view.movement = UIScrollView.Movement.Vertical;
+        UIListView list = scroll.AddComponent<UIListView>();
+        // Three to a row, each 200 wide and 100 high.
+        list.mRowCount = 3;
+        list.itemWidth = 200;
+        list.itemSize = 100;
+        list.mPrefabTem = Make("Row", scroll.transform);
+        list.mItemParent = Make("Grid", scroll.transform).transform;
+        Frames(1);
+
+        // 28 entries make 10 rows, 1000 high; under a clip 300 high the list goes up by 700.
+        list.AddItem<ListRow>(28);
+        list.MoveToEnd();
+        Assert.Equal(700f, scroll.transform.localPosition.y);
+        Assert.Equal(-700f, panel.clipOffset.y);
     }
 
     [Fact]
