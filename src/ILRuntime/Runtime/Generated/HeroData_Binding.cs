@@ -5,8 +5,8 @@ namespace ILRuntime.Runtime.Generated
 {
     internal partial class HeroData_Binding
     {
-        static ILRuntime.Runtime.Enviorment.CLRCreateDefaultInstanceDelegate zx;
-        static ILRuntime.Runtime.Enviorment.CLRCreateArrayInstanceDelegate zy;
+        static ILRuntime.Runtime.Enviorment.CLRCreateDefaultInstanceDelegate s_HeroData_Binding_Binder0;
+        static ILRuntime.Runtime.Enviorment.CLRCreateArrayInstanceDelegate s_HeroData_Binding_Binder1;
         /// <summary>
         /// Call this once per AppDomain, passing the runtime the scripts will run in. Every
         /// HeroData member below is looked up through the same flag set, so a member outside it
