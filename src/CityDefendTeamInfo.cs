@@ -51,11 +51,11 @@ using UnityEngine;
                 this.totalNum = 0;
                 for (int i = 0; i < pb.army_list.Count; i++)
                 { 
-                    totalNum += (int)pb.army_list[i].value;
+                    totalNum += pb.army_list[i].value;
                 }
                 if (pb.army_list.Count > 0)
                 {
-                    this.armyId = (int)pb.army_list[0].key;
+                    this.armyId = pb.army_list[0].key;
                 }
             }
             // Squads start at full strength; only CaculateDamageCoroutine lowers currentNum after

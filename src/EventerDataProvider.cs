@@ -30,7 +30,7 @@ public class EventerDataProvider : Singleton<EventerDataProvider>
         }
         catch (Exception e)
         {
-            Debug.LogError((object)e);
+            Debug.LogError(e);
         }
     }
 

@@ -636,7 +636,7 @@ public class GuildProvider : Singleton<GuildProvider>
                 // dictionary enumerates first is returned, not necessarily the lowest.
                 if (data.open_research == scienceLvel)
                 {
-                    return data as GuildLevelData;
+                    return data;
                 }
             }
         }

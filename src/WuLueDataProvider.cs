@@ -16,7 +16,7 @@ public class WuLueDataProvider : Singleton<WuLueDataProvider>
     try
     {
       this._WuLueDataDic.Clear();
-      BinaryReader binaryReader = new BinaryReader((Stream) ms);
+      BinaryReader binaryReader = new BinaryReader(ms);
       // Layout is an Int32 record count followed by that many records; a duplicate id makes Add
       // throw, and the catch keeps the records read so far.
       int num = binaryReader.ReadInt32();
@@ -28,7 +28,7 @@ public class WuLueDataProvider : Singleton<WuLueDataProvider>
     }
     catch (Exception ex)
     {
-      Debug.LogError((object) ex);
+      Debug.LogError(ex);
     }
   }
 
@@ -36,6 +36,6 @@ public class WuLueDataProvider : Singleton<WuLueDataProvider>
   {
     if (this._WuLueDataDic.ContainsKey(id))
       return this._WuLueDataDic[id];
-    return (WuLueData) null;
+    return null;
   }
 }

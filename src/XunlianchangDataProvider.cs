@@ -18,7 +18,7 @@ public class XunlianchangDataProvider : Singleton<XunlianchangDataProvider>
       // Clearing first makes a reload replace the table; a duplicate id throws and stops loading
       // at that record.
       this._XunlianchangDatas.Clear();
-      BinaryReader binaryReader = new BinaryReader((Stream) ms);
+      BinaryReader binaryReader = new BinaryReader(ms);
       int num = binaryReader.ReadInt32();
       for (int index = 0; index < num; ++index)
       {
@@ -28,7 +28,7 @@ public class XunlianchangDataProvider : Singleton<XunlianchangDataProvider>
     }
     catch (Exception ex)
     {
-      Debug.LogError((object) ex);
+      Debug.LogError(ex);
     }
   }
 
@@ -36,7 +36,7 @@ public class XunlianchangDataProvider : Singleton<XunlianchangDataProvider>
   {
     if (this._XunlianchangDatas.ContainsKey(id))
       return this._XunlianchangDatas[id];
-    return (XunlianchangData) null;
+    return null;
   }
 
   /// <summary>
@@ -54,6 +54,6 @@ public class XunlianchangDataProvider : Singleton<XunlianchangDataProvider>
   /// </summary>
   public List<XunlianchangData> GetDataList()
   {
-    return new List<XunlianchangData>((IEnumerable<XunlianchangData>) this._XunlianchangDatas.Values);
+    return new List<XunlianchangData>(this._XunlianchangDatas.Values);
   }
 }

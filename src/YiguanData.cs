@@ -19,7 +19,7 @@ public class YiguanData : ISerializeBinary
   {
     // A null reader gives a null record instead of throwing.
     if (br == null)
-      return (YiguanData) null;
+      return null;
     return new YiguanData() { id = br.ReadInt32(), limit = br.ReadInt32() };
   }
 }

@@ -16,7 +16,7 @@ public class YiguanDataProvider : Singleton<YiguanDataProvider>
     try
     {
       this._YiguanDatas.Clear();
-      BinaryReader binaryReader = new BinaryReader((Stream) ms);
+      BinaryReader binaryReader = new BinaryReader(ms);
       int num = binaryReader.ReadInt32();
       for (int index = 0; index < num; ++index)
       {
@@ -26,7 +26,7 @@ public class YiguanDataProvider : Singleton<YiguanDataProvider>
     }
     catch (Exception ex)
     {
-      Debug.LogError((object) ex);
+      Debug.LogError(ex);
     }
   }
 
@@ -34,7 +34,7 @@ public class YiguanDataProvider : Singleton<YiguanDataProvider>
   {
     if (this._YiguanDatas.ContainsKey(id))
       return this._YiguanDatas[id];
-    return (YiguanData) null;
+    return null;
   }
 
   /// <summary>
@@ -46,7 +46,7 @@ public class YiguanDataProvider : Singleton<YiguanDataProvider>
     int num = 0;
     if (this._YiguanDatas.ContainsKey(id))
       num = this._YiguanDatas[id].limit;
-    return (int) Singleton<ILDomainManager>.Instance.InvokeMainMethod("GetPropertyMaxNum", (object) num, (object) CommonEnum.PropertyType.WoundedArmyLimit);
+    return (int) Singleton<ILDomainManager>.Instance.InvokeMainMethod("GetPropertyMaxNum", num, CommonEnum.PropertyType.WoundedArmyLimit);
   }
 
   /// <summary>
@@ -54,6 +54,6 @@ public class YiguanDataProvider : Singleton<YiguanDataProvider>
   /// </summary>
   public List<YiguanData> GetDataList()
   {
-    return new List<YiguanData>((IEnumerable<YiguanData>) this._YiguanDatas.Values);
+    return new List<YiguanData>(this._YiguanDatas.Values);
   }
 }

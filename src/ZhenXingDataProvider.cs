@@ -16,7 +16,7 @@ public class ZhenXingDataProvider : Singleton<ZhenXingDataProvider>
     try
     {
       this._Datas.Clear();
-      BinaryReader binaryReader = new BinaryReader((Stream) ms);
+      BinaryReader binaryReader = new BinaryReader(ms);
       int num = binaryReader.ReadInt32();
       for (int index = 0; index < num; ++index)
       {
@@ -26,12 +26,12 @@ public class ZhenXingDataProvider : Singleton<ZhenXingDataProvider>
         if (zhenXingData != null && !this._Datas.ContainsKey(zhenXingData.id))
           this._Datas.Add(zhenXingData.id, zhenXingData);
         else
-          Debuger.LogError((object) "Load BuildInit.json contains error id!");
+          Debuger.LogError("Load BuildInit.json contains error id!");
       }
     }
     catch (Exception ex)
     {
-      Debug.LogError((object) ex);
+      Debug.LogError(ex);
     }
   }
 
@@ -39,7 +39,7 @@ public class ZhenXingDataProvider : Singleton<ZhenXingDataProvider>
   {
     if (this._Datas.ContainsKey(id))
       return this._Datas[id];
-    return (ZhenXingData) null;
+    return null;
   }
 
   /// <summary>
@@ -50,6 +50,6 @@ public class ZhenXingDataProvider : Singleton<ZhenXingDataProvider>
   {
     if (this._Datas == null)
       this._Datas = new Dictionary<int, ZhenXingData>();
-    return new List<ZhenXingData>((IEnumerable<ZhenXingData>) this._Datas.Values);
+    return new List<ZhenXingData>(this._Datas.Values);
   }
 }

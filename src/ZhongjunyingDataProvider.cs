@@ -17,7 +17,7 @@ public class ZhongjunyingDataProvider : Singleton<ZhongjunyingDataProvider>
     {
       // Reload replaces the table; a duplicate id throws, and only records before it stay loaded.
       this._ZhongjunyingDatas.Clear();
-      BinaryReader binaryReader = new BinaryReader((Stream) ms);
+      BinaryReader binaryReader = new BinaryReader(ms);
       int num = binaryReader.ReadInt32();
       for (int index = 0; index < num; ++index)
       {
@@ -27,7 +27,7 @@ public class ZhongjunyingDataProvider : Singleton<ZhongjunyingDataProvider>
     }
     catch (Exception ex)
     {
-      Debug.LogError((object) ex);
+      Debug.LogError(ex);
     }
   }
 
@@ -35,6 +35,6 @@ public class ZhongjunyingDataProvider : Singleton<ZhongjunyingDataProvider>
   {
     if (this._ZhongjunyingDatas.ContainsKey(id))
       return this._ZhongjunyingDatas[id];
-    return (ZhongjunyingData) null;
+    return null;
   }
 }
