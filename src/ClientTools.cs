@@ -2632,7 +2632,7 @@ public class ClientTools
 		}
 		DateTime dtStart = GetDateTime(timeStamp);
 		string timeHour = string.Empty;
-		string timeSecond = string.Empty;
+		string timeMinute = string.Empty;
 		if (dtStart.Hour >= 10)
 		{
 			timeHour = dtStart.Hour.ToString();
@@ -2643,14 +2643,14 @@ public class ClientTools
 		}
 		if (dtStart.Minute >= 10)
 		{
-			timeSecond = dtStart.Minute.ToString();
+			timeMinute = dtStart.Minute.ToString();
 		}
 		else
 		{
-			timeSecond = string.Format("0{0}",dtStart.Minute);
+			timeMinute = string.Format("0{0}",dtStart.Minute);
 		}
 		return string.Format("{0}/{1}/{2} {3}:{4}", dtStart.Year, 
-			dtStart.Month, dtStart.Day, timeHour, timeSecond);
+			dtStart.Month, dtStart.Day, timeHour, timeMinute);
 	}
 	#endregion
 
