@@ -442,8 +442,6 @@ public class PlayerController : MonoBehaviour
         Gesture ges = gesture;
         if (!ges.IsOverUIElement() && _Enable)
         {
-            _Finished = null;
-            _FinishCallParams = null;
             Ray ray = UnityEngine.Camera.main.ScreenPointToRay(ges.position);
 
 
@@ -464,6 +462,9 @@ public class PlayerController : MonoBehaviour
 
             if (hits.Length > 0)
             {
+                // A new order replaces the pending arrival callback; a tap that sends none keeps it.
+                _Finished = null;
+                _FinishCallParams = null;
                 Vector3 pos = hits[0].point;
                 // The order carries the army's current x,z and the tapped ground x,z.
                 PelneZo.Singleton<ILDomainManager>.Instance.InvokeMainMethod("SendMoveArmy", this._ArmyGuid, new Vector2(this.gameObject.transform.position.x, this.gameObject.transform.position.z), new Vector2(pos.x, pos.z));

@@ -71,6 +71,17 @@ public class JobsBTests : TestScene
         EasyTouch.Raise(EasyTouch.EvtType.On_DoubleTap, tap);
         Assert.Contains("Hotfix: move army 7 from " + new Vector2(3, -4) + " to " + new Vector2(10, 0), _log.ToString());
 
+        // A tap whose ray also meets something off the ground sends no order and keeps the
+        // pending arrival callback.
+        player.SetFinishCall((guid, args) => arrived.Add(guid));
+        Frames(1);
+        Make("tree").AddComponent<BoxCollider>().center = new Vector3(10, 1, 0);
+        EasyTouch.Raise(EasyTouch.EvtType.On_DoubleTap, tap);
+        Assert.Equal(2, _log.ToString().Split("Hotfix: move army").Length);
+        player.SetPoint(5, 4, false, 0.2f);
+        Frames(FramesFor(0.3f));
+        Assert.Equal(new long[] { 7, 7 }, arrived);
+
         // Switched off, the marker takes no order and stops itself at its next point.
         player.SetEnable(false);
         EasyTouch.Raise(EasyTouch.EvtType.On_DoubleTap, tap);
