@@ -231,6 +231,8 @@ public class UIBattleQueuesView : MonoBehaviour
 	public Transform commom_changedname_Transform;
 	public UILabel changedname_wenzi_UILabel;
 	public UILabel changedname_longpress_UILabel;
+	public UILabel commom_changedname_wenzi_UILabel;
+	public UILabel commom_changedname_longpress_UILabel;
 	public Transform leftbtns_item_press_Transform;
 	public UISprite press_bg_UISprite;
 	public UILabel press_wenzi_UILabel;
@@ -480,15 +482,14 @@ public class UIBattleQueuesView : MonoBehaviour
 		commom_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/commom/bg", false);
 		commom_wenzi_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/commom/wenzi", false);
 		commom_changedname_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/commom/changedname", false);
-		changedname_wenzi_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/commom/changedname/wenzi", false);
-		changedname_longpress_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/commom/changedname/longpress", false);
+		commom_changedname_wenzi_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/commom/changedname/wenzi", false);
+		commom_changedname_longpress_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/commom/changedname/longpress", false);
 		leftbtns_item_press_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/press", false);
 		press_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/press/bg", false);
 		press_wenzi_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/press/wenzi", false);
 		press_changedname_Transform = ObjectCommon.GetChildComponent<Transform>(gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/press/changedname", false);
-		// changedname_wenzi_UILabel and changedname_longpress_UILabel were already assigned from
-		// the commom/changedname lookups above. These two assignments replace those values, so
-		// once Awake finishes both fields point at the labels under press/changedname.
+		// changedname_wenzi_UILabel and changedname_longpress_UILabel hold the labels under
+		// press/changedname; the commom/changedname ones have their own fields above.
 		changedname_wenzi_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/press/changedname/wenzi", false);
 		changedname_longpress_UILabel = ObjectCommon.GetChildComponent<UILabel>(gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/press/changedname/longpress", false);
 		// Drag_ScrollView is a sibling of leftbtns_ScrollView, not part of its grid.

@@ -217,6 +217,8 @@ public class UIWorldBattleQueuesView : MonoBehaviour
     public UnityEngine.Transform commom_changedname_Transform = null;
     public UILabel changedname_wenzi_UILabel = null;
     public UILabel changedname_longpress_UILabel = null;
+    public UILabel commom_changedname_wenzi_UILabel = null;
+    public UILabel commom_changedname_longpress_UILabel = null;
     public UnityEngine.Transform leftbtns_item_press_Transform = null;
     public UISprite press_bg_UISprite = null;
     public UILabel press_wenzi_UILabel = null;
@@ -511,15 +513,14 @@ public class UIWorldBattleQueuesView : MonoBehaviour
         // The changedname group under "commom" holds the name and longpress labels for the normal
         // look of a tab.
         commom_changedname_Transform = ObjectCommon.GetChildComponent<UnityEngine.Transform>(this.gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/commom/changedname");
-        changedname_wenzi_UILabel = ObjectCommon.GetChildComponent<UILabel>(this.gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/commom/changedname/wenzi");
-        changedname_longpress_UILabel = ObjectCommon.GetChildComponent<UILabel>(this.gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/commom/changedname/longpress");
+        commom_changedname_wenzi_UILabel = ObjectCommon.GetChildComponent<UILabel>(this.gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/commom/changedname/wenzi");
+        commom_changedname_longpress_UILabel = ObjectCommon.GetChildComponent<UILabel>(this.gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/commom/changedname/longpress");
         leftbtns_item_press_Transform = ObjectCommon.GetChildComponent<UnityEngine.Transform>(this.gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/press");
         press_bg_UISprite = ObjectCommon.GetChildComponent<UISprite>(this.gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/press/bg");
         press_wenzi_UILabel = ObjectCommon.GetChildComponent<UILabel>(this.gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/press/wenzi");
         press_changedname_Transform = ObjectCommon.GetChildComponent<UnityEngine.Transform>(this.gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/press/changedname");
-        // The press look's changedname wenzi and longpress labels are assigned to the same two
-        // fields used for the commom look above. After Awake these two fields hold the labels from
-        // the press path.
+        // The press look's changedname wenzi and longpress labels keep their own two fields, apart
+        // from the commom look's above.
         changedname_wenzi_UILabel = ObjectCommon.GetChildComponent<UILabel>(this.gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/press/changedname/wenzi");
         changedname_longpress_UILabel = ObjectCommon.GetChildComponent<UILabel>(this.gameObject, "Anchor/leftbtns/leftbtns_ScrollView/leftbtns_Grid/leftbtns_item/press/changedname/longpress");
         // Drag catcher for empty space in the tab column, matching the one on the hero list.
