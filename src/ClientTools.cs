@@ -4084,7 +4084,7 @@ public class ClientTools
 	public static string GetDesc(string p)
 	{
 		string str = p.Replace("*", "\n");
-		str = str.Replace("n", string.Empty);
+		str = str.Replace("\\n", string.Empty);
 		return str.ToString(); ;
 	}
 	#endregion

@@ -191,6 +191,12 @@ public class StartTests : TestScene
     }
 
     [Fact]
+    public void AnActivityDescriptionBreaksAtEachStarAndKeepsItsLetters()
+    {
+        Assert.Equal("Win gold\nRun north", ClientTools.GetDesc("Win gold*Run\\n north"));
+    }
+
+    [Fact]
     public void ADateShowsItsHourAndMinute()
     {
         StartVM("start-tests");
